@@ -1,0 +1,14 @@
+namespace Beltevio.CLCtrl2.TabPage
+{
+    public partial class TabPage_Clock_JEA : TabPage_Base
+    {
+        /// <summary>
+        /// Builds sixteen PixelClockPhase_JEA rows, PhaseNo 0 to 15, inside one "Clock Phase"
+        /// frame.
+        /// </summary>
+        public TabPage_Clock_JEA()
+        {
+            InitializeComponent();
+        }
+    }
+}

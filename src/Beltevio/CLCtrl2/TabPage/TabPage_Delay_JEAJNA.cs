@@ -1,0 +1,349 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace Beltevio.CLCtrl2.TabPage
+{
+    /// <summary>
+    /// Settings page for the exposure delay group. The five delay rows use ForJNA fields, while the
+    /// gain row and the delay H row use ForJQA fields.
+    /// </summary>
+    public class TabPage_Delay_JEAJNA : TabPage_Base
+    {
+        /// <summary>
+        /// The controls exist only after InitializeComponent returns.
+        /// </summary>
+        public TabPage_Delay_JEAJNA()
+        {
+            InitializeComponent();
+        }
+        private System.ComponentModel.IContainer components;
+        private GroupBox groupBox2;
+        private Field_NumericUpDown field_NumericUpDown6;
+        private Field_LabelName field_LabelName5;
+        /// <summary>
+        /// Each slider is created with Maximum 1 and no tick marks.
+        /// </summary>
+        private Field_TrackBar field_TrackBar6;
+        private Field_NumericUpDown field_NumericUpDown4;
+        private Field_LabelName field_LabelName3;
+        private Field_TrackBar field_TrackBar4;
+        private Field_NumericUpDown field_NumericUpDown1;
+        private Field_LabelName field_LabelName1;
+        private Field_TrackBar field_TrackBar1;
+        private Field_NumericUpDown field_NumericUpDown2;
+        private Field_LabelName field_LabelName6;
+        private Field_TrackBar field_TrackBar2;
+        private Field_NumericUpDown field_NumericUpDown3;
+        private Field_LabelName field_LabelName2;
+        private Field_TrackBar field_TrackBar3;
+        private Field_NumericUpDown field_NumericUpDown5;
+        private Field_LabelName field_LabelName4;
+        private Field_TrackBar field_TrackBar5;
+
+
+        /// <summary> 
+        /// 使用中のリソースをすべてクリーンアップします。
+        /// </summary>
+        /// <param name="disposing">マネージ リソースが破棄される場合 true、破棄されない場合は false です。</param>
+        protected override void Dispose(bool disposing)
+        {
+            // components is never assigned in InitializeComponent, so this branch never runs.
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            // Base disposal must still run even when components is null.
+            base.Dispose(disposing);
+        }
+
+        #region コンポーネント デザイナで生成されたコード
+
+        /// <summary> 
+        /// デザイナ サポートに必要なメソッドです。このメソッドの内容を 
+        /// コード エディタで変更しないでください。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.field_NumericUpDown3 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName2 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar3 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown5 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName4 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar5 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown6 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName5 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar6 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown4 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName3 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar4 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown1 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName1 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar1 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown2 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName6 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar2 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.groupBox2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar2)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.field_NumericUpDown3);
+            this.groupBox2.Controls.Add(this.field_LabelName2);
+            this.groupBox2.Controls.Add(this.field_TrackBar3);
+            this.groupBox2.Controls.Add(this.field_NumericUpDown5);
+            this.groupBox2.Controls.Add(this.field_LabelName4);
+            this.groupBox2.Controls.Add(this.field_TrackBar5);
+            this.groupBox2.Controls.Add(this.field_NumericUpDown6);
+            this.groupBox2.Controls.Add(this.field_LabelName5);
+            this.groupBox2.Controls.Add(this.field_TrackBar6);
+            this.groupBox2.Controls.Add(this.field_NumericUpDown4);
+            this.groupBox2.Controls.Add(this.field_LabelName3);
+            this.groupBox2.Controls.Add(this.field_TrackBar4);
+            this.groupBox2.Controls.Add(this.field_NumericUpDown1);
+            this.groupBox2.Controls.Add(this.field_LabelName1);
+            this.groupBox2.Controls.Add(this.field_TrackBar1);
+            this.groupBox2.Controls.Add(this.field_NumericUpDown2);
+            this.groupBox2.Controls.Add(this.field_LabelName6);
+            this.groupBox2.Controls.Add(this.field_TrackBar2);
+            this.groupBox2.Location = new System.Drawing.Point(3, 3);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(629, 172);
+            this.groupBox2.TabIndex = 30;
+            this.groupBox2.TabStop = false;
+            this.groupBox2.Text = "Exposure Delay";
+            // 
+            // field_NumericUpDown3
+            // 
+            this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.eField.A006F_0_08_ForJQA;
+            this.field_NumericUpDown3.Location = new System.Drawing.Point(226, 143);
+            this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
+            this.field_NumericUpDown3.Name = "field_NumericUpDown3";
+            this.field_NumericUpDown3.Size = new System.Drawing.Size(58, 19);
+            this.field_NumericUpDown3.TabIndex = 49;
+            this.field_NumericUpDown3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_LabelName2
+            // 
+            this.field_LabelName2.AutoSize = true;
+            this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.A006F_0_08_ForJQA;
+            this.field_LabelName2.Location = new System.Drawing.Point(6, 145);
+            this.field_LabelName2.Name = "field_LabelName2";
+            this.field_LabelName2.Size = new System.Drawing.Size(101, 12);
+            this.field_LabelName2.TabIndex = 48;
+            this.field_LabelName2.Text = "ADC GAIN D[6FH]";
+            // 
+            // field_TrackBar3
+            // 
+            this.field_TrackBar3.AutoSize = false;
+            this.field_TrackBar3.Field = Beltevio.CLCtrl2.eField.A006F_0_08_ForJQA;
+            this.field_TrackBar3.Location = new System.Drawing.Point(290, 143);
+            this.field_TrackBar3.Maximum = 1;
+            this.field_TrackBar3.MoveNextCtrlByEnterKey = true;
+            this.field_TrackBar3.Name = "field_TrackBar3";
+            this.field_TrackBar3.Size = new System.Drawing.Size(331, 19);
+            this.field_TrackBar3.TabIndex = 47;
+            this.field_TrackBar3.TickStyle = System.Windows.Forms.TickStyle.None;
+            // 
+            // field_NumericUpDown5
+            // 
+            this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.eField.A0067_0_08_ForJQA;
+            this.field_NumericUpDown5.Location = new System.Drawing.Point(226, 118);
+            this.field_NumericUpDown5.MoveNextCtrlByEnterKey = true;
+            this.field_NumericUpDown5.Name = "field_NumericUpDown5";
+            this.field_NumericUpDown5.Size = new System.Drawing.Size(58, 19);
+            this.field_NumericUpDown5.TabIndex = 46;
+            this.field_NumericUpDown5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_LabelName4
+            // 
+            this.field_LabelName4.AutoSize = true;
+            this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.A0067_0_08_ForJQA;
+            this.field_LabelName4.Location = new System.Drawing.Point(6, 120);
+            this.field_LabelName4.Name = "field_LabelName4";
+            this.field_LabelName4.Size = new System.Drawing.Size(154, 12);
+            this.field_LabelName4.TabIndex = 45;
+            this.field_LabelName4.Text = "Exposure Start Delay H[67H]";
+            // 
+            // field_TrackBar5
+            // 
+            this.field_TrackBar5.AutoSize = false;
+            this.field_TrackBar5.Field = Beltevio.CLCtrl2.eField.A0067_0_08_ForJQA;
+            this.field_TrackBar5.Location = new System.Drawing.Point(290, 118);
+            this.field_TrackBar5.Maximum = 1;
+            this.field_TrackBar5.MoveNextCtrlByEnterKey = true;
+            this.field_TrackBar5.Name = "field_TrackBar5";
+            this.field_TrackBar5.Size = new System.Drawing.Size(331, 19);
+            this.field_TrackBar5.TabIndex = 44;
+            this.field_TrackBar5.TickStyle = System.Windows.Forms.TickStyle.None;
+            // 
+            // field_NumericUpDown6
+            // 
+            this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.eField.A0063_0_08_ForJNA;
+            this.field_NumericUpDown6.Location = new System.Drawing.Point(226, 93);
+            this.field_NumericUpDown6.MoveNextCtrlByEnterKey = true;
+            this.field_NumericUpDown6.Name = "field_NumericUpDown6";
+            this.field_NumericUpDown6.Size = new System.Drawing.Size(58, 19);
+            this.field_NumericUpDown6.TabIndex = 43;
+            this.field_NumericUpDown6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_LabelName5
+            // 
+            this.field_LabelName5.AutoSize = true;
+            this.field_LabelName5.Field = Beltevio.CLCtrl2.eField.A0063_0_08_ForJNA;
+            this.field_LabelName5.Location = new System.Drawing.Point(6, 95);
+            this.field_LabelName5.Name = "field_LabelName5";
+            this.field_LabelName5.Size = new System.Drawing.Size(154, 12);
+            this.field_LabelName5.TabIndex = 42;
+            this.field_LabelName5.Text = "Exposure Start Delay D[63H]";
+            // 
+            // field_TrackBar6
+            // 
+            this.field_TrackBar6.AutoSize = false;
+            this.field_TrackBar6.Field = Beltevio.CLCtrl2.eField.A0063_0_08_ForJNA;
+            this.field_TrackBar6.Location = new System.Drawing.Point(290, 93);
+            this.field_TrackBar6.Maximum = 1;
+            this.field_TrackBar6.MoveNextCtrlByEnterKey = true;
+            this.field_TrackBar6.Name = "field_TrackBar6";
+            this.field_TrackBar6.Size = new System.Drawing.Size(331, 19);
+            this.field_TrackBar6.TabIndex = 41;
+            this.field_TrackBar6.TickStyle = System.Windows.Forms.TickStyle.None;
+            // 
+            // field_NumericUpDown4
+            // 
+            this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.eField.A0062_0_08_ForJNA;
+            this.field_NumericUpDown4.Location = new System.Drawing.Point(226, 68);
+            this.field_NumericUpDown4.MoveNextCtrlByEnterKey = true;
+            this.field_NumericUpDown4.Name = "field_NumericUpDown4";
+            this.field_NumericUpDown4.Size = new System.Drawing.Size(58, 19);
+            this.field_NumericUpDown4.TabIndex = 40;
+            this.field_NumericUpDown4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_LabelName3
+            // 
+            this.field_LabelName3.AutoSize = true;
+            this.field_LabelName3.Field = Beltevio.CLCtrl2.eField.A0062_0_08_ForJNA;
+            this.field_LabelName3.Location = new System.Drawing.Point(6, 70);
+            this.field_LabelName3.Name = "field_LabelName3";
+            this.field_LabelName3.Size = new System.Drawing.Size(154, 12);
+            this.field_LabelName3.TabIndex = 39;
+            this.field_LabelName3.Text = "Exposure Start Delay C[62H]";
+            // 
+            // field_TrackBar4
+            // 
+            this.field_TrackBar4.AutoSize = false;
+            this.field_TrackBar4.Field = Beltevio.CLCtrl2.eField.A0062_0_08_ForJNA;
+            this.field_TrackBar4.Location = new System.Drawing.Point(290, 68);
+            this.field_TrackBar4.Maximum = 1;
+            this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
+            this.field_TrackBar4.Name = "field_TrackBar4";
+            this.field_TrackBar4.Size = new System.Drawing.Size(331, 19);
+            this.field_TrackBar4.TabIndex = 38;
+            this.field_TrackBar4.TickStyle = System.Windows.Forms.TickStyle.None;
+            // 
+            // field_NumericUpDown1
+            // 
+            this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.eField.A0061_0_08_ForJNA;
+            this.field_NumericUpDown1.Location = new System.Drawing.Point(226, 43);
+            this.field_NumericUpDown1.MoveNextCtrlByEnterKey = true;
+            this.field_NumericUpDown1.Name = "field_NumericUpDown1";
+            this.field_NumericUpDown1.Size = new System.Drawing.Size(58, 19);
+            this.field_NumericUpDown1.TabIndex = 37;
+            this.field_NumericUpDown1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_LabelName1
+            // 
+            this.field_LabelName1.AutoSize = true;
+            this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A0061_0_08_ForJNA;
+            this.field_LabelName1.Location = new System.Drawing.Point(6, 45);
+            this.field_LabelName1.Name = "field_LabelName1";
+            this.field_LabelName1.Size = new System.Drawing.Size(154, 12);
+            this.field_LabelName1.TabIndex = 36;
+            this.field_LabelName1.Text = "Exposure Start Delay B[61H]";
+            // 
+            // field_TrackBar1
+            // 
+            this.field_TrackBar1.AutoSize = false;
+            this.field_TrackBar1.Field = Beltevio.CLCtrl2.eField.A0061_0_08_ForJNA;
+            this.field_TrackBar1.Location = new System.Drawing.Point(290, 43);
+            this.field_TrackBar1.Maximum = 1;
+            this.field_TrackBar1.MoveNextCtrlByEnterKey = true;
+            this.field_TrackBar1.Name = "field_TrackBar1";
+            this.field_TrackBar1.Size = new System.Drawing.Size(331, 19);
+            this.field_TrackBar1.TabIndex = 35;
+            this.field_TrackBar1.TickStyle = System.Windows.Forms.TickStyle.None;
+            // 
+            // field_NumericUpDown2
+            // 
+            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.eField.A0060_0_08_ForJNA;
+            this.field_NumericUpDown2.Location = new System.Drawing.Point(226, 18);
+            this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
+            this.field_NumericUpDown2.Name = "field_NumericUpDown2";
+            this.field_NumericUpDown2.Size = new System.Drawing.Size(58, 19);
+            this.field_NumericUpDown2.TabIndex = 34;
+            this.field_NumericUpDown2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_LabelName6
+            // 
+            this.field_LabelName6.AutoSize = true;
+            this.field_LabelName6.Field = Beltevio.CLCtrl2.eField.A0060_0_08_ForJNA;
+            this.field_LabelName6.Location = new System.Drawing.Point(6, 20);
+            this.field_LabelName6.Name = "field_LabelName6";
+            this.field_LabelName6.Size = new System.Drawing.Size(154, 12);
+            this.field_LabelName6.TabIndex = 33;
+            this.field_LabelName6.Text = "Exposure Start Delay A[60H]";
+            // 
+            // field_TrackBar2
+            // 
+            this.field_TrackBar2.AutoSize = false;
+            this.field_TrackBar2.Field = Beltevio.CLCtrl2.eField.A0060_0_08_ForJNA;
+            this.field_TrackBar2.Location = new System.Drawing.Point(290, 18);
+            this.field_TrackBar2.Maximum = 1;
+            this.field_TrackBar2.MoveNextCtrlByEnterKey = true;
+            this.field_TrackBar2.Name = "field_TrackBar2";
+            this.field_TrackBar2.Size = new System.Drawing.Size(331, 19);
+            this.field_TrackBar2.TabIndex = 32;
+            this.field_TrackBar2.TickStyle = System.Windows.Forms.TickStyle.None;
+            // 
+            // TabPage_Delay_JEAJNA
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.groupBox2);
+            this.Name = "TabPage_Delay_JEAJNA";
+            this.Size = new System.Drawing.Size(638, 183);
+            this.TabName = "D)Delay";
+            this.groupBox2.ResumeLayout(false);
+            this.groupBox2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar2)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,582 @@
+using System;
+using System.Windows.Forms;
+
+namespace Beltevio.CLCtrl2.TabPage
+{
+    /// <summary>
+    /// Read-only product info page: every value box is ReadOnly, and each label shares its eField
+    /// with the value box on the same row, so a changed register mapping must be changed in both.
+    /// </summary>
+    public class TabPage_ProductInfo_JEA_ReadOnly : TabPage_Base
+    {
+        /// <summary>
+        /// Stays null here because InitializeComponent never assigns it, so Dispose skips it and
+        /// relies on base.Dispose for the child controls.
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+        private Field_ReadOnly field_ReadOnly6;
+        private Field_ReadOnly field_ReadOnly5;
+        private Field_ReadOnly field_ReadOnly4;
+        private Field_ReadOnly field_ReadOnly3;
+        private Field_ReadOnly field_ReadOnly2;
+        private Field_ReadOnly field_ReadOnly1;
+        private Field_LabelName field_LabelName19;
+        private Field_LabelName field_LabelName20;
+        private Field_LabelName field_LabelName21;
+        private Field_LabelName field_LabelName22;
+        private Field_LabelName field_LabelName4;
+        private Field_DispInfo field_DispInfo1;
+        private Field_LabelName field_LabelName18;
+        private Field_LabelName field_LabelName1;
+        private Field_LabelName field_LabelName17;
+        private Field_LabelName field_LabelName2;
+        private Field_LabelName field_LabelName13;
+        private Field_LabelName field_LabelName12;
+        private Field_LabelName field_LabelName11;
+        private GroupBox groupBox1;
+        private Field_LabelName field_LabelName16;
+        private Field_LabelName field_LabelName3;
+        private Field_LabelName field_LabelName15;
+        private Field_LabelName field_LabelName5;
+        private Field_LabelName field_LabelName14;
+        private Field_LabelName field_LabelName6;
+        private Field_ReadOnly field_ReadOnly15;
+        private Field_ReadOnly field_ReadOnly16;
+        private Field_ReadOnly field_ReadOnly17;
+        private Field_ReadOnly field_ReadOnly18;
+        private Field_ReadOnly field_ReadOnly11;
+        private Field_ReadOnly field_ReadOnly12;
+        private Field_ReadOnly field_ReadOnly13;
+        private Field_ReadOnly field_ReadOnly14;
+        private Field_ReadOnly field_ReadOnly7;
+        private Field_ReadOnly field_ReadOnly8;
+        private Field_ReadOnly field_ReadOnly9;
+        private Field_ReadOnly field_ReadOnly10;
+        public TabPage_ProductInfo_JEA_ReadOnly()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// The components check must come before base.Dispose, and only when disposing is true,
+        /// because a finalizer call must not touch other managed objects.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// Layout is suspended while the children are placed, so the one-pixel dividers and rows
+        /// lay out once when ResumeLayout runs.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.field_ReadOnly6 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly5 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly4 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly3 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly2 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly1 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_LabelName19 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName20 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName21 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName22 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName4 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_DispInfo1 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_LabelName18 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName1 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName17 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName2 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName13 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName12 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName11 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.field_ReadOnly15 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly16 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly17 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly18 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly11 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly12 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly13 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly14 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly7 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly8 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly9 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly10 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_LabelName16 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName3 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName15 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName5 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName14 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName6 = new Beltevio.CLCtrl2.Field_LabelName();
+            System.Windows.Forms.Label label6 = new System.Windows.Forms.Label();
+            System.Windows.Forms.Label label5 = new System.Windows.Forms.Label();
+            System.Windows.Forms.Label label3 = new System.Windows.Forms.Label();
+            System.Windows.Forms.Label label2 = new System.Windows.Forms.Label();
+            System.Windows.Forms.Label label1 = new System.Windows.Forms.Label();
+            this.groupBox1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // label6
+            // 
+            label6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            label6.Location = new System.Drawing.Point(8, 476);
+            label6.Name = "label6";
+            label6.Size = new System.Drawing.Size(613, 1);
+            label6.TabIndex = 65;
+            // 
+            // label5
+            // 
+            label5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            label5.Location = new System.Drawing.Point(8, 429);
+            label5.Name = "label5";
+            label5.Size = new System.Drawing.Size(613, 1);
+            label5.TabIndex = 64;
+            // 
+            // label3
+            // 
+            label3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            label3.Location = new System.Drawing.Point(8, 231);
+            label3.Name = "label3";
+            label3.Size = new System.Drawing.Size(613, 1);
+            label3.TabIndex = 62;
+            // 
+            // label2
+            // 
+            label2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            label2.Location = new System.Drawing.Point(8, 114);
+            label2.Name = "label2";
+            label2.Size = new System.Drawing.Size(613, 1);
+            label2.TabIndex = 61;
+            // 
+            // label1
+            // 
+            label1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            label1.Location = new System.Drawing.Point(8, 79);
+            label1.Name = "label1";
+            label1.Size = new System.Drawing.Size(613, 1);
+            label1.TabIndex = 60;
+            // 
+            // field_ReadOnly6
+            // 
+            this.field_ReadOnly6.Field = Beltevio.CLCtrl2.eField.A0003_0_04_ForR8;
+            this.field_ReadOnly6.Location = new System.Drawing.Point(226, 565);
+            this.field_ReadOnly6.Name = "field_ReadOnly6";
+            this.field_ReadOnly6.ReadOnly = true;
+            this.field_ReadOnly6.Size = new System.Drawing.Size(395, 19);
+            this.field_ReadOnly6.TabIndex = 71;
+            // 
+            // field_ReadOnly5
+            // 
+            this.field_ReadOnly5.Field = Beltevio.CLCtrl2.eField.A0003_4_04_ForR8;
+            this.field_ReadOnly5.Location = new System.Drawing.Point(226, 540);
+            this.field_ReadOnly5.Name = "field_ReadOnly5";
+            this.field_ReadOnly5.ReadOnly = true;
+            this.field_ReadOnly5.Size = new System.Drawing.Size(395, 19);
+            this.field_ReadOnly5.TabIndex = 70;
+            // 
+            // field_ReadOnly4
+            // 
+            this.field_ReadOnly4.Field = Beltevio.CLCtrl2.eField.A0002_0_04_ForR8;
+            this.field_ReadOnly4.Location = new System.Drawing.Point(226, 513);
+            this.field_ReadOnly4.Name = "field_ReadOnly4";
+            this.field_ReadOnly4.ReadOnly = true;
+            this.field_ReadOnly4.Size = new System.Drawing.Size(395, 19);
+            this.field_ReadOnly4.TabIndex = 69;
+            // 
+            // field_ReadOnly3
+            // 
+            this.field_ReadOnly3.Field = Beltevio.CLCtrl2.eField.A0002_4_04_ForR8;
+            this.field_ReadOnly3.Location = new System.Drawing.Point(226, 488);
+            this.field_ReadOnly3.Name = "field_ReadOnly3";
+            this.field_ReadOnly3.ReadOnly = true;
+            this.field_ReadOnly3.Size = new System.Drawing.Size(395, 19);
+            this.field_ReadOnly3.TabIndex = 68;
+            // 
+            // field_ReadOnly2
+            // 
+            this.field_ReadOnly2.Field = Beltevio.CLCtrl2.eField.A0008_0_08_ForR8;
+            this.field_ReadOnly2.Location = new System.Drawing.Point(226, 444);
+            this.field_ReadOnly2.Name = "field_ReadOnly2";
+            this.field_ReadOnly2.ReadOnly = true;
+            this.field_ReadOnly2.Size = new System.Drawing.Size(395, 19);
+            this.field_ReadOnly2.TabIndex = 67;
+            // 
+            // field_ReadOnly1
+            // 
+            this.field_ReadOnly1.Field = Beltevio.CLCtrl2.eField.A0001_0_08_ForR8;
+            this.field_ReadOnly1.Location = new System.Drawing.Point(226, 86);
+            this.field_ReadOnly1.Name = "field_ReadOnly1";
+            this.field_ReadOnly1.ReadOnly = true;
+            this.field_ReadOnly1.Size = new System.Drawing.Size(395, 19);
+            this.field_ReadOnly1.TabIndex = 66;
+            // 
+            // field_LabelName19
+            // 
+            this.field_LabelName19.AutoSize = true;
+            this.field_LabelName19.Field = Beltevio.CLCtrl2.eField.A0002_4_04_ForR8;
+            this.field_LabelName19.Location = new System.Drawing.Point(6, 490);
+            this.field_LabelName19.Name = "field_LabelName19";
+            this.field_LabelName19.Size = new System.Drawing.Size(136, 12);
+            this.field_LabelName19.TabIndex = 53;
+            this.field_LabelName19.Text = "FPGA Version 0[02H.7-4]";
+            // 
+            // field_LabelName20
+            // 
+            this.field_LabelName20.AutoSize = true;
+            this.field_LabelName20.Field = Beltevio.CLCtrl2.eField.A0002_0_04_ForR8;
+            this.field_LabelName20.Location = new System.Drawing.Point(6, 516);
+            this.field_LabelName20.Name = "field_LabelName20";
+            this.field_LabelName20.Size = new System.Drawing.Size(136, 12);
+            this.field_LabelName20.TabIndex = 55;
+            this.field_LabelName20.Text = "FPGA Version 1[02H.3-0]";
+            // 
+            // field_LabelName21
+            // 
+            this.field_LabelName21.AutoSize = true;
+            this.field_LabelName21.Field = Beltevio.CLCtrl2.eField.A0003_4_04_ForR8;
+            this.field_LabelName21.Location = new System.Drawing.Point(6, 542);
+            this.field_LabelName21.Name = "field_LabelName21";
+            this.field_LabelName21.Size = new System.Drawing.Size(136, 12);
+            this.field_LabelName21.TabIndex = 57;
+            this.field_LabelName21.Text = "FPGA Version 2[03H.7-4]";
+            // 
+            // field_LabelName22
+            // 
+            this.field_LabelName22.AutoSize = true;
+            this.field_LabelName22.Field = Beltevio.CLCtrl2.eField.A0003_0_04_ForR8;
+            this.field_LabelName22.Location = new System.Drawing.Point(6, 568);
+            this.field_LabelName22.Name = "field_LabelName22";
+            this.field_LabelName22.Size = new System.Drawing.Size(136, 12);
+            this.field_LabelName22.TabIndex = 59;
+            this.field_LabelName22.Text = "FPGA Version 3[03H.3-0]";
+            // 
+            // field_LabelName4
+            // 
+            this.field_LabelName4.AutoSize = true;
+            this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.A0000_0_08_ForReadOnly;
+            this.field_LabelName4.Location = new System.Drawing.Point(6, 30);
+            this.field_LabelName4.Name = "field_LabelName4";
+            this.field_LabelName4.Size = new System.Drawing.Size(102, 12);
+            this.field_LabelName4.TabIndex = 16;
+            this.field_LabelName4.Text = "Product Code[00H]";
+            // 
+            // field_DispInfo1
+            // 
+            this.field_DispInfo1.DispInfo = Beltevio.CLCtrl2.eDispInfo.CameraTypeInformation;
+            this.field_DispInfo1.Location = new System.Drawing.Point(226, 54);
+            this.field_DispInfo1.Name = "field_DispInfo1";
+            this.field_DispInfo1.ReadOnly = true;
+            this.field_DispInfo1.Size = new System.Drawing.Size(395, 19);
+            this.field_DispInfo1.TabIndex = 51;
+            this.field_DispInfo1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_LabelName18
+            // 
+            this.field_LabelName18.AutoSize = true;
+            this.field_LabelName18.Field = Beltevio.CLCtrl2.eField.A0008_0_08_ForR8;
+            this.field_LabelName18.Location = new System.Drawing.Point(6, 447);
+            this.field_LabelName18.Name = "field_LabelName18";
+            this.field_LabelName18.Size = new System.Drawing.Size(112, 12);
+            this.field_LabelName18.TabIndex = 50;
+            this.field_LabelName18.Text = "Customer Code[08H]";
+            // 
+            // field_LabelName1
+            // 
+            this.field_LabelName1.AutoSize = true;
+            this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A0001_0_08_ForR8;
+            this.field_LabelName1.Location = new System.Drawing.Point(6, 89);
+            this.field_LabelName1.Name = "field_LabelName1";
+            this.field_LabelName1.Size = new System.Drawing.Size(124, 12);
+            this.field_LabelName1.TabIndex = 18;
+            this.field_LabelName1.Text = "Hardware Version[01H]";
+            // 
+            // field_LabelName17
+            // 
+            this.field_LabelName17.AutoSize = true;
+            this.field_LabelName17.Field = Beltevio.CLCtrl2.eField.A0006_4_04_ForReadOnly;
+            this.field_LabelName17.Location = new System.Drawing.Point(6, 403);
+            this.field_LabelName17.Name = "field_LabelName17";
+            this.field_LabelName17.Size = new System.Drawing.Size(135, 12);
+            this.field_LabelName17.TabIndex = 48;
+            this.field_LabelName17.Text = "Serial Number 4[06H.7-4]";
+            // 
+            // field_LabelName2
+            // 
+            this.field_LabelName2.AutoSize = true;
+            this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.A0082_4_04_ForReadOnly;
+            this.field_LabelName2.Location = new System.Drawing.Point(6, 128);
+            this.field_LabelName2.Name = "field_LabelName2";
+            this.field_LabelName2.Size = new System.Drawing.Size(153, 12);
+            this.field_LabelName2.TabIndex = 20;
+            this.field_LabelName2.Text = "Firmware Version 0[82H.7-4]";
+            // 
+            // field_LabelName13
+            // 
+            this.field_LabelName13.AutoSize = true;
+            this.field_LabelName13.Field = Beltevio.CLCtrl2.eField.A0004_4_04_ForReadOnly;
+            this.field_LabelName13.Location = new System.Drawing.Point(6, 299);
+            this.field_LabelName13.Name = "field_LabelName13";
+            this.field_LabelName13.Size = new System.Drawing.Size(135, 12);
+            this.field_LabelName13.TabIndex = 40;
+            this.field_LabelName13.Text = "Serial Number 0[04H.7-4]";
+            // 
+            // field_LabelName12
+            // 
+            this.field_LabelName12.AutoSize = true;
+            this.field_LabelName12.Field = Beltevio.CLCtrl2.eField.A0006_0_04_ForReadOnly;
+            this.field_LabelName12.Location = new System.Drawing.Point(6, 273);
+            this.field_LabelName12.Name = "field_LabelName12";
+            this.field_LabelName12.Size = new System.Drawing.Size(127, 12);
+            this.field_LabelName12.TabIndex = 38;
+            this.field_LabelName12.Text = "Product Month[06H.3-0]";
+            // 
+            // field_LabelName11
+            // 
+            this.field_LabelName11.AutoSize = true;
+            this.field_LabelName11.Field = Beltevio.CLCtrl2.eField.A0007_0_08_ForReadOnly;
+            this.field_LabelName11.Location = new System.Drawing.Point(6, 247);
+            this.field_LabelName11.Name = "field_LabelName11";
+            this.field_LabelName11.Size = new System.Drawing.Size(99, 12);
+            this.field_LabelName11.TabIndex = 36;
+            this.field_LabelName11.Text = "Product Year[07H]";
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.field_ReadOnly15);
+            this.groupBox1.Controls.Add(this.field_ReadOnly16);
+            this.groupBox1.Controls.Add(this.field_ReadOnly17);
+            this.groupBox1.Controls.Add(this.field_ReadOnly18);
+            this.groupBox1.Controls.Add(this.field_ReadOnly11);
+            this.groupBox1.Controls.Add(this.field_ReadOnly12);
+            this.groupBox1.Controls.Add(this.field_ReadOnly13);
+            this.groupBox1.Controls.Add(this.field_ReadOnly14);
+            this.groupBox1.Controls.Add(this.field_ReadOnly7);
+            this.groupBox1.Controls.Add(this.field_ReadOnly8);
+            this.groupBox1.Controls.Add(this.field_ReadOnly9);
+            this.groupBox1.Controls.Add(this.field_ReadOnly10);
+            this.groupBox1.Controls.Add(this.field_ReadOnly6);
+            this.groupBox1.Controls.Add(this.field_ReadOnly5);
+            this.groupBox1.Controls.Add(this.field_ReadOnly4);
+            this.groupBox1.Controls.Add(this.field_ReadOnly3);
+            this.groupBox1.Controls.Add(this.field_ReadOnly2);
+            this.groupBox1.Controls.Add(this.field_ReadOnly1);
+            this.groupBox1.Controls.Add(label6);
+            this.groupBox1.Controls.Add(label5);
+            this.groupBox1.Controls.Add(label3);
+            this.groupBox1.Controls.Add(label2);
+            this.groupBox1.Controls.Add(label1);
+            this.groupBox1.Controls.Add(this.field_LabelName19);
+            this.groupBox1.Controls.Add(this.field_LabelName20);
+            this.groupBox1.Controls.Add(this.field_LabelName21);
+            this.groupBox1.Controls.Add(this.field_LabelName22);
+            this.groupBox1.Controls.Add(this.field_LabelName4);
+            this.groupBox1.Controls.Add(this.field_DispInfo1);
+            this.groupBox1.Controls.Add(this.field_LabelName18);
+            this.groupBox1.Controls.Add(this.field_LabelName1);
+            this.groupBox1.Controls.Add(this.field_LabelName17);
+            this.groupBox1.Controls.Add(this.field_LabelName2);
+            this.groupBox1.Controls.Add(this.field_LabelName16);
+            this.groupBox1.Controls.Add(this.field_LabelName3);
+            this.groupBox1.Controls.Add(this.field_LabelName15);
+            this.groupBox1.Controls.Add(this.field_LabelName5);
+            this.groupBox1.Controls.Add(this.field_LabelName14);
+            this.groupBox1.Controls.Add(this.field_LabelName6);
+            this.groupBox1.Controls.Add(this.field_LabelName13);
+            this.groupBox1.Controls.Add(this.field_LabelName12);
+            this.groupBox1.Controls.Add(this.field_LabelName11);
+            this.groupBox1.Location = new System.Drawing.Point(5, 4);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(629, 594);
+            this.groupBox1.TabIndex = 56;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "Product Infomation";
+            // 
+            // field_ReadOnly15
+            // 
+            this.field_ReadOnly15.Field = Beltevio.CLCtrl2.eField.A0083_0_04_ForReadOnly;
+            this.field_ReadOnly15.Location = new System.Drawing.Point(226, 202);
+            this.field_ReadOnly15.Name = "field_ReadOnly15";
+            this.field_ReadOnly15.ReadOnly = true;
+            this.field_ReadOnly15.Size = new System.Drawing.Size(395, 19);
+            this.field_ReadOnly15.TabIndex = 83;
+            // 
+            // field_ReadOnly16
+            // 
+            this.field_ReadOnly16.Field = Beltevio.CLCtrl2.eField.A0083_4_04_ForReadOnly;
+            this.field_ReadOnly16.Location = new System.Drawing.Point(226, 177);
+            this.field_ReadOnly16.Name = "field_ReadOnly16";
+            this.field_ReadOnly16.ReadOnly = true;
+            this.field_ReadOnly16.Size = new System.Drawing.Size(395, 19);
+            this.field_ReadOnly16.TabIndex = 82;
+            // 
+            // field_ReadOnly17
+            // 
+            this.field_ReadOnly17.Field = Beltevio.CLCtrl2.eField.A0082_0_04_ForReadOnly;
+            this.field_ReadOnly17.Location = new System.Drawing.Point(226, 150);
+            this.field_ReadOnly17.Name = "field_ReadOnly17";
+            this.field_ReadOnly17.ReadOnly = true;
+            this.field_ReadOnly17.Size = new System.Drawing.Size(395, 19);
+            this.field_ReadOnly17.TabIndex = 81;
+            // 
+            // field_ReadOnly18
+            // 
+            this.field_ReadOnly18.Field = Beltevio.CLCtrl2.eField.A0082_4_04_ForReadOnly;
+            this.field_ReadOnly18.Location = new System.Drawing.Point(226, 125);
+            this.field_ReadOnly18.Name = "field_ReadOnly18";
+            this.field_ReadOnly18.ReadOnly = true;
+            this.field_ReadOnly18.Size = new System.Drawing.Size(395, 19);
+            this.field_ReadOnly18.TabIndex = 80;
+            // 
+            // field_ReadOnly11
+            // 
+            this.field_ReadOnly11.Field = Beltevio.CLCtrl2.eField.A0000_0_08_ForReadOnly;
+            this.field_ReadOnly11.Location = new System.Drawing.Point(226, 27);
+            this.field_ReadOnly11.Name = "field_ReadOnly11";
+            this.field_ReadOnly11.ReadOnly = true;
+            this.field_ReadOnly11.Size = new System.Drawing.Size(395, 19);
+            this.field_ReadOnly11.TabIndex = 79;
+            // 
+            // field_ReadOnly12
+            // 
+            this.field_ReadOnly12.Field = Beltevio.CLCtrl2.eField.A0006_4_04_ForReadOnly;
+            this.field_ReadOnly12.Location = new System.Drawing.Point(226, 400);
+            this.field_ReadOnly12.Name = "field_ReadOnly12";
+            this.field_ReadOnly12.ReadOnly = true;
+            this.field_ReadOnly12.Size = new System.Drawing.Size(395, 19);
+            this.field_ReadOnly12.TabIndex = 78;
+            // 
+            // field_ReadOnly13
+            // 
+            this.field_ReadOnly13.Field = Beltevio.CLCtrl2.eField.A0005_0_04_ForReadOnly;
+            this.field_ReadOnly13.Location = new System.Drawing.Point(226, 373);
+            this.field_ReadOnly13.Name = "field_ReadOnly13";
+            this.field_ReadOnly13.ReadOnly = true;
+            this.field_ReadOnly13.Size = new System.Drawing.Size(395, 19);
+            this.field_ReadOnly13.TabIndex = 77;
+            // 
+            // field_ReadOnly14
+            // 
+            this.field_ReadOnly14.Field = Beltevio.CLCtrl2.eField.A0005_4_04_ForReadOnly;
+            this.field_ReadOnly14.Location = new System.Drawing.Point(226, 348);
+            this.field_ReadOnly14.Name = "field_ReadOnly14";
+            this.field_ReadOnly14.ReadOnly = true;
+            this.field_ReadOnly14.Size = new System.Drawing.Size(395, 19);
+            this.field_ReadOnly14.TabIndex = 76;
+            // 
+            // field_ReadOnly7
+            // 
+            this.field_ReadOnly7.Field = Beltevio.CLCtrl2.eField.A0004_0_04_ForReadOnly;
+            this.field_ReadOnly7.Location = new System.Drawing.Point(226, 321);
+            this.field_ReadOnly7.Name = "field_ReadOnly7";
+            this.field_ReadOnly7.ReadOnly = true;
+            this.field_ReadOnly7.Size = new System.Drawing.Size(395, 19);
+            this.field_ReadOnly7.TabIndex = 75;
+            // 
+            // field_ReadOnly8
+            // 
+            this.field_ReadOnly8.Field = Beltevio.CLCtrl2.eField.A0004_4_04_ForReadOnly;
+            this.field_ReadOnly8.Location = new System.Drawing.Point(226, 296);
+            this.field_ReadOnly8.Name = "field_ReadOnly8";
+            this.field_ReadOnly8.ReadOnly = true;
+            this.field_ReadOnly8.Size = new System.Drawing.Size(395, 19);
+            this.field_ReadOnly8.TabIndex = 74;
+            // 
+            // field_ReadOnly9
+            // 
+            this.field_ReadOnly9.Field = Beltevio.CLCtrl2.eField.A0006_0_04_ForReadOnly;
+            this.field_ReadOnly9.Location = new System.Drawing.Point(226, 269);
+            this.field_ReadOnly9.Name = "field_ReadOnly9";
+            this.field_ReadOnly9.ReadOnly = true;
+            this.field_ReadOnly9.Size = new System.Drawing.Size(395, 19);
+            this.field_ReadOnly9.TabIndex = 73;
+            // 
+            // field_ReadOnly10
+            // 
+            this.field_ReadOnly10.Field = Beltevio.CLCtrl2.eField.A0007_0_08_ForReadOnly;
+            this.field_ReadOnly10.Location = new System.Drawing.Point(226, 244);
+            this.field_ReadOnly10.Name = "field_ReadOnly10";
+            this.field_ReadOnly10.ReadOnly = true;
+            this.field_ReadOnly10.Size = new System.Drawing.Size(395, 19);
+            this.field_ReadOnly10.TabIndex = 72;
+            // 
+            // field_LabelName16
+            // 
+            this.field_LabelName16.AutoSize = true;
+            this.field_LabelName16.Field = Beltevio.CLCtrl2.eField.A0005_0_04_ForReadOnly;
+            this.field_LabelName16.Location = new System.Drawing.Point(6, 377);
+            this.field_LabelName16.Name = "field_LabelName16";
+            this.field_LabelName16.Size = new System.Drawing.Size(135, 12);
+            this.field_LabelName16.TabIndex = 46;
+            this.field_LabelName16.Text = "Serial Number 3[05H.3-0]";
+            // 
+            // field_LabelName3
+            // 
+            this.field_LabelName3.AutoSize = true;
+            this.field_LabelName3.Field = Beltevio.CLCtrl2.eField.A0082_0_04_ForReadOnly;
+            this.field_LabelName3.Location = new System.Drawing.Point(6, 154);
+            this.field_LabelName3.Name = "field_LabelName3";
+            this.field_LabelName3.Size = new System.Drawing.Size(153, 12);
+            this.field_LabelName3.TabIndex = 22;
+            this.field_LabelName3.Text = "Firmware Version 1[82H.3-0]";
+            // 
+            // field_LabelName15
+            // 
+            this.field_LabelName15.AutoSize = true;
+            this.field_LabelName15.Field = Beltevio.CLCtrl2.eField.A0005_4_04_ForReadOnly;
+            this.field_LabelName15.Location = new System.Drawing.Point(6, 351);
+            this.field_LabelName15.Name = "field_LabelName15";
+            this.field_LabelName15.Size = new System.Drawing.Size(135, 12);
+            this.field_LabelName15.TabIndex = 44;
+            this.field_LabelName15.Text = "Serial Number 2[05H.7-4]";
+            // 
+            // field_LabelName5
+            // 
+            this.field_LabelName5.AutoSize = true;
+            this.field_LabelName5.Field = Beltevio.CLCtrl2.eField.A0083_4_04_ForReadOnly;
+            this.field_LabelName5.Location = new System.Drawing.Point(6, 180);
+            this.field_LabelName5.Name = "field_LabelName5";
+            this.field_LabelName5.Size = new System.Drawing.Size(153, 12);
+            this.field_LabelName5.TabIndex = 24;
+            this.field_LabelName5.Text = "Firmware Version 2[83H.7-4]";
+            // 
+            // field_LabelName14
+            // 
+            this.field_LabelName14.AutoSize = true;
+            this.field_LabelName14.Field = Beltevio.CLCtrl2.eField.A0004_0_04_ForReadOnly;
+            this.field_LabelName14.Location = new System.Drawing.Point(6, 325);
+            this.field_LabelName14.Name = "field_LabelName14";
+            this.field_LabelName14.Size = new System.Drawing.Size(135, 12);
+            this.field_LabelName14.TabIndex = 42;
+            this.field_LabelName14.Text = "Serial Number 1[04H.3-0]";
+            // 
+            // field_LabelName6
+            // 
+            this.field_LabelName6.AutoSize = true;
+            this.field_LabelName6.Field = Beltevio.CLCtrl2.eField.A0083_0_04_ForReadOnly;
+            this.field_LabelName6.Location = new System.Drawing.Point(6, 206);
+            this.field_LabelName6.Name = "field_LabelName6";
+            this.field_LabelName6.Size = new System.Drawing.Size(153, 12);
+            this.field_LabelName6.TabIndex = 26;
+            this.field_LabelName6.Text = "Firmware Version 3[83H.3-0]";
+            // 
+            // TabPage_ProductInfo_JEA_ReadOnly
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.groupBox1);
+            this.Name = "TabPage_ProductInfo_JEA_ReadOnly";
+            this.Size = new System.Drawing.Size(638, 609);
+            TabName = "Product Information";
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+    }
+}

@@ -1,0 +1,1289 @@
+using Beltevio.CLCtrl2;
+
+namespace Beltevio.CLCtrl2.TabPage
+{
+    /// <summary>
+    /// Standard settings page. Each editable control is tied to one camera register field through
+    /// its Field property. The bracketed hex in each label names the register, and bits where
+    /// given, that the control edits.
+    /// </summary>
+    public class TabPage_Standard_JQAColorv3N : Beltevio.CLCtrl2.TabPage_Base
+    {
+        private System.ComponentModel.IContainer components;
+        /// <summary>
+        /// The four DispInfo boxes are read-only and show the R, B, Gr and Gb white balance gain
+        /// values beside the editors.
+        /// </summary>
+        private Field_DispInfo field_DispInfo6;
+        private Field_DispInfo field_DispInfo5;
+        private Field_DispInfo field_DispInfo4;
+        private Field_DispInfo field_DispInfo3;
+        /// <summary>
+        /// Each white balance channel is split across two byte registers: L at 3AH to 3DH and H at
+        /// EAH to EDH. Both halves of a channel must be edited for the full gain.
+        /// </summary>
+        private Field_NumericUpDown field_NumericUpDown8;
+        private Field_TrackBar field_TrackBar8;
+        private Field_NumericUpDown field_NumericUpDown9;
+        private Field_TrackBar field_TrackBar9;
+        private Field_DispInfo field_DispInfo1;
+        private System.Windows.Forms.GroupBox groupBox9;
+        private Field_NumericUpDown field_NumericUpDown10;
+        private Field_TrackBar field_TrackBar10;
+        private Field_NumericUpDown field_NumericUpDown11;
+        private Field_TrackBar field_TrackBar11;
+        private Field_LabelName field_LabelName13;
+        private Field_LabelName field_LabelName14;
+        private Field_LabelName field_LabelName16;
+        private Field_LabelName field_LabelName18;
+        /// <summary>
+        /// The numeric box and track bar in each row share one eField, so both edit the same
+        /// register.
+        /// </summary>
+        private Field_NumericUpDown field_NumericUpDown6;
+        private Field_TrackBar field_TrackBar7;
+        private Field_NumericUpDown field_NumericUpDown5;
+        private Field_TrackBar field_TrackBar5;
+        private Field_NumericUpDown field_NumericUpDown4;
+        private Field_TrackBar field_TrackBar3;
+        private Field_NumericUpDown field_NumericUpDown3;
+        private Field_TrackBar field_TrackBar2;
+        private Field_LabelName field_LabelName27;
+        private Field_LabelName field_LabelName28;
+        private Field_LabelName field_LabelName29;
+        private Field_LabelName field_LabelName30;
+        private System.Windows.Forms.GroupBox groupBox1;
+        /// <summary>
+        /// The numeric box is 89 wide rather than 58 because its field spans three registers, 20H
+        /// to 22H.
+        /// </summary>
+        private Field_NumericUpDown field_NumericUpDown1;
+        private Field_LabelName field_LabelName4;
+        private Field_ComboBox field_ComboBox1;
+        private Field_LabelName field_LabelName1;
+        private Field_TrackBar field_TrackBar1;
+        private Field_DispInfo field_DispInfo2;
+        private System.Windows.Forms.GroupBox groupBox5;
+        private Field_NumericUpDown field_NumericUpDown7;
+        private Field_LabelName field_LabelName15;
+        private Field_TrackBar field_TrackBar6;
+        private Field_LabelName field_LabelName12;
+        private Field_ComboBox field_ComboBox4;
+        private Field_ComboBox field_ComboBox12;
+        private Field_LabelName field_LabelName23;
+        private Field_LabelName field_LabelName8;
+        private Field_ComboBox field_ComboBox6;
+        private Field_LabelName field_LabelName22;
+        private Field_ComboBox field_ComboBox15;
+        private Field_ComboBox field_ComboBox14;
+        private System.Windows.Forms.GroupBox groupBox7;
+        private Field_LabelName field_LabelName17;
+        private Field_ComboBox field_ComboBox10;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private Field_LabelName field_LabelName10;
+        private Field_ComboBox field_ComboBox8;
+        private Field_LabelName field_LabelName2;
+        private Field_ComboBox field_ComboBox5;
+        private Field_LabelName field_LabelName7;
+        private Field_ComboBox field_ComboBox3;
+        private System.Windows.Forms.GroupBox groupBox6;
+        private Field_LabelName field_LabelName6;
+        private Field_ComboBox field_ComboBox2;
+        private Field_LabelName field_LabelName11;
+        private Field_ComboBox field_ComboBox9;
+        private System.Windows.Forms.GroupBox groupBox3;
+        private Field_NumericUpDown field_NumericUpDown12;
+        private Field_LabelName field_LabelName20;
+        private Field_LabelName field_LabelName9;
+        private Field_ComboBox field_ComboBox11;
+        private Field_LabelName field_LabelName19;
+        private Field_ComboBox field_ComboBox7;
+        private Field_LabelName field_LabelName5;
+        private Field_TrackBar field_TrackBar4;
+        private Field_LabelName field_LabelName3;
+        private System.Windows.Forms.GroupBox groupBox8;
+        private Field_NumericUpDown field_NumericUpDown2;
+        private Field_DispInfo field_DispInfo7;
+        private System.Windows.Forms.GroupBox groupBox4;
+        private Field_NumericUpDown field_NumericUpDown14;
+        private Field_LabelName field_LabelName24;
+        private Field_TrackBar field_TrackBar13;
+
+        public TabPage_Standard_JQAColorv3N()
+        {
+            InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            // The components field is never assigned on this page, so it stays null and the check
+            // skips it. The child controls are released by base.Dispose through the Controls
+            // collection.
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// Layout sets the page to 640 by 1094 with the groups stacked vertically. A group's
+        /// Location.Y must stay below the previous group's bottom edge or the groups overlap.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.field_DispInfo6 = new Field_DispInfo();
+            this.field_DispInfo5 = new Field_DispInfo();
+            this.field_DispInfo4 = new Field_DispInfo();
+            this.field_DispInfo3 = new Field_DispInfo();
+            this.field_NumericUpDown8 = new Field_NumericUpDown();
+            this.field_TrackBar8 = new Field_TrackBar();
+            this.field_NumericUpDown9 = new Field_NumericUpDown();
+            this.field_TrackBar9 = new Field_TrackBar();
+            this.field_DispInfo1 = new Field_DispInfo();
+            this.groupBox9 = new System.Windows.Forms.GroupBox();
+            this.field_NumericUpDown10 = new Field_NumericUpDown();
+            this.field_TrackBar10 = new Field_TrackBar();
+            this.field_NumericUpDown11 = new Field_NumericUpDown();
+            this.field_TrackBar11 = new Field_TrackBar();
+            this.field_LabelName13 = new Field_LabelName();
+            this.field_LabelName14 = new Field_LabelName();
+            this.field_LabelName16 = new Field_LabelName();
+            this.field_LabelName18 = new Field_LabelName();
+            this.field_NumericUpDown6 = new Field_NumericUpDown();
+            this.field_TrackBar7 = new Field_TrackBar();
+            this.field_NumericUpDown5 = new Field_NumericUpDown();
+            this.field_TrackBar5 = new Field_TrackBar();
+            this.field_NumericUpDown4 = new Field_NumericUpDown();
+            this.field_TrackBar3 = new Field_TrackBar();
+            this.field_NumericUpDown3 = new Field_NumericUpDown();
+            this.field_TrackBar2 = new Field_TrackBar();
+            this.field_LabelName27 = new Field_LabelName();
+            this.field_LabelName28 = new Field_LabelName();
+            this.field_LabelName29 = new Field_LabelName();
+            this.field_LabelName30 = new Field_LabelName();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.field_NumericUpDown1 = new Field_NumericUpDown();
+            this.field_LabelName4 = new Field_LabelName();
+            this.field_ComboBox1 = new Field_ComboBox();
+            this.field_LabelName1 = new Field_LabelName();
+            this.field_TrackBar1 = new Field_TrackBar();
+            this.field_DispInfo2 = new Field_DispInfo();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
+            this.field_NumericUpDown7 = new Field_NumericUpDown();
+            this.field_LabelName15 = new Field_LabelName();
+            this.field_TrackBar6 = new Field_TrackBar();
+            this.field_LabelName12 = new Field_LabelName();
+            this.field_ComboBox4 = new Field_ComboBox();
+            this.field_ComboBox12 = new Field_ComboBox();
+            this.field_LabelName23 = new Field_LabelName();
+            this.field_LabelName8 = new Field_LabelName();
+            this.field_ComboBox6 = new Field_ComboBox();
+            this.field_LabelName22 = new Field_LabelName();
+            this.field_ComboBox15 = new Field_ComboBox();
+            this.field_ComboBox14 = new Field_ComboBox();
+            this.groupBox7 = new System.Windows.Forms.GroupBox();
+            this.field_LabelName17 = new Field_LabelName();
+            this.field_ComboBox10 = new Field_ComboBox();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.field_LabelName10 = new Field_LabelName();
+            this.field_ComboBox8 = new Field_ComboBox();
+            this.field_LabelName2 = new Field_LabelName();
+            this.field_ComboBox5 = new Field_ComboBox();
+            this.field_LabelName7 = new Field_LabelName();
+            this.field_ComboBox3 = new Field_ComboBox();
+            this.groupBox6 = new System.Windows.Forms.GroupBox();
+            this.field_LabelName6 = new Field_LabelName();
+            this.field_ComboBox2 = new Field_ComboBox();
+            this.field_LabelName11 = new Field_LabelName();
+            this.field_ComboBox9 = new Field_ComboBox();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.field_NumericUpDown12 = new Field_NumericUpDown();
+            this.field_LabelName20 = new Field_LabelName();
+            this.field_LabelName9 = new Field_LabelName();
+            this.field_ComboBox11 = new Field_ComboBox();
+            this.field_LabelName19 = new Field_LabelName();
+            this.field_ComboBox7 = new Field_ComboBox();
+            this.field_LabelName5 = new Field_LabelName();
+            this.field_TrackBar4 = new Field_TrackBar();
+            this.field_LabelName3 = new Field_LabelName();
+            this.groupBox8 = new System.Windows.Forms.GroupBox();
+            this.field_DispInfo7 = new Field_DispInfo();
+            this.field_NumericUpDown2 = new Field_NumericUpDown();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.field_NumericUpDown14 = new Field_NumericUpDown();
+            this.field_LabelName24 = new Field_LabelName();
+            this.field_TrackBar13 = new Field_TrackBar();
+            System.Windows.Forms.Label label1 = new System.Windows.Forms.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar9)).BeginInit();
+            this.groupBox9.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar2)).BeginInit();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar1)).BeginInit();
+            this.groupBox5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar6)).BeginInit();
+            this.groupBox7.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.groupBox6.SuspendLayout();
+            this.groupBox3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar4)).BeginInit();
+            this.groupBox8.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown2)).BeginInit();
+            this.groupBox4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar13)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // label1
+            // 
+            label1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            label1.Location = new System.Drawing.Point(8, 141);
+            label1.Name = "label1";
+            label1.Size = new System.Drawing.Size(613, 1);
+            label1.TabIndex = 52;
+            // 
+            // field_DispInfo6
+            // 
+            this.field_DispInfo6.DispInfo = eDispInfo.GbGain;
+            this.field_DispInfo6.Location = new System.Drawing.Point(147, 180);
+            this.field_DispInfo6.Name = "field_DispInfo6";
+            this.field_DispInfo6.ReadOnly = true;
+            this.field_DispInfo6.Size = new System.Drawing.Size(73, 19);
+            this.field_DispInfo6.TabIndex = 87;
+            this.field_DispInfo6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_DispInfo5
+            // 
+            this.field_DispInfo5.DispInfo = eDispInfo.GrGain;
+            this.field_DispInfo5.Location = new System.Drawing.Point(147, 130);
+            this.field_DispInfo5.Name = "field_DispInfo5";
+            this.field_DispInfo5.ReadOnly = true;
+            this.field_DispInfo5.Size = new System.Drawing.Size(73, 19);
+            this.field_DispInfo5.TabIndex = 86;
+            this.field_DispInfo5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_DispInfo4
+            // 
+            this.field_DispInfo4.DispInfo = eDispInfo.BGain;
+            this.field_DispInfo4.Location = new System.Drawing.Point(147, 80);
+            this.field_DispInfo4.Name = "field_DispInfo4";
+            this.field_DispInfo4.ReadOnly = true;
+            this.field_DispInfo4.Size = new System.Drawing.Size(73, 19);
+            this.field_DispInfo4.TabIndex = 85;
+            this.field_DispInfo4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_DispInfo3
+            // 
+            this.field_DispInfo3.DispInfo = eDispInfo.RGain;
+            this.field_DispInfo3.Location = new System.Drawing.Point(147, 30);
+            this.field_DispInfo3.Name = "field_DispInfo3";
+            this.field_DispInfo3.ReadOnly = true;
+            this.field_DispInfo3.Size = new System.Drawing.Size(73, 19);
+            this.field_DispInfo3.TabIndex = 84;
+            this.field_DispInfo3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_NumericUpDown8
+            // 
+            this.field_NumericUpDown8.Field = eField.A00ED_0_08_ForJQA;
+            this.field_NumericUpDown8.Location = new System.Drawing.Point(226, 194);
+            this.field_NumericUpDown8.MoveNextCtrlByEnterKey = true;
+            this.field_NumericUpDown8.Name = "field_NumericUpDown8";
+            this.field_NumericUpDown8.Size = new System.Drawing.Size(58, 19);
+            this.field_NumericUpDown8.TabIndex = 83;
+            this.field_NumericUpDown8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_TrackBar8
+            // 
+            this.field_TrackBar8.AutoSize = false;
+            this.field_TrackBar8.Field = eField.A00ED_0_08_ForJQA;
+            this.field_TrackBar8.Location = new System.Drawing.Point(290, 194);
+            this.field_TrackBar8.Maximum = 1;
+            this.field_TrackBar8.MoveNextCtrlByEnterKey = true;
+            this.field_TrackBar8.Name = "field_TrackBar8";
+            this.field_TrackBar8.Size = new System.Drawing.Size(331, 19);
+            this.field_TrackBar8.TabIndex = 82;
+            this.field_TrackBar8.TickStyle = System.Windows.Forms.TickStyle.None;
+            // 
+            // field_NumericUpDown9
+            // 
+            this.field_NumericUpDown9.Field = eField.A00EC_0_08_ForJQA;
+            this.field_NumericUpDown9.Location = new System.Drawing.Point(226, 144);
+            this.field_NumericUpDown9.MoveNextCtrlByEnterKey = true;
+            this.field_NumericUpDown9.Name = "field_NumericUpDown9";
+            this.field_NumericUpDown9.Size = new System.Drawing.Size(58, 19);
+            this.field_NumericUpDown9.TabIndex = 81;
+            this.field_NumericUpDown9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_TrackBar9
+            // 
+            this.field_TrackBar9.AutoSize = false;
+            this.field_TrackBar9.Field = eField.A00EC_0_08_ForJQA;
+            this.field_TrackBar9.Location = new System.Drawing.Point(290, 144);
+            this.field_TrackBar9.Maximum = 1;
+            this.field_TrackBar9.MoveNextCtrlByEnterKey = true;
+            this.field_TrackBar9.Name = "field_TrackBar9";
+            this.field_TrackBar9.Size = new System.Drawing.Size(331, 19);
+            this.field_TrackBar9.TabIndex = 80;
+            this.field_TrackBar9.TickStyle = System.Windows.Forms.TickStyle.None;
+            // 
+            // field_DispInfo1
+            // 
+            this.field_DispInfo1.DispInfo = eDispInfo.Shutter;
+            this.field_DispInfo1.Location = new System.Drawing.Point(226, 89);
+            this.field_DispInfo1.Name = "field_DispInfo1";
+            this.field_DispInfo1.ReadOnly = true;
+            this.field_DispInfo1.Size = new System.Drawing.Size(395, 19);
+            this.field_DispInfo1.TabIndex = 23;
+            this.field_DispInfo1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // groupBox9
+            // 
+            this.groupBox9.Controls.Add(this.field_DispInfo6);
+            this.groupBox9.Controls.Add(this.field_DispInfo5);
+            this.groupBox9.Controls.Add(this.field_DispInfo4);
+            this.groupBox9.Controls.Add(this.field_DispInfo3);
+            this.groupBox9.Controls.Add(this.field_NumericUpDown8);
+            this.groupBox9.Controls.Add(this.field_TrackBar8);
+            this.groupBox9.Controls.Add(this.field_NumericUpDown9);
+            this.groupBox9.Controls.Add(this.field_TrackBar9);
+            this.groupBox9.Controls.Add(this.field_NumericUpDown10);
+            this.groupBox9.Controls.Add(this.field_TrackBar10);
+            this.groupBox9.Controls.Add(this.field_NumericUpDown11);
+            this.groupBox9.Controls.Add(this.field_TrackBar11);
+            this.groupBox9.Controls.Add(this.field_LabelName13);
+            this.groupBox9.Controls.Add(this.field_LabelName14);
+            this.groupBox9.Controls.Add(this.field_LabelName16);
+            this.groupBox9.Controls.Add(this.field_LabelName18);
+            this.groupBox9.Controls.Add(this.field_NumericUpDown6);
+            this.groupBox9.Controls.Add(this.field_TrackBar7);
+            this.groupBox9.Controls.Add(this.field_NumericUpDown5);
+            this.groupBox9.Controls.Add(this.field_TrackBar5);
+            this.groupBox9.Controls.Add(this.field_NumericUpDown4);
+            this.groupBox9.Controls.Add(this.field_TrackBar3);
+            this.groupBox9.Controls.Add(this.field_NumericUpDown3);
+            this.groupBox9.Controls.Add(this.field_TrackBar2);
+            this.groupBox9.Controls.Add(this.field_LabelName27);
+            this.groupBox9.Controls.Add(this.field_LabelName28);
+            this.groupBox9.Controls.Add(this.field_LabelName29);
+            this.groupBox9.Controls.Add(this.field_LabelName30);
+            this.groupBox9.Location = new System.Drawing.Point(6, 451);
+            this.groupBox9.Name = "groupBox9";
+            this.groupBox9.Size = new System.Drawing.Size(629, 226);
+            this.groupBox9.TabIndex = 90;
+            this.groupBox9.TabStop = false;
+            this.groupBox9.Text = "White Balance Gain";
+            // 
+            // field_NumericUpDown10
+            // 
+            this.field_NumericUpDown10.Field = eField.A00EB_0_08_ForJQA;
+            this.field_NumericUpDown10.Location = new System.Drawing.Point(226, 94);
+            this.field_NumericUpDown10.MoveNextCtrlByEnterKey = true;
+            this.field_NumericUpDown10.Name = "field_NumericUpDown10";
+            this.field_NumericUpDown10.Size = new System.Drawing.Size(58, 19);
+            this.field_NumericUpDown10.TabIndex = 79;
+            this.field_NumericUpDown10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_TrackBar10
+            // 
+            this.field_TrackBar10.AutoSize = false;
+            this.field_TrackBar10.Field = eField.A00EB_0_08_ForJQA;
+            this.field_TrackBar10.Location = new System.Drawing.Point(290, 94);
+            this.field_TrackBar10.Maximum = 1;
+            this.field_TrackBar10.MoveNextCtrlByEnterKey = true;
+            this.field_TrackBar10.Name = "field_TrackBar10";
+            this.field_TrackBar10.Size = new System.Drawing.Size(331, 19);
+            this.field_TrackBar10.TabIndex = 78;
+            this.field_TrackBar10.TickStyle = System.Windows.Forms.TickStyle.None;
+            // 
+            // field_NumericUpDown11
+            // 
+            this.field_NumericUpDown11.Field = eField.A00EA_0_08_ForJQA;
+            this.field_NumericUpDown11.Location = new System.Drawing.Point(226, 44);
+            this.field_NumericUpDown11.MoveNextCtrlByEnterKey = true;
+            this.field_NumericUpDown11.Name = "field_NumericUpDown11";
+            this.field_NumericUpDown11.Size = new System.Drawing.Size(58, 19);
+            this.field_NumericUpDown11.TabIndex = 77;
+            this.field_NumericUpDown11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_TrackBar11
+            // 
+            this.field_TrackBar11.AutoSize = false;
+            this.field_TrackBar11.Field = eField.A00EA_0_08_ForJQA;
+            this.field_TrackBar11.Location = new System.Drawing.Point(290, 44);
+            this.field_TrackBar11.Maximum = 1;
+            this.field_TrackBar11.MoveNextCtrlByEnterKey = true;
+            this.field_TrackBar11.Name = "field_TrackBar11";
+            this.field_TrackBar11.Size = new System.Drawing.Size(331, 19);
+            this.field_TrackBar11.TabIndex = 76;
+            this.field_TrackBar11.TickStyle = System.Windows.Forms.TickStyle.None;
+            // 
+            // field_LabelName13
+            // 
+            this.field_LabelName13.AutoSize = true;
+            this.field_LabelName13.Field = eField.A00ED_0_08_ForJQA;
+            this.field_LabelName13.Location = new System.Drawing.Point(6, 196);
+            this.field_LabelName13.Name = "field_LabelName13";
+            this.field_LabelName13.Size = new System.Drawing.Size(89, 12);
+            this.field_LabelName13.TabIndex = 75;
+            this.field_LabelName13.Text = "Gb Gain H[EDH]";
+            // 
+            // field_LabelName14
+            // 
+            this.field_LabelName14.AutoSize = true;
+            this.field_LabelName14.Field = eField.A00EC_0_08_ForJQA;
+            this.field_LabelName14.Location = new System.Drawing.Point(6, 146);
+            this.field_LabelName14.Name = "field_LabelName14";
+            this.field_LabelName14.Size = new System.Drawing.Size(87, 12);
+            this.field_LabelName14.TabIndex = 74;
+            this.field_LabelName14.Text = "Gr Gain H[ECH]";
+            // 
+            // field_LabelName16
+            // 
+            this.field_LabelName16.AutoSize = true;
+            this.field_LabelName16.Field = eField.A00EB_0_08_ForJQA;
+            this.field_LabelName16.Location = new System.Drawing.Point(6, 96);
+            this.field_LabelName16.Name = "field_LabelName16";
+            this.field_LabelName16.Size = new System.Drawing.Size(83, 12);
+            this.field_LabelName16.TabIndex = 73;
+            this.field_LabelName16.Text = "B Gain H[EBH]";
+            // 
+            // field_LabelName18
+            // 
+            this.field_LabelName18.AutoSize = true;
+            this.field_LabelName18.Field = eField.A00EA_0_08_ForJQA;
+            this.field_LabelName18.Location = new System.Drawing.Point(6, 46);
+            this.field_LabelName18.Name = "field_LabelName18";
+            this.field_LabelName18.Size = new System.Drawing.Size(83, 12);
+            this.field_LabelName18.TabIndex = 72;
+            this.field_LabelName18.Text = "R Gain H[EAH]";
+            // 
+            // field_NumericUpDown6
+            // 
+            this.field_NumericUpDown6.Field = eField.A003D_0_08_ForJQA;
+            this.field_NumericUpDown6.Location = new System.Drawing.Point(226, 169);
+            this.field_NumericUpDown6.MoveNextCtrlByEnterKey = true;
+            this.field_NumericUpDown6.Name = "field_NumericUpDown6";
+            this.field_NumericUpDown6.Size = new System.Drawing.Size(58, 19);
+            this.field_NumericUpDown6.TabIndex = 71;
+            this.field_NumericUpDown6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_TrackBar7
+            // 
+            this.field_TrackBar7.AutoSize = false;
+            this.field_TrackBar7.Field = eField.A003D_0_08_ForJQA;
+            this.field_TrackBar7.Location = new System.Drawing.Point(290, 169);
+            this.field_TrackBar7.Maximum = 1;
+            this.field_TrackBar7.MoveNextCtrlByEnterKey = true;
+            this.field_TrackBar7.Name = "field_TrackBar7";
+            this.field_TrackBar7.Size = new System.Drawing.Size(331, 19);
+            this.field_TrackBar7.TabIndex = 70;
+            this.field_TrackBar7.TickStyle = System.Windows.Forms.TickStyle.None;
+            // 
+            // field_NumericUpDown5
+            // 
+            this.field_NumericUpDown5.Field = eField.A003C_0_08_ForJQA;
+            this.field_NumericUpDown5.Location = new System.Drawing.Point(226, 119);
+            this.field_NumericUpDown5.MoveNextCtrlByEnterKey = true;
+            this.field_NumericUpDown5.Name = "field_NumericUpDown5";
+            this.field_NumericUpDown5.Size = new System.Drawing.Size(58, 19);
+            this.field_NumericUpDown5.TabIndex = 69;
+            this.field_NumericUpDown5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_TrackBar5
+            // 
+            this.field_TrackBar5.AutoSize = false;
+            this.field_TrackBar5.Field = eField.A003C_0_08_ForJQA;
+            this.field_TrackBar5.Location = new System.Drawing.Point(290, 119);
+            this.field_TrackBar5.Maximum = 1;
+            this.field_TrackBar5.MoveNextCtrlByEnterKey = true;
+            this.field_TrackBar5.Name = "field_TrackBar5";
+            this.field_TrackBar5.Size = new System.Drawing.Size(331, 19);
+            this.field_TrackBar5.TabIndex = 68;
+            this.field_TrackBar5.TickStyle = System.Windows.Forms.TickStyle.None;
+            // 
+            // field_NumericUpDown4
+            // 
+            this.field_NumericUpDown4.Field = eField.A003B_0_08_ForJQA;
+            this.field_NumericUpDown4.Location = new System.Drawing.Point(226, 69);
+            this.field_NumericUpDown4.MoveNextCtrlByEnterKey = true;
+            this.field_NumericUpDown4.Name = "field_NumericUpDown4";
+            this.field_NumericUpDown4.Size = new System.Drawing.Size(58, 19);
+            this.field_NumericUpDown4.TabIndex = 67;
+            this.field_NumericUpDown4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_TrackBar3
+            // 
+            this.field_TrackBar3.AutoSize = false;
+            this.field_TrackBar3.Field = eField.A003B_0_08_ForJQA;
+            this.field_TrackBar3.Location = new System.Drawing.Point(290, 69);
+            this.field_TrackBar3.Maximum = 1;
+            this.field_TrackBar3.MoveNextCtrlByEnterKey = true;
+            this.field_TrackBar3.Name = "field_TrackBar3";
+            this.field_TrackBar3.Size = new System.Drawing.Size(331, 19);
+            this.field_TrackBar3.TabIndex = 66;
+            this.field_TrackBar3.TickStyle = System.Windows.Forms.TickStyle.None;
+            // 
+            // field_NumericUpDown3
+            // 
+            this.field_NumericUpDown3.Field = eField.A003A_0_08_ForJQA;
+            this.field_NumericUpDown3.Location = new System.Drawing.Point(226, 19);
+            this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
+            this.field_NumericUpDown3.Name = "field_NumericUpDown3";
+            this.field_NumericUpDown3.Size = new System.Drawing.Size(58, 19);
+            this.field_NumericUpDown3.TabIndex = 65;
+            this.field_NumericUpDown3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_TrackBar2
+            // 
+            this.field_TrackBar2.AutoSize = false;
+            this.field_TrackBar2.Field = eField.A003A_0_08_ForJQA;
+            this.field_TrackBar2.Location = new System.Drawing.Point(290, 19);
+            this.field_TrackBar2.Maximum = 1;
+            this.field_TrackBar2.MoveNextCtrlByEnterKey = true;
+            this.field_TrackBar2.Name = "field_TrackBar2";
+            this.field_TrackBar2.Size = new System.Drawing.Size(331, 19);
+            this.field_TrackBar2.TabIndex = 64;
+            this.field_TrackBar2.TickStyle = System.Windows.Forms.TickStyle.None;
+            // 
+            // field_LabelName27
+            // 
+            this.field_LabelName27.AutoSize = true;
+            this.field_LabelName27.Field = eField.A003D_0_08_ForJQA;
+            this.field_LabelName27.Location = new System.Drawing.Point(6, 171);
+            this.field_LabelName27.Name = "field_LabelName27";
+            this.field_LabelName27.Size = new System.Drawing.Size(86, 12);
+            this.field_LabelName27.TabIndex = 55;
+            this.field_LabelName27.Text = "Gb Gain L[3DH]";
+            // 
+            // field_LabelName28
+            // 
+            this.field_LabelName28.AutoSize = true;
+            this.field_LabelName28.Field = eField.A003C_0_08_ForJQA;
+            this.field_LabelName28.Location = new System.Drawing.Point(6, 121);
+            this.field_LabelName28.Name = "field_LabelName28";
+            this.field_LabelName28.Size = new System.Drawing.Size(84, 12);
+            this.field_LabelName28.TabIndex = 54;
+            this.field_LabelName28.Text = "Gr Gain L[3CH]";
+            // 
+            // field_LabelName29
+            // 
+            this.field_LabelName29.AutoSize = true;
+            this.field_LabelName29.Field = eField.A003B_0_08_ForJQA;
+            this.field_LabelName29.Location = new System.Drawing.Point(6, 71);
+            this.field_LabelName29.Name = "field_LabelName29";
+            this.field_LabelName29.Size = new System.Drawing.Size(80, 12);
+            this.field_LabelName29.TabIndex = 53;
+            this.field_LabelName29.Text = "B Gain L[3BH]";
+            // 
+            // field_LabelName30
+            // 
+            this.field_LabelName30.AutoSize = true;
+            this.field_LabelName30.Field = eField.A003A_0_08_ForJQA;
+            this.field_LabelName30.Location = new System.Drawing.Point(6, 21);
+            this.field_LabelName30.Name = "field_LabelName30";
+            this.field_LabelName30.Size = new System.Drawing.Size(80, 12);
+            this.field_LabelName30.TabIndex = 51;
+            this.field_LabelName30.Text = "R Gain L[3AH]";
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.field_DispInfo1);
+            this.groupBox1.Controls.Add(this.field_NumericUpDown1);
+            this.groupBox1.Controls.Add(this.field_LabelName4);
+            this.groupBox1.Controls.Add(this.field_ComboBox1);
+            this.groupBox1.Controls.Add(this.field_LabelName1);
+            this.groupBox1.Controls.Add(this.field_TrackBar1);
+            this.groupBox1.Location = new System.Drawing.Point(6, 7);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(629, 116);
+            this.groupBox1.TabIndex = 83;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "Shutter";
+            // 
+            // field_NumericUpDown1
+            // 
+            this.field_NumericUpDown1.Field = eField.A0020_0_24_ForCM;
+            this.field_NumericUpDown1.Location = new System.Drawing.Point(226, 64);
+            this.field_NumericUpDown1.MoveNextCtrlByEnterKey = true;
+            this.field_NumericUpDown1.Name = "field_NumericUpDown1";
+            this.field_NumericUpDown1.Size = new System.Drawing.Size(89, 19);
+            this.field_NumericUpDown1.TabIndex = 19;
+            this.field_NumericUpDown1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_LabelName4
+            // 
+            this.field_LabelName4.AutoSize = true;
+            this.field_LabelName4.Field = eField.TriggerMode;
+            this.field_LabelName4.Location = new System.Drawing.Point(6, 24);
+            this.field_LabelName4.Name = "field_LabelName4";
+            this.field_LabelName4.Size = new System.Drawing.Size(108, 12);
+            this.field_LabelName4.TabIndex = 18;
+            this.field_LabelName4.Text = "Trigger Mode[10H.5]";
+            // 
+            // field_ComboBox1
+            // 
+            this.field_ComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.field_ComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.field_ComboBox1.Field = eField.TriggerMode;
+            this.field_ComboBox1.FormattingEnabled = true;
+            this.field_ComboBox1.Location = new System.Drawing.Point(226, 21);
+            this.field_ComboBox1.Maximum = 0;
+            this.field_ComboBox1.Minimum = 0;
+            this.field_ComboBox1.Name = "field_ComboBox1";
+            this.field_ComboBox1.Size = new System.Drawing.Size(395, 20);
+            this.field_ComboBox1.TabIndex = 17;
+            this.field_ComboBox1.Value = -1;
+            // 
+            // field_LabelName1
+            // 
+            this.field_LabelName1.AutoSize = true;
+            this.field_LabelName1.Field = eField.A0020_0_24_ForCM;
+            this.field_LabelName1.Location = new System.Drawing.Point(6, 48);
+            this.field_LabelName1.Name = "field_LabelName1";
+            this.field_LabelName1.Size = new System.Drawing.Size(232, 12);
+            this.field_LabelName1.TabIndex = 10;
+            this.field_LabelName1.Text = "Electronic Shutter(Exposure time)[20H-22H]";
+            // 
+            // field_TrackBar1
+            // 
+            this.field_TrackBar1.AutoSize = false;
+            this.field_TrackBar1.Field = eField.A0020_0_24_ForCM;
+            this.field_TrackBar1.Location = new System.Drawing.Point(321, 64);
+            this.field_TrackBar1.Maximum = 1;
+            this.field_TrackBar1.MoveNextCtrlByEnterKey = true;
+            this.field_TrackBar1.Name = "field_TrackBar1";
+            this.field_TrackBar1.Size = new System.Drawing.Size(300, 19);
+            this.field_TrackBar1.TabIndex = 7;
+            this.field_TrackBar1.TickStyle = System.Windows.Forms.TickStyle.None;
+            // 
+            // field_DispInfo2
+            // 
+            this.field_DispInfo2.DispInfo = eDispInfo.TriggerDelay;
+            this.field_DispInfo2.Location = new System.Drawing.Point(226, 44);
+            this.field_DispInfo2.Name = "field_DispInfo2";
+            this.field_DispInfo2.ReadOnly = true;
+            this.field_DispInfo2.Size = new System.Drawing.Size(202, 19);
+            this.field_DispInfo2.TabIndex = 29;
+            this.field_DispInfo2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // groupBox5
+            // 
+            this.groupBox5.Controls.Add(this.field_DispInfo2);
+            this.groupBox5.Controls.Add(this.field_NumericUpDown7);
+            this.groupBox5.Controls.Add(this.field_LabelName15);
+            this.groupBox5.Controls.Add(this.field_TrackBar6);
+            this.groupBox5.Location = new System.Drawing.Point(6, 683);
+            this.groupBox5.Name = "groupBox5";
+            this.groupBox5.Size = new System.Drawing.Size(629, 74);
+            this.groupBox5.TabIndex = 85;
+            this.groupBox5.TabStop = false;
+            this.groupBox5.Text = "Trigger";
+            // 
+            // field_NumericUpDown7
+            // 
+            this.field_NumericUpDown7.Field = eField.TriggerDelay;
+            this.field_NumericUpDown7.Location = new System.Drawing.Point(226, 18);
+            this.field_NumericUpDown7.MoveNextCtrlByEnterKey = true;
+            this.field_NumericUpDown7.Name = "field_NumericUpDown7";
+            this.field_NumericUpDown7.Size = new System.Drawing.Size(58, 19);
+            this.field_NumericUpDown7.TabIndex = 28;
+            this.field_NumericUpDown7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_LabelName15
+            // 
+            this.field_LabelName15.AutoSize = true;
+            this.field_LabelName15.Field = eField.TriggerDelay;
+            this.field_LabelName15.Location = new System.Drawing.Point(6, 20);
+            this.field_LabelName15.Name = "field_LabelName15";
+            this.field_LabelName15.Size = new System.Drawing.Size(102, 12);
+            this.field_LabelName15.TabIndex = 27;
+            this.field_LabelName15.Text = "Trigger Delay[28H]";
+            // 
+            // field_TrackBar6
+            // 
+            this.field_TrackBar6.AutoSize = false;
+            this.field_TrackBar6.Field = eField.TriggerDelay;
+            this.field_TrackBar6.Location = new System.Drawing.Point(290, 18);
+            this.field_TrackBar6.Maximum = 1;
+            this.field_TrackBar6.MoveNextCtrlByEnterKey = true;
+            this.field_TrackBar6.Name = "field_TrackBar6";
+            this.field_TrackBar6.Size = new System.Drawing.Size(331, 19);
+            this.field_TrackBar6.TabIndex = 26;
+            this.field_TrackBar6.TickStyle = System.Windows.Forms.TickStyle.None;
+            // 
+            // field_LabelName12
+            // 
+            this.field_LabelName12.AutoSize = true;
+            this.field_LabelName12.Field = eField.A0010_0_01_ForJQA;
+            this.field_LabelName12.Location = new System.Drawing.Point(6, 200);
+            this.field_LabelName12.Name = "field_LabelName12";
+            this.field_LabelName12.Size = new System.Drawing.Size(155, 12);
+            this.field_LabelName12.TabIndex = 56;
+            this.field_LabelName12.Text = "Exposure time Control[10H.0]";
+            // 
+            // field_ComboBox4
+            // 
+            this.field_ComboBox4.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.field_ComboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.field_ComboBox4.Field = eField.A00EE_0_08_ForJQAColor;
+            this.field_ComboBox4.FormattingEnabled = true;
+            this.field_ComboBox4.Location = new System.Drawing.Point(228, 18);
+            this.field_ComboBox4.Maximum = 0;
+            this.field_ComboBox4.Minimum = 0;
+            this.field_ComboBox4.Name = "field_ComboBox4";
+            this.field_ComboBox4.Size = new System.Drawing.Size(395, 20);
+            this.field_ComboBox4.TabIndex = 43;
+            this.field_ComboBox4.Value = -1;
+            // 
+            // field_ComboBox12
+            // 
+            this.field_ComboBox12.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.field_ComboBox12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.field_ComboBox12.Field = eField.A0010_0_01_ForJQA;
+            this.field_ComboBox12.FormattingEnabled = true;
+            this.field_ComboBox12.Location = new System.Drawing.Point(226, 197);
+            this.field_ComboBox12.Maximum = 0;
+            this.field_ComboBox12.Minimum = 0;
+            this.field_ComboBox12.Name = "field_ComboBox12";
+            this.field_ComboBox12.Size = new System.Drawing.Size(395, 20);
+            this.field_ComboBox12.TabIndex = 55;
+            this.field_ComboBox12.Value = -1;
+            // 
+            // field_LabelName23
+            // 
+            this.field_LabelName23.AutoSize = true;
+            this.field_LabelName23.Field = eField.SerialBaudRate;
+            this.field_LabelName23.Location = new System.Drawing.Point(6, 16);
+            this.field_LabelName23.Name = "field_LabelName23";
+            this.field_LabelName23.Size = new System.Drawing.Size(222, 12);
+            this.field_LabelName23.TabIndex = 42;
+            this.field_LabelName23.Text = "Serial Communication Baud Rate[14H.1-0]";
+            // 
+            // field_LabelName8
+            // 
+            this.field_LabelName8.AutoSize = true;
+            this.field_LabelName8.Field = eField.A0012_4_01_ForCM2M4M;
+            this.field_LabelName8.Location = new System.Drawing.Point(6, 148);
+            this.field_LabelName8.Name = "field_LabelName8";
+            this.field_LabelName8.Size = new System.Drawing.Size(148, 12);
+            this.field_LabelName8.TabIndex = 54;
+            this.field_LabelName8.Text = "Exposure Strat Mode[12H.4]";
+            // 
+            // field_ComboBox6
+            // 
+            this.field_ComboBox6.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.field_ComboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.field_ComboBox6.Field = eField.A0012_4_01_ForCM2M4M;
+            this.field_ComboBox6.FormattingEnabled = true;
+            this.field_ComboBox6.Location = new System.Drawing.Point(226, 145);
+            this.field_ComboBox6.Maximum = 0;
+            this.field_ComboBox6.Minimum = 0;
+            this.field_ComboBox6.Name = "field_ComboBox6";
+            this.field_ComboBox6.Size = new System.Drawing.Size(395, 20);
+            this.field_ComboBox6.TabIndex = 53;
+            this.field_ComboBox6.Value = -1;
+            // 
+            // field_LabelName22
+            // 
+            this.field_LabelName22.AutoSize = true;
+            this.field_LabelName22.Field = eField.A0012_6_02_ForR8;
+            this.field_LabelName22.Location = new System.Drawing.Point(6, 174);
+            this.field_LabelName22.Name = "field_LabelName22";
+            this.field_LabelName22.Size = new System.Drawing.Size(178, 12);
+            this.field_LabelName22.TabIndex = 49;
+            this.field_LabelName22.Text = "Output Format Selection[12H.7-6]";
+            // 
+            // field_ComboBox15
+            // 
+            this.field_ComboBox15.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.field_ComboBox15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.field_ComboBox15.Field = eField.SerialBaudRate;
+            this.field_ComboBox15.FormattingEnabled = true;
+            this.field_ComboBox15.Location = new System.Drawing.Point(226, 38);
+            this.field_ComboBox15.Maximum = 0;
+            this.field_ComboBox15.Minimum = 0;
+            this.field_ComboBox15.Name = "field_ComboBox15";
+            this.field_ComboBox15.Size = new System.Drawing.Size(395, 20);
+            this.field_ComboBox15.TabIndex = 41;
+            this.field_ComboBox15.Value = -1;
+            // 
+            // field_ComboBox14
+            // 
+            this.field_ComboBox14.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.field_ComboBox14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.field_ComboBox14.Field = eField.A0012_6_02_ForR8;
+            this.field_ComboBox14.FormattingEnabled = true;
+            this.field_ComboBox14.Location = new System.Drawing.Point(226, 171);
+            this.field_ComboBox14.Maximum = 0;
+            this.field_ComboBox14.Minimum = 0;
+            this.field_ComboBox14.Name = "field_ComboBox14";
+            this.field_ComboBox14.Size = new System.Drawing.Size(395, 20);
+            this.field_ComboBox14.TabIndex = 48;
+            this.field_ComboBox14.Value = -1;
+            // 
+            // groupBox7
+            // 
+            this.groupBox7.Controls.Add(this.field_LabelName23);
+            this.groupBox7.Controls.Add(this.field_ComboBox15);
+            this.groupBox7.Location = new System.Drawing.Point(6, 763);
+            this.groupBox7.Name = "groupBox7";
+            this.groupBox7.Size = new System.Drawing.Size(629, 64);
+            this.groupBox7.TabIndex = 89;
+            this.groupBox7.TabStop = false;
+            this.groupBox7.Text = "Serial Communication";
+            // 
+            // field_LabelName17
+            // 
+            this.field_LabelName17.AutoSize = true;
+            this.field_LabelName17.Field = eField.TriggerInputSelection;
+            this.field_LabelName17.Location = new System.Drawing.Point(6, 114);
+            this.field_LabelName17.Name = "field_LabelName17";
+            this.field_LabelName17.Size = new System.Drawing.Size(157, 12);
+            this.field_LabelName17.TabIndex = 40;
+            this.field_LabelName17.Text = "Trigger Input Selection[12H.5]";
+            // 
+            // field_ComboBox10
+            // 
+            this.field_ComboBox10.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.field_ComboBox10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.field_ComboBox10.Field = eField.TriggerInputSelection;
+            this.field_ComboBox10.FormattingEnabled = true;
+            this.field_ComboBox10.Location = new System.Drawing.Point(226, 111);
+            this.field_ComboBox10.Maximum = 0;
+            this.field_ComboBox10.Minimum = 0;
+            this.field_ComboBox10.Name = "field_ComboBox10";
+            this.field_ComboBox10.Size = new System.Drawing.Size(395, 20);
+            this.field_ComboBox10.TabIndex = 39;
+            this.field_ComboBox10.Value = -1;
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.field_LabelName12);
+            this.groupBox2.Controls.Add(this.field_ComboBox12);
+            this.groupBox2.Controls.Add(this.field_LabelName8);
+            this.groupBox2.Controls.Add(this.field_ComboBox6);
+            this.groupBox2.Controls.Add(label1);
+            this.groupBox2.Controls.Add(this.field_LabelName22);
+            this.groupBox2.Controls.Add(this.field_ComboBox14);
+            this.groupBox2.Controls.Add(this.field_LabelName17);
+            this.groupBox2.Controls.Add(this.field_ComboBox10);
+            this.groupBox2.Controls.Add(this.field_LabelName10);
+            this.groupBox2.Controls.Add(this.field_ComboBox8);
+            this.groupBox2.Controls.Add(this.field_LabelName2);
+            this.groupBox2.Controls.Add(this.field_ComboBox5);
+            this.groupBox2.Controls.Add(this.field_LabelName7);
+            this.groupBox2.Controls.Add(this.field_ComboBox3);
+            this.groupBox2.Location = new System.Drawing.Point(6, 129);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(629, 230);
+            this.groupBox2.TabIndex = 84;
+            this.groupBox2.TabStop = false;
+            this.groupBox2.Text = "Mode";
+            // 
+            // field_LabelName10
+            // 
+            this.field_LabelName10.AutoSize = true;
+            this.field_LabelName10.Field = eField.BinningMode;
+            this.field_LabelName10.Location = new System.Drawing.Point(6, 41);
+            this.field_LabelName10.Name = "field_LabelName10";
+            this.field_LabelName10.Size = new System.Drawing.Size(110, 12);
+            this.field_LabelName10.TabIndex = 32;
+            this.field_LabelName10.Text = "Binning Mode[10H.4]";
+            // 
+            // field_ComboBox8
+            // 
+            this.field_ComboBox8.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.field_ComboBox8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.field_ComboBox8.Field = eField.BinningMode;
+            this.field_ComboBox8.FormattingEnabled = true;
+            this.field_ComboBox8.Location = new System.Drawing.Point(226, 38);
+            this.field_ComboBox8.Maximum = 0;
+            this.field_ComboBox8.Minimum = 0;
+            this.field_ComboBox8.Name = "field_ComboBox8";
+            this.field_ComboBox8.Size = new System.Drawing.Size(395, 20);
+            this.field_ComboBox8.TabIndex = 31;
+            this.field_ComboBox8.Value = -1;
+            // 
+            // field_LabelName2
+            // 
+            this.field_LabelName2.AutoSize = true;
+            this.field_LabelName2.Field = eField.ContinueTriggerShutterMode;
+            this.field_LabelName2.Location = new System.Drawing.Point(6, 67);
+            this.field_LabelName2.Name = "field_LabelName2";
+            this.field_LabelName2.Size = new System.Drawing.Size(344, 12);
+            this.field_LabelName2.TabIndex = 26;
+            this.field_LabelName2.Text = "Continue(Free-run)/Trigger Shutter Mode Manual Selection[11H.3]";
+            // 
+            // field_ComboBox5
+            // 
+            this.field_ComboBox5.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.field_ComboBox5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.field_ComboBox5.Field = eField.ContinueTriggerShutterMode;
+            this.field_ComboBox5.FormattingEnabled = true;
+            this.field_ComboBox5.Location = new System.Drawing.Point(226, 85);
+            this.field_ComboBox5.Maximum = 0;
+            this.field_ComboBox5.Minimum = 0;
+            this.field_ComboBox5.Name = "field_ComboBox5";
+            this.field_ComboBox5.Size = new System.Drawing.Size(395, 20);
+            this.field_ComboBox5.TabIndex = 25;
+            this.field_ComboBox5.Value = -1;
+            // 
+            // field_LabelName7
+            // 
+            this.field_LabelName7.AutoSize = true;
+            this.field_LabelName7.Field = eField.TriggerPolarity;
+            this.field_LabelName7.Location = new System.Drawing.Point(6, 15);
+            this.field_LabelName7.Name = "field_LabelName7";
+            this.field_LabelName7.Size = new System.Drawing.Size(120, 12);
+            this.field_LabelName7.TabIndex = 22;
+            this.field_LabelName7.Text = "Trigger Polarity[10H.6]";
+            // 
+            // field_ComboBox3
+            // 
+            this.field_ComboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.field_ComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.field_ComboBox3.Field = eField.TriggerPolarity;
+            this.field_ComboBox3.FormattingEnabled = true;
+            this.field_ComboBox3.Location = new System.Drawing.Point(226, 12);
+            this.field_ComboBox3.Maximum = 0;
+            this.field_ComboBox3.Minimum = 0;
+            this.field_ComboBox3.Name = "field_ComboBox3";
+            this.field_ComboBox3.Size = new System.Drawing.Size(395, 20);
+            this.field_ComboBox3.TabIndex = 21;
+            this.field_ComboBox3.Value = -1;
+            // 
+            // groupBox6
+            // 
+            this.groupBox6.Controls.Add(this.field_LabelName6);
+            this.groupBox6.Controls.Add(this.field_ComboBox2);
+            this.groupBox6.Controls.Add(this.field_LabelName11);
+            this.groupBox6.Controls.Add(this.field_ComboBox9);
+            this.groupBox6.Location = new System.Drawing.Point(6, 833);
+            this.groupBox6.Name = "groupBox6";
+            this.groupBox6.Size = new System.Drawing.Size(629, 72);
+            this.groupBox6.TabIndex = 86;
+            this.groupBox6.TabStop = false;
+            this.groupBox6.Text = "Flip";
+            // 
+            // field_LabelName6
+            // 
+            this.field_LabelName6.AutoSize = true;
+            this.field_LabelName6.Field = eField.A0068_5_01;
+            this.field_LabelName6.Location = new System.Drawing.Point(6, 47);
+            this.field_LabelName6.Name = "field_LabelName6";
+            this.field_LabelName6.Size = new System.Drawing.Size(101, 12);
+            this.field_LabelName6.TabIndex = 42;
+            this.field_LabelName6.Text = "Vertical flip[68H.5]";
+            // 
+            // field_ComboBox2
+            // 
+            this.field_ComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.field_ComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.field_ComboBox2.Field = eField.A0068_5_01;
+            this.field_ComboBox2.FormattingEnabled = true;
+            this.field_ComboBox2.Location = new System.Drawing.Point(226, 44);
+            this.field_ComboBox2.Maximum = 0;
+            this.field_ComboBox2.Minimum = 0;
+            this.field_ComboBox2.Name = "field_ComboBox2";
+            this.field_ComboBox2.Size = new System.Drawing.Size(395, 20);
+            this.field_ComboBox2.TabIndex = 41;
+            this.field_ComboBox2.Value = -1;
+            // 
+            // field_LabelName11
+            // 
+            this.field_LabelName11.AutoSize = true;
+            this.field_LabelName11.Field = eField.A0068_4_01;
+            this.field_LabelName11.Location = new System.Drawing.Point(6, 21);
+            this.field_LabelName11.Name = "field_LabelName11";
+            this.field_LabelName11.Size = new System.Drawing.Size(112, 12);
+            this.field_LabelName11.TabIndex = 40;
+            this.field_LabelName11.Text = "Horizontal flip[68H.4]";
+            // 
+            // field_ComboBox9
+            // 
+            this.field_ComboBox9.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.field_ComboBox9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.field_ComboBox9.Field = eField.A0068_4_01;
+            this.field_ComboBox9.FormattingEnabled = true;
+            this.field_ComboBox9.Location = new System.Drawing.Point(226, 18);
+            this.field_ComboBox9.Maximum = 0;
+            this.field_ComboBox9.Minimum = 0;
+            this.field_ComboBox9.Name = "field_ComboBox9";
+            this.field_ComboBox9.Size = new System.Drawing.Size(395, 20);
+            this.field_ComboBox9.TabIndex = 39;
+            this.field_ComboBox9.Value = -1;
+            // 
+            // groupBox3
+            // 
+            this.groupBox3.Controls.Add(this.field_NumericUpDown12);
+            this.groupBox3.Controls.Add(this.field_LabelName20);
+            this.groupBox3.Controls.Add(this.field_LabelName9);
+            this.groupBox3.Controls.Add(this.field_ComboBox11);
+            this.groupBox3.Controls.Add(this.field_LabelName19);
+            this.groupBox3.Controls.Add(this.field_ComboBox7);
+            this.groupBox3.Controls.Add(this.field_LabelName5);
+            this.groupBox3.Controls.Add(this.field_ComboBox4);
+            this.groupBox3.Location = new System.Drawing.Point(6, 911);
+            this.groupBox3.Name = "groupBox3";
+            this.groupBox3.Size = new System.Drawing.Size(629, 121);
+            this.groupBox3.TabIndex = 88;
+            this.groupBox3.TabStop = false;
+            this.groupBox3.Text = "Other";
+            // 
+            // field_NumericUpDown12
+            // 
+            this.field_NumericUpDown12.Field = eField.A0081_0_08_ForJQA;
+            this.field_NumericUpDown12.Location = new System.Drawing.Point(228, 96);
+            this.field_NumericUpDown12.MoveNextCtrlByEnterKey = true;
+            this.field_NumericUpDown12.Name = "field_NumericUpDown12";
+            this.field_NumericUpDown12.Size = new System.Drawing.Size(58, 19);
+            this.field_NumericUpDown12.TabIndex = 58;
+            this.field_NumericUpDown12.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_LabelName20
+            // 
+            this.field_LabelName20.AutoSize = true;
+            this.field_LabelName20.Field = eField.A0081_0_08_ForJQA;
+            this.field_LabelName20.Location = new System.Drawing.Point(8, 98);
+            this.field_LabelName20.Name = "field_LabelName20";
+            this.field_LabelName20.Size = new System.Drawing.Size(160, 12);
+            this.field_LabelName20.TabIndex = 57;
+            this.field_LabelName20.Text = "EEPROM Register Reset[81H]";
+            // 
+            // field_LabelName9
+            // 
+            this.field_LabelName9.AutoSize = true;
+            this.field_LabelName9.Field = eField.A004D_7_01_ForCM;
+            this.field_LabelName9.Location = new System.Drawing.Point(8, 73);
+            this.field_LabelName9.Name = "field_LabelName9";
+            this.field_LabelName9.Size = new System.Drawing.Size(100, 12);
+            this.field_LabelName9.TabIndex = 55;
+            this.field_LabelName9.Text = "Select Lval[4DH.7]";
+            // 
+            // field_ComboBox11
+            // 
+            this.field_ComboBox11.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.field_ComboBox11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.field_ComboBox11.Field = eField.A004D_7_01_ForCM;
+            this.field_ComboBox11.FormattingEnabled = true;
+            this.field_ComboBox11.Location = new System.Drawing.Point(228, 70);
+            this.field_ComboBox11.Maximum = 0;
+            this.field_ComboBox11.Minimum = 0;
+            this.field_ComboBox11.Name = "field_ComboBox11";
+            this.field_ComboBox11.Size = new System.Drawing.Size(395, 20);
+            this.field_ComboBox11.TabIndex = 54;
+            this.field_ComboBox11.Value = -1;
+            // 
+            // field_LabelName19
+            // 
+            this.field_LabelName19.AutoSize = true;
+            this.field_LabelName19.Field = eField.A0011_5_02_For12M;
+            this.field_LabelName19.Location = new System.Drawing.Point(8, 47);
+            this.field_LabelName19.Name = "field_LabelName19";
+            this.field_LabelName19.Size = new System.Drawing.Size(100, 12);
+            this.field_LabelName19.TabIndex = 53;
+            this.field_LabelName19.Text = "CL Clock[11H.6-5]";
+            // 
+            // field_ComboBox7
+            // 
+            this.field_ComboBox7.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.field_ComboBox7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.field_ComboBox7.Field = eField.A0011_5_02_For12M;
+            this.field_ComboBox7.FormattingEnabled = true;
+            this.field_ComboBox7.Location = new System.Drawing.Point(228, 44);
+            this.field_ComboBox7.Maximum = 0;
+            this.field_ComboBox7.Minimum = 0;
+            this.field_ComboBox7.Name = "field_ComboBox7";
+            this.field_ComboBox7.Size = new System.Drawing.Size(395, 20);
+            this.field_ComboBox7.TabIndex = 52;
+            this.field_ComboBox7.Value = -1;
+            // 
+            // field_LabelName5
+            // 
+            this.field_LabelName5.AutoSize = true;
+            this.field_LabelName5.Field = eField.A00EE_0_08_ForJQAColor;
+            this.field_LabelName5.Location = new System.Drawing.Point(8, 21);
+            this.field_LabelName5.Name = "field_LabelName5";
+            this.field_LabelName5.Size = new System.Drawing.Size(140, 12);
+            this.field_LabelName5.TabIndex = 44;
+            this.field_LabelName5.Text = "TAP Count And FPS[EEH]";
+            // 
+            // field_TrackBar4
+            // 
+            this.field_TrackBar4.AutoSize = false;
+            this.field_TrackBar4.Field = eField.A0031_0_08_ForIUA;
+            this.field_TrackBar4.Location = new System.Drawing.Point(290, 23);
+            this.field_TrackBar4.Maximum = 1;
+            this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
+            this.field_TrackBar4.Name = "field_TrackBar4";
+            this.field_TrackBar4.Size = new System.Drawing.Size(331, 19);
+            this.field_TrackBar4.TabIndex = 23;
+            this.field_TrackBar4.TickStyle = System.Windows.Forms.TickStyle.None;
+            // 
+            // field_LabelName3
+            // 
+            this.field_LabelName3.AutoSize = true;
+            this.field_LabelName3.Field = eField.A0031_0_08_ForIUA;
+            this.field_LabelName3.Location = new System.Drawing.Point(6, 25);
+            this.field_LabelName3.Name = "field_LabelName3";
+            this.field_LabelName3.Size = new System.Drawing.Size(93, 12);
+            this.field_LabelName3.TabIndex = 24;
+            this.field_LabelName3.Text = "Digital Gain[31H]";
+            // 
+            // groupBox8
+            // 
+            this.groupBox8.Controls.Add(this.field_DispInfo7);
+            this.groupBox8.Controls.Add(this.field_NumericUpDown2);
+            this.groupBox8.Controls.Add(this.field_LabelName3);
+            this.groupBox8.Controls.Add(this.field_TrackBar4);
+            this.groupBox8.Location = new System.Drawing.Point(6, 365);
+            this.groupBox8.Name = "groupBox8";
+            this.groupBox8.Size = new System.Drawing.Size(629, 80);
+            this.groupBox8.TabIndex = 87;
+            this.groupBox8.TabStop = false;
+            this.groupBox8.Text = "Gain";
+            // 
+            // field_DispInfo7
+            // 
+            this.field_DispInfo7.DispInfo = eDispInfo.GainSWDisabled;
+            this.field_DispInfo7.Location = new System.Drawing.Point(226, 48);
+            this.field_DispInfo7.Name = "field_DispInfo7";
+            this.field_DispInfo7.ReadOnly = true;
+            this.field_DispInfo7.Size = new System.Drawing.Size(163, 19);
+            this.field_DispInfo7.TabIndex = 32;
+            this.field_DispInfo7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_NumericUpDown2
+            // 
+            this.field_NumericUpDown2.Field = eField.A0031_0_08_ForIUA;
+            this.field_NumericUpDown2.Location = new System.Drawing.Point(226, 23);
+            this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
+            this.field_NumericUpDown2.Name = "field_NumericUpDown2";
+            this.field_NumericUpDown2.Size = new System.Drawing.Size(58, 19);
+            this.field_NumericUpDown2.TabIndex = 25;
+            this.field_NumericUpDown2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // groupBox4
+            // 
+            this.groupBox4.Controls.Add(this.field_NumericUpDown14);
+            this.groupBox4.Controls.Add(this.field_LabelName24);
+            this.groupBox4.Controls.Add(this.field_TrackBar13);
+            this.groupBox4.Location = new System.Drawing.Point(6, 1038);
+            this.groupBox4.Name = "groupBox4";
+            this.groupBox4.Size = new System.Drawing.Size(629, 48);
+            this.groupBox4.TabIndex = 91;
+            this.groupBox4.TabStop = false;
+            this.groupBox4.Text = "Level";
+            // 
+            // field_NumericUpDown14
+            // 
+            this.field_NumericUpDown14.Field = eField.A0038_0_08_ForCM;
+            this.field_NumericUpDown14.Location = new System.Drawing.Point(226, 18);
+            this.field_NumericUpDown14.MoveNextCtrlByEnterKey = true;
+            this.field_NumericUpDown14.Name = "field_NumericUpDown14";
+            this.field_NumericUpDown14.Size = new System.Drawing.Size(58, 19);
+            this.field_NumericUpDown14.TabIndex = 28;
+            this.field_NumericUpDown14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_LabelName24
+            // 
+            this.field_LabelName24.AutoSize = true;
+            this.field_LabelName24.Field = eField.A0038_0_08_ForCM;
+            this.field_LabelName24.Location = new System.Drawing.Point(6, 20);
+            this.field_LabelName24.Name = "field_LabelName24";
+            this.field_LabelName24.Size = new System.Drawing.Size(96, 12);
+            this.field_LabelName24.TabIndex = 27;
+            this.field_LabelName24.Text = "Clamp Level[38H]";
+            // 
+            // field_TrackBar13
+            // 
+            this.field_TrackBar13.AutoSize = false;
+            this.field_TrackBar13.Field = eField.A0038_0_08_ForCM;
+            this.field_TrackBar13.Location = new System.Drawing.Point(290, 18);
+            this.field_TrackBar13.Maximum = 1;
+            this.field_TrackBar13.MoveNextCtrlByEnterKey = true;
+            this.field_TrackBar13.Name = "field_TrackBar13";
+            this.field_TrackBar13.Size = new System.Drawing.Size(331, 19);
+            this.field_TrackBar13.TabIndex = 26;
+            this.field_TrackBar13.TickStyle = System.Windows.Forms.TickStyle.None;
+            // 
+            // TabPage_Standard_JQAColorv3N
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.groupBox4);
+            this.Controls.Add(this.groupBox9);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.groupBox5);
+            this.Controls.Add(this.groupBox7);
+            this.Controls.Add(this.groupBox2);
+            this.Controls.Add(this.groupBox6);
+            this.Controls.Add(this.groupBox3);
+            this.Controls.Add(this.groupBox8);
+            this.Name = "TabPage_Standard_JQAColorv3N";
+            this.Size = new System.Drawing.Size(640, 1094);
+            this.TabName = "Standard";
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar9)).EndInit();
+            this.groupBox9.ResumeLayout(false);
+            this.groupBox9.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar2)).EndInit();
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar1)).EndInit();
+            this.groupBox5.ResumeLayout(false);
+            this.groupBox5.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar6)).EndInit();
+            this.groupBox7.ResumeLayout(false);
+            this.groupBox7.PerformLayout();
+            this.groupBox2.ResumeLayout(false);
+            this.groupBox2.PerformLayout();
+            this.groupBox6.ResumeLayout(false);
+            this.groupBox6.PerformLayout();
+            this.groupBox3.ResumeLayout(false);
+            this.groupBox3.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar4)).EndInit();
+            this.groupBox8.ResumeLayout(false);
+            this.groupBox8.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown2)).EndInit();
+            this.groupBox4.ResumeLayout(false);
+            this.groupBox4.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown14)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar13)).EndInit();
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,971 @@
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Beltevio.CLCtrl2
+{
+    namespace TabPage
+    {
+        //このUserControlを、TabPageに配置する
+        public class TabPage_Partial_JEA : TabPage_Base
+        {
+            #region 変数
+            /// <summary>
+            /// Every row pairs a label, a number box and a track bar that carry the same eField
+            /// value. Keep those three Field settings equal when changing a row so all of its
+            /// controls address the same register.
+            /// </summary>
+            private System.Windows.Forms.GroupBox groupBox4;
+            private Field_LabelName field_LabelName19;
+            private Field_ComboBox field_ComboBox6;
+            private Field_NumericUpDown field_NumericUpDown9;
+            private Field_LabelName field_LabelName16;
+            private Field_TrackBar field_TrackBar9;
+            private Field_NumericUpDown field_NumericUpDown10;
+            private Field_LabelName field_LabelName18;
+            private Field_TrackBar field_TrackBar10;
+            private Field_NumericUpDown field_NumericUpDown4;
+            private Field_LabelName field_LabelName9;
+            private Field_TrackBar field_TrackBar7;
+            private Field_NumericUpDown field_NumericUpDown8;
+            private Field_LabelName field_LabelName12;
+            private Field_TrackBar field_TrackBar8;
+            private Field_NumericUpDown field_NumericUpDown3;
+            private Field_LabelName field_LabelName5;
+            private Field_TrackBar field_TrackBar3;
+            private Field_NumericUpDown field_NumericUpDown5;
+            private Field_LabelName field_LabelName13;
+            private Field_TrackBar field_TrackBar2;
+            private Field_NumericUpDown field_NumericUpDown6;
+            private Field_LabelName field_LabelName14;
+            private Field_TrackBar field_TrackBar5;
+            private Field_NumericUpDown field_NumericUpDown18;
+            private Field_LabelName field_LabelName17;
+            private Field_TrackBar field_TrackBar18;
+            private Field_NumericUpDown field_NumericUpDown19;
+            private Field_LabelName field_LabelName20;
+            private Field_TrackBar field_TrackBar19;
+            private Field_NumericUpDown field_NumericUpDown16;
+            private Field_LabelName field_LabelName11;
+            private Field_TrackBar field_TrackBar16;
+            private Field_NumericUpDown field_NumericUpDown17;
+            private Field_LabelName field_LabelName15;
+            private Field_TrackBar field_TrackBar17;
+            private Field_NumericUpDown field_NumericUpDown14;
+            private Field_LabelName field_LabelName8;
+            private Field_TrackBar field_TrackBar14;
+            private Field_NumericUpDown field_NumericUpDown15;
+            private Field_LabelName field_LabelName10;
+            private Field_TrackBar field_TrackBar15;
+            private Field_NumericUpDown field_NumericUpDown12;
+            private Field_LabelName field_LabelName6;
+            private Field_TrackBar field_TrackBar12;
+            private Field_NumericUpDown field_NumericUpDown13;
+            private Field_LabelName field_LabelName7;
+            private Field_TrackBar field_TrackBar13;
+            private Field_NumericUpDown field_NumericUpDown7;
+            private Field_LabelName field_LabelName3;
+            private Field_TrackBar field_TrackBar6;
+            private Field_NumericUpDown field_NumericUpDown11;
+            private Field_LabelName field_LabelName4;
+            private Field_TrackBar field_TrackBar11;
+            private Field_NumericUpDown field_NumericUpDown1;
+            private Field_LabelName field_LabelName1;
+            private Field_TrackBar field_TrackBar1;
+            private Field_NumericUpDown field_NumericUpDown2;
+            private Field_LabelName field_LabelName2;
+            private Field_TrackBar field_TrackBar4;
+            #endregion
+
+            /// <summary>
+            /// This container is released in Dispose only if it has been assigned.
+            /// </summary>
+            private System.ComponentModel.IContainer components;
+
+            //コンストラクタ
+            public TabPage_Partial_JEA()
+            {
+                // Every field stays null until InitializeComponent runs, so no member may touch
+                // the controls before this call.
+                this.InitializeComponent();
+            }
+
+            protected override void Dispose(bool disposing)
+            {
+                // Managed components are released only on an explicit Dispose. During finalization
+                // they may already be collected, so this branch is skipped then.
+                if (disposing && (this.components != null))
+                {
+                    this.components.Dispose();
+                }
+                // The base class must still release its own resources, so this call stays outside
+                // the if.
+                base.Dispose(disposing);
+            }
+
+            #region コントロールのままでは小さくて見にくいので
+
+            /// <summary>
+            /// The number boxes and track bars are set up between BeginInit and EndInit, with
+            /// layout suspended. Their Field, Maximum and related properties are all applied before
+            /// either control reacts to them. EndInit runs only after every control has been added
+            /// to groupBox4, so move any new property settings inside that bracket.
+            /// </summary>
+            private void InitializeComponent()
+            {
+                this.groupBox4 = new System.Windows.Forms.GroupBox();
+                this.field_LabelName19 = new Beltevio.CLCtrl2.Field_LabelName();
+                this.field_ComboBox6 = new Beltevio.CLCtrl2.Field_ComboBox();
+                this.field_NumericUpDown9 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+                this.field_LabelName16 = new Beltevio.CLCtrl2.Field_LabelName();
+                this.field_TrackBar9 = new Beltevio.CLCtrl2.Field_TrackBar();
+                this.field_NumericUpDown10 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+                this.field_LabelName18 = new Beltevio.CLCtrl2.Field_LabelName();
+                this.field_TrackBar10 = new Beltevio.CLCtrl2.Field_TrackBar();
+                this.field_NumericUpDown4 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+                this.field_LabelName9 = new Beltevio.CLCtrl2.Field_LabelName();
+                this.field_TrackBar7 = new Beltevio.CLCtrl2.Field_TrackBar();
+                this.field_NumericUpDown8 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+                this.field_LabelName12 = new Beltevio.CLCtrl2.Field_LabelName();
+                this.field_TrackBar8 = new Beltevio.CLCtrl2.Field_TrackBar();
+                this.field_NumericUpDown3 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+                this.field_LabelName5 = new Beltevio.CLCtrl2.Field_LabelName();
+                this.field_TrackBar3 = new Beltevio.CLCtrl2.Field_TrackBar();
+                this.field_NumericUpDown5 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+                this.field_LabelName13 = new Beltevio.CLCtrl2.Field_LabelName();
+                this.field_TrackBar2 = new Beltevio.CLCtrl2.Field_TrackBar();
+                this.field_NumericUpDown6 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+                this.field_LabelName14 = new Beltevio.CLCtrl2.Field_LabelName();
+                this.field_TrackBar5 = new Beltevio.CLCtrl2.Field_TrackBar();
+                this.field_NumericUpDown18 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+                this.field_LabelName17 = new Beltevio.CLCtrl2.Field_LabelName();
+                this.field_TrackBar18 = new Beltevio.CLCtrl2.Field_TrackBar();
+                this.field_NumericUpDown19 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+                this.field_LabelName20 = new Beltevio.CLCtrl2.Field_LabelName();
+                this.field_TrackBar19 = new Beltevio.CLCtrl2.Field_TrackBar();
+                this.field_NumericUpDown16 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+                this.field_LabelName11 = new Beltevio.CLCtrl2.Field_LabelName();
+                this.field_TrackBar16 = new Beltevio.CLCtrl2.Field_TrackBar();
+                this.field_NumericUpDown17 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+                this.field_LabelName15 = new Beltevio.CLCtrl2.Field_LabelName();
+                this.field_TrackBar17 = new Beltevio.CLCtrl2.Field_TrackBar();
+                this.field_NumericUpDown14 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+                this.field_LabelName8 = new Beltevio.CLCtrl2.Field_LabelName();
+                this.field_TrackBar14 = new Beltevio.CLCtrl2.Field_TrackBar();
+                this.field_NumericUpDown15 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+                this.field_LabelName10 = new Beltevio.CLCtrl2.Field_LabelName();
+                this.field_TrackBar15 = new Beltevio.CLCtrl2.Field_TrackBar();
+                this.field_NumericUpDown12 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+                this.field_LabelName6 = new Beltevio.CLCtrl2.Field_LabelName();
+                this.field_TrackBar12 = new Beltevio.CLCtrl2.Field_TrackBar();
+                this.field_NumericUpDown13 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+                this.field_LabelName7 = new Beltevio.CLCtrl2.Field_LabelName();
+                this.field_TrackBar13 = new Beltevio.CLCtrl2.Field_TrackBar();
+                this.field_NumericUpDown7 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+                this.field_LabelName3 = new Beltevio.CLCtrl2.Field_LabelName();
+                this.field_TrackBar6 = new Beltevio.CLCtrl2.Field_TrackBar();
+                this.field_NumericUpDown11 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+                this.field_LabelName4 = new Beltevio.CLCtrl2.Field_LabelName();
+                this.field_TrackBar11 = new Beltevio.CLCtrl2.Field_TrackBar();
+                this.field_NumericUpDown1 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+                this.field_LabelName1 = new Beltevio.CLCtrl2.Field_LabelName();
+                this.field_TrackBar1 = new Beltevio.CLCtrl2.Field_TrackBar();
+                this.field_NumericUpDown2 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+                this.field_LabelName2 = new Beltevio.CLCtrl2.Field_LabelName();
+                this.field_TrackBar4 = new Beltevio.CLCtrl2.Field_TrackBar();
+                this.groupBox4.SuspendLayout();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown9)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar9)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown10)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar10)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown4)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar7)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown8)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar8)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown3)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar3)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown5)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar2)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown6)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar5)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown18)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar18)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown19)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar19)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown16)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar16)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown17)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar17)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown14)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar14)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown15)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar15)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown12)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar12)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown13)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar13)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown7)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar6)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown11)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar11)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown1)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar1)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown2)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar4)).BeginInit();
+                this.SuspendLayout();
+                // 
+                // groupBox4
+                // 
+                this.groupBox4.Controls.Add(this.field_NumericUpDown18);
+                this.groupBox4.Controls.Add(this.field_LabelName17);
+                this.groupBox4.Controls.Add(this.field_TrackBar18);
+                this.groupBox4.Controls.Add(this.field_NumericUpDown19);
+                this.groupBox4.Controls.Add(this.field_LabelName20);
+                this.groupBox4.Controls.Add(this.field_TrackBar19);
+                this.groupBox4.Controls.Add(this.field_NumericUpDown16);
+                this.groupBox4.Controls.Add(this.field_LabelName11);
+                this.groupBox4.Controls.Add(this.field_TrackBar16);
+                this.groupBox4.Controls.Add(this.field_NumericUpDown17);
+                this.groupBox4.Controls.Add(this.field_LabelName15);
+                this.groupBox4.Controls.Add(this.field_TrackBar17);
+                this.groupBox4.Controls.Add(this.field_NumericUpDown14);
+                this.groupBox4.Controls.Add(this.field_LabelName8);
+                this.groupBox4.Controls.Add(this.field_TrackBar14);
+                this.groupBox4.Controls.Add(this.field_NumericUpDown15);
+                this.groupBox4.Controls.Add(this.field_LabelName10);
+                this.groupBox4.Controls.Add(this.field_TrackBar15);
+                this.groupBox4.Controls.Add(this.field_NumericUpDown12);
+                this.groupBox4.Controls.Add(this.field_LabelName6);
+                this.groupBox4.Controls.Add(this.field_TrackBar12);
+                this.groupBox4.Controls.Add(this.field_NumericUpDown13);
+                this.groupBox4.Controls.Add(this.field_LabelName7);
+                this.groupBox4.Controls.Add(this.field_TrackBar13);
+                this.groupBox4.Controls.Add(this.field_NumericUpDown7);
+                this.groupBox4.Controls.Add(this.field_LabelName3);
+                this.groupBox4.Controls.Add(this.field_TrackBar6);
+                this.groupBox4.Controls.Add(this.field_NumericUpDown11);
+                this.groupBox4.Controls.Add(this.field_LabelName4);
+                this.groupBox4.Controls.Add(this.field_TrackBar11);
+                this.groupBox4.Controls.Add(this.field_NumericUpDown1);
+                this.groupBox4.Controls.Add(this.field_LabelName1);
+                this.groupBox4.Controls.Add(this.field_TrackBar1);
+                this.groupBox4.Controls.Add(this.field_NumericUpDown2);
+                this.groupBox4.Controls.Add(this.field_LabelName2);
+                this.groupBox4.Controls.Add(this.field_TrackBar4);
+                this.groupBox4.Controls.Add(this.field_LabelName19);
+                this.groupBox4.Controls.Add(this.field_ComboBox6);
+                this.groupBox4.Controls.Add(this.field_NumericUpDown9);
+                this.groupBox4.Controls.Add(this.field_LabelName16);
+                this.groupBox4.Controls.Add(this.field_TrackBar9);
+                this.groupBox4.Controls.Add(this.field_NumericUpDown10);
+                this.groupBox4.Controls.Add(this.field_LabelName18);
+                this.groupBox4.Controls.Add(this.field_TrackBar10);
+                this.groupBox4.Controls.Add(this.field_NumericUpDown4);
+                this.groupBox4.Controls.Add(this.field_LabelName9);
+                this.groupBox4.Controls.Add(this.field_TrackBar7);
+                this.groupBox4.Controls.Add(this.field_NumericUpDown8);
+                this.groupBox4.Controls.Add(this.field_LabelName12);
+                this.groupBox4.Controls.Add(this.field_TrackBar8);
+                this.groupBox4.Controls.Add(this.field_NumericUpDown3);
+                this.groupBox4.Controls.Add(this.field_LabelName5);
+                this.groupBox4.Controls.Add(this.field_TrackBar3);
+                this.groupBox4.Controls.Add(this.field_NumericUpDown5);
+                this.groupBox4.Controls.Add(this.field_LabelName13);
+                this.groupBox4.Controls.Add(this.field_TrackBar2);
+                this.groupBox4.Controls.Add(this.field_NumericUpDown6);
+                this.groupBox4.Controls.Add(this.field_LabelName14);
+                this.groupBox4.Controls.Add(this.field_TrackBar5);
+                this.groupBox4.Location = new System.Drawing.Point(3, 3);
+                this.groupBox4.Name = "groupBox4";
+                this.groupBox4.Size = new System.Drawing.Size(629, 565);
+                this.groupBox4.TabIndex = 54;
+                this.groupBox4.TabStop = false;
+                this.groupBox4.Text = "Variable partial";
+                // 
+                // field_LabelName19
+                // 
+                this.field_LabelName19.AutoSize = true;
+                this.field_LabelName19.Field = Beltevio.CLCtrl2.eField.A004D_7_01_ForCM;
+                this.field_LabelName19.Location = new System.Drawing.Point(8, 538);
+                this.field_LabelName19.Name = "field_LabelName19";
+                this.field_LabelName19.Size = new System.Drawing.Size(100, 12);
+                this.field_LabelName19.TabIndex = 51;
+                this.field_LabelName19.Text = "Select Lval[4DH.7]";
+                // 
+                // field_ComboBox6
+                // 
+                this.field_ComboBox6.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+                this.field_ComboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+                this.field_ComboBox6.Field = Beltevio.CLCtrl2.eField.A004D_7_01_ForCM;
+                this.field_ComboBox6.FormattingEnabled = true;
+                this.field_ComboBox6.Location = new System.Drawing.Point(228, 535);
+                this.field_ComboBox6.Maximum = 0;
+                this.field_ComboBox6.Minimum = 0;
+                this.field_ComboBox6.Name = "field_ComboBox6";
+                this.field_ComboBox6.Size = new System.Drawing.Size(395, 20);
+                this.field_ComboBox6.TabIndex = 50;
+                this.field_ComboBox6.Value = -1;
+                // 
+                // field_NumericUpDown9
+                // 
+                this.field_NumericUpDown9.Field = Beltevio.CLCtrl2.eField.A004E_0_11_ForCM;
+                this.field_NumericUpDown9.Location = new System.Drawing.Point(226, 510);
+                this.field_NumericUpDown9.MoveNextCtrlByEnterKey = true;
+                this.field_NumericUpDown9.Name = "field_NumericUpDown9";
+                this.field_NumericUpDown9.Size = new System.Drawing.Size(58, 19);
+                this.field_NumericUpDown9.TabIndex = 43;
+                this.field_NumericUpDown9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                // 
+                // field_LabelName16
+                // 
+                this.field_LabelName16.AutoSize = true;
+                this.field_LabelName16.Field = Beltevio.CLCtrl2.eField.A004E_0_11_ForCM;
+                this.field_LabelName16.Location = new System.Drawing.Point(6, 512);
+                this.field_LabelName16.Name = "field_LabelName16";
+                this.field_LabelName16.Size = new System.Drawing.Size(227, 12);
+                this.field_LabelName16.TabIndex = 42;
+                this.field_LabelName16.Text = "Horizontal Partial Active Line[4EH,4FH.2-0]";
+                // 
+                // field_TrackBar9
+                // 
+                this.field_TrackBar9.AutoSize = false;
+                this.field_TrackBar9.Field = Beltevio.CLCtrl2.eField.A004E_0_11_ForCM;
+                this.field_TrackBar9.Location = new System.Drawing.Point(290, 510);
+                this.field_TrackBar9.Maximum = 1;
+                this.field_TrackBar9.MoveNextCtrlByEnterKey = true;
+                this.field_TrackBar9.Name = "field_TrackBar9";
+                this.field_TrackBar9.Size = new System.Drawing.Size(331, 19);
+                this.field_TrackBar9.TabIndex = 41;
+                this.field_TrackBar9.TickStyle = System.Windows.Forms.TickStyle.None;
+                // 
+                // field_NumericUpDown10
+                // 
+                this.field_NumericUpDown10.Field = Beltevio.CLCtrl2.eField.A004C_0_11_ForCM;
+                this.field_NumericUpDown10.Location = new System.Drawing.Point(226, 481);
+                this.field_NumericUpDown10.MoveNextCtrlByEnterKey = true;
+                this.field_NumericUpDown10.Name = "field_NumericUpDown10";
+                this.field_NumericUpDown10.Size = new System.Drawing.Size(58, 19);
+                this.field_NumericUpDown10.TabIndex = 40;
+                this.field_NumericUpDown10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                // 
+                // field_LabelName18
+                // 
+                this.field_LabelName18.AutoSize = true;
+                this.field_LabelName18.Field = Beltevio.CLCtrl2.eField.A004C_0_11_ForCM;
+                this.field_LabelName18.Location = new System.Drawing.Point(6, 483);
+                this.field_LabelName18.Name = "field_LabelName18";
+                this.field_LabelName18.Size = new System.Drawing.Size(196, 12);
+                this.field_LabelName18.TabIndex = 39;
+                this.field_LabelName18.Text = "Horizontal Active Pixel[4CH,4DH.2-0]";
+                // 
+                // field_TrackBar10
+                // 
+                this.field_TrackBar10.AutoSize = false;
+                this.field_TrackBar10.Field = Beltevio.CLCtrl2.eField.A004C_0_11_ForCM;
+                this.field_TrackBar10.Location = new System.Drawing.Point(290, 481);
+                this.field_TrackBar10.Maximum = 1;
+                this.field_TrackBar10.MoveNextCtrlByEnterKey = true;
+                this.field_TrackBar10.Name = "field_TrackBar10";
+                this.field_TrackBar10.Size = new System.Drawing.Size(331, 19);
+                this.field_TrackBar10.TabIndex = 38;
+                this.field_TrackBar10.TickStyle = System.Windows.Forms.TickStyle.None;
+                // 
+                // field_NumericUpDown4
+                // 
+                this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.eField.A0017_0_16_ForCM;
+                this.field_NumericUpDown4.Location = new System.Drawing.Point(226, 105);
+                this.field_NumericUpDown4.MoveNextCtrlByEnterKey = true;
+                this.field_NumericUpDown4.Name = "field_NumericUpDown4";
+                this.field_NumericUpDown4.Size = new System.Drawing.Size(58, 19);
+                this.field_NumericUpDown4.TabIndex = 37;
+                this.field_NumericUpDown4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                // 
+                // field_LabelName9
+                // 
+                this.field_LabelName9.AutoSize = true;
+                this.field_LabelName9.Field = Beltevio.CLCtrl2.eField.A0017_0_16_ForCM;
+                this.field_LabelName9.Location = new System.Drawing.Point(6, 107);
+                this.field_LabelName9.Name = "field_LabelName9";
+                this.field_LabelName9.Size = new System.Drawing.Size(202, 12);
+                this.field_LabelName9.TabIndex = 36;
+                this.field_LabelName9.Text = "Variable Partial Active Line2[17H,18H]";
+                // 
+                // field_TrackBar7
+                // 
+                this.field_TrackBar7.AutoSize = false;
+                this.field_TrackBar7.Field = Beltevio.CLCtrl2.eField.A0017_0_16_ForCM;
+                this.field_TrackBar7.Location = new System.Drawing.Point(290, 105);
+                this.field_TrackBar7.Maximum = 1;
+                this.field_TrackBar7.MoveNextCtrlByEnterKey = true;
+                this.field_TrackBar7.Name = "field_TrackBar7";
+                this.field_TrackBar7.Size = new System.Drawing.Size(331, 19);
+                this.field_TrackBar7.TabIndex = 35;
+                this.field_TrackBar7.TickStyle = System.Windows.Forms.TickStyle.None;
+                // 
+                // field_NumericUpDown8
+                // 
+                this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.eField.A0015_0_16_ForCM;
+                this.field_NumericUpDown8.Location = new System.Drawing.Point(226, 76);
+                this.field_NumericUpDown8.MoveNextCtrlByEnterKey = true;
+                this.field_NumericUpDown8.Name = "field_NumericUpDown8";
+                this.field_NumericUpDown8.Size = new System.Drawing.Size(58, 19);
+                this.field_NumericUpDown8.TabIndex = 34;
+                this.field_NumericUpDown8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                // 
+                // field_LabelName12
+                // 
+                this.field_LabelName12.AutoSize = true;
+                this.field_LabelName12.Field = Beltevio.CLCtrl2.eField.A0015_0_16_ForCM;
+                this.field_LabelName12.Location = new System.Drawing.Point(6, 78);
+                this.field_LabelName12.Name = "field_LabelName12";
+                this.field_LabelName12.Size = new System.Drawing.Size(194, 12);
+                this.field_LabelName12.TabIndex = 33;
+                this.field_LabelName12.Text = "Variable Partial Start Line2[15H,16H]";
+                // 
+                // field_TrackBar8
+                // 
+                this.field_TrackBar8.AutoSize = false;
+                this.field_TrackBar8.Field = Beltevio.CLCtrl2.eField.A0015_0_16_ForCM;
+                this.field_TrackBar8.Location = new System.Drawing.Point(290, 76);
+                this.field_TrackBar8.Maximum = 1;
+                this.field_TrackBar8.MoveNextCtrlByEnterKey = true;
+                this.field_TrackBar8.Name = "field_TrackBar8";
+                this.field_TrackBar8.Size = new System.Drawing.Size(331, 19);
+                this.field_TrackBar8.TabIndex = 32;
+                this.field_TrackBar8.TickStyle = System.Windows.Forms.TickStyle.None;
+                // 
+                // field_NumericUpDown3
+                // 
+                this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.eField.A0029_4_04_ForCM;
+                this.field_NumericUpDown3.Location = new System.Drawing.Point(226, 456);
+                this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
+                this.field_NumericUpDown3.Name = "field_NumericUpDown3";
+                this.field_NumericUpDown3.Size = new System.Drawing.Size(58, 19);
+                this.field_NumericUpDown3.TabIndex = 31;
+                this.field_NumericUpDown3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                // 
+                // field_LabelName5
+                // 
+                this.field_LabelName5.AutoSize = true;
+                this.field_LabelName5.Field = Beltevio.CLCtrl2.eField.A0029_4_04_ForCM;
+                this.field_LabelName5.Location = new System.Drawing.Point(6, 458);
+                this.field_LabelName5.Name = "field_LabelName5";
+                this.field_LabelName5.Size = new System.Drawing.Size(197, 12);
+                this.field_LabelName5.TabIndex = 30;
+                this.field_LabelName5.Text = "Image Width(Horizontal AOI)[29H.7-4]";
+                // 
+                // field_TrackBar3
+                // 
+                this.field_TrackBar3.AutoSize = false;
+                this.field_TrackBar3.Field = Beltevio.CLCtrl2.eField.A0029_4_04_ForCM;
+                this.field_TrackBar3.Location = new System.Drawing.Point(290, 456);
+                this.field_TrackBar3.Maximum = 1;
+                this.field_TrackBar3.MoveNextCtrlByEnterKey = true;
+                this.field_TrackBar3.Name = "field_TrackBar3";
+                this.field_TrackBar3.Size = new System.Drawing.Size(331, 19);
+                this.field_TrackBar3.TabIndex = 29;
+                this.field_TrackBar3.TickStyle = System.Windows.Forms.TickStyle.None;
+                // 
+                // field_NumericUpDown5
+                // 
+                this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.eField.VariablePartialLines;
+                this.field_NumericUpDown5.Location = new System.Drawing.Point(226, 51);
+                this.field_NumericUpDown5.MoveNextCtrlByEnterKey = true;
+                this.field_NumericUpDown5.Name = "field_NumericUpDown5";
+                this.field_NumericUpDown5.Size = new System.Drawing.Size(58, 19);
+                this.field_NumericUpDown5.TabIndex = 28;
+                this.field_NumericUpDown5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                // 
+                // field_LabelName13
+                // 
+                this.field_LabelName13.AutoSize = true;
+                this.field_LabelName13.Field = Beltevio.CLCtrl2.eField.VariablePartialLines;
+                this.field_LabelName13.Location = new System.Drawing.Point(6, 53);
+                this.field_LabelName13.Name = "field_LabelName13";
+                this.field_LabelName13.Size = new System.Drawing.Size(196, 12);
+                this.field_LabelName13.TabIndex = 27;
+                this.field_LabelName13.Text = "Variable Partial Active Line[26H,27H]";
+                // 
+                // field_TrackBar2
+                // 
+                this.field_TrackBar2.AutoSize = false;
+                this.field_TrackBar2.Field = Beltevio.CLCtrl2.eField.VariablePartialLines;
+                this.field_TrackBar2.Location = new System.Drawing.Point(290, 51);
+                this.field_TrackBar2.Maximum = 1;
+                this.field_TrackBar2.MoveNextCtrlByEnterKey = true;
+                this.field_TrackBar2.Name = "field_TrackBar2";
+                this.field_TrackBar2.Size = new System.Drawing.Size(331, 19);
+                this.field_TrackBar2.TabIndex = 26;
+                this.field_TrackBar2.TickStyle = System.Windows.Forms.TickStyle.None;
+                // 
+                // field_NumericUpDown6
+                // 
+                this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.eField.VariablePartialStart;
+                this.field_NumericUpDown6.Location = new System.Drawing.Point(226, 22);
+                this.field_NumericUpDown6.MoveNextCtrlByEnterKey = true;
+                this.field_NumericUpDown6.Name = "field_NumericUpDown6";
+                this.field_NumericUpDown6.Size = new System.Drawing.Size(58, 19);
+                this.field_NumericUpDown6.TabIndex = 25;
+                this.field_NumericUpDown6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                // 
+                // field_LabelName14
+                // 
+                this.field_LabelName14.AutoSize = true;
+                this.field_LabelName14.Field = Beltevio.CLCtrl2.eField.VariablePartialStart;
+                this.field_LabelName14.Location = new System.Drawing.Point(6, 24);
+                this.field_LabelName14.Name = "field_LabelName14";
+                this.field_LabelName14.Size = new System.Drawing.Size(188, 12);
+                this.field_LabelName14.TabIndex = 24;
+                this.field_LabelName14.Text = "Variable Partial Start Line[24H,25H]";
+                // 
+                // field_TrackBar5
+                // 
+                this.field_TrackBar5.AutoSize = false;
+                this.field_TrackBar5.Field = Beltevio.CLCtrl2.eField.VariablePartialStart;
+                this.field_TrackBar5.Location = new System.Drawing.Point(290, 22);
+                this.field_TrackBar5.Maximum = 1;
+                this.field_TrackBar5.MoveNextCtrlByEnterKey = true;
+                this.field_TrackBar5.Name = "field_TrackBar5";
+                this.field_TrackBar5.Size = new System.Drawing.Size(331, 19);
+                this.field_TrackBar5.TabIndex = 23;
+                this.field_TrackBar5.TickStyle = System.Windows.Forms.TickStyle.None;
+                // 
+                // field_NumericUpDown18
+                // 
+                this.field_NumericUpDown18.Field = Beltevio.CLCtrl2.eField.A009A_0_16_ForCM;
+                this.field_NumericUpDown18.Location = new System.Drawing.Point(226, 431);
+                this.field_NumericUpDown18.MoveNextCtrlByEnterKey = true;
+                this.field_NumericUpDown18.Name = "field_NumericUpDown18";
+                this.field_NumericUpDown18.Size = new System.Drawing.Size(58, 19);
+                this.field_NumericUpDown18.TabIndex = 87;
+                this.field_NumericUpDown18.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                // 
+                // field_LabelName17
+                // 
+                this.field_LabelName17.AutoSize = true;
+                this.field_LabelName17.Field = Beltevio.CLCtrl2.eField.A009A_0_16_ForCM;
+                this.field_LabelName17.Location = new System.Drawing.Point(6, 433);
+                this.field_LabelName17.Name = "field_LabelName17";
+                this.field_LabelName17.Size = new System.Drawing.Size(202, 12);
+                this.field_LabelName17.TabIndex = 86;
+                this.field_LabelName17.Text = "Variable Partial Active Line7[96H,97H]";
+                // 
+                // field_TrackBar18
+                // 
+                this.field_TrackBar18.AutoSize = false;
+                this.field_TrackBar18.Field = Beltevio.CLCtrl2.eField.A009A_0_16_ForCM;
+                this.field_TrackBar18.Location = new System.Drawing.Point(290, 431);
+                this.field_TrackBar18.Maximum = 1;
+                this.field_TrackBar18.MoveNextCtrlByEnterKey = true;
+                this.field_TrackBar18.Name = "field_TrackBar18";
+                this.field_TrackBar18.Size = new System.Drawing.Size(331, 19);
+                this.field_TrackBar18.TabIndex = 85;
+                this.field_TrackBar18.TickStyle = System.Windows.Forms.TickStyle.None;
+                // 
+                // field_NumericUpDown19
+                // 
+                this.field_NumericUpDown19.Field = Beltevio.CLCtrl2.eField.A0098_0_16_ForCM;
+                this.field_NumericUpDown19.Location = new System.Drawing.Point(226, 402);
+                this.field_NumericUpDown19.MoveNextCtrlByEnterKey = true;
+                this.field_NumericUpDown19.Name = "field_NumericUpDown19";
+                this.field_NumericUpDown19.Size = new System.Drawing.Size(58, 19);
+                this.field_NumericUpDown19.TabIndex = 84;
+                this.field_NumericUpDown19.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                // 
+                // field_LabelName20
+                // 
+                this.field_LabelName20.AutoSize = true;
+                this.field_LabelName20.Field = Beltevio.CLCtrl2.eField.A0098_0_16_ForCM;
+                this.field_LabelName20.Location = new System.Drawing.Point(6, 404);
+                this.field_LabelName20.Name = "field_LabelName20";
+                this.field_LabelName20.Size = new System.Drawing.Size(194, 12);
+                this.field_LabelName20.TabIndex = 83;
+                this.field_LabelName20.Text = "Variable Partial Start Line7[94H,95H]";
+                // 
+                // field_TrackBar19
+                // 
+                this.field_TrackBar19.AutoSize = false;
+                this.field_TrackBar19.Field = Beltevio.CLCtrl2.eField.A0098_0_16_ForCM;
+                this.field_TrackBar19.Location = new System.Drawing.Point(290, 402);
+                this.field_TrackBar19.Maximum = 1;
+                this.field_TrackBar19.MoveNextCtrlByEnterKey = true;
+                this.field_TrackBar19.Name = "field_TrackBar19";
+                this.field_TrackBar19.Size = new System.Drawing.Size(331, 19);
+                this.field_TrackBar19.TabIndex = 82;
+                this.field_TrackBar19.TickStyle = System.Windows.Forms.TickStyle.None;
+                // 
+                // field_NumericUpDown16
+                // 
+                this.field_NumericUpDown16.Field = Beltevio.CLCtrl2.eField.A0096_0_16_ForCM;
+                this.field_NumericUpDown16.Location = new System.Drawing.Point(226, 377);
+                this.field_NumericUpDown16.MoveNextCtrlByEnterKey = true;
+                this.field_NumericUpDown16.Name = "field_NumericUpDown16";
+                this.field_NumericUpDown16.Size = new System.Drawing.Size(58, 19);
+                this.field_NumericUpDown16.TabIndex = 81;
+                this.field_NumericUpDown16.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                // 
+                // field_LabelName11
+                // 
+                this.field_LabelName11.AutoSize = true;
+                this.field_LabelName11.Field = Beltevio.CLCtrl2.eField.A0096_0_16_ForCM;
+                this.field_LabelName11.Location = new System.Drawing.Point(6, 379);
+                this.field_LabelName11.Name = "field_LabelName11";
+                this.field_LabelName11.Size = new System.Drawing.Size(202, 12);
+                this.field_LabelName11.TabIndex = 80;
+                this.field_LabelName11.Text = "Variable Partial Active Line6[92H,93H]";
+                // 
+                // field_TrackBar16
+                // 
+                this.field_TrackBar16.AutoSize = false;
+                this.field_TrackBar16.Field = Beltevio.CLCtrl2.eField.A0096_0_16_ForCM;
+                this.field_TrackBar16.Location = new System.Drawing.Point(290, 377);
+                this.field_TrackBar16.Maximum = 1;
+                this.field_TrackBar16.MoveNextCtrlByEnterKey = true;
+                this.field_TrackBar16.Name = "field_TrackBar16";
+                this.field_TrackBar16.Size = new System.Drawing.Size(331, 19);
+                this.field_TrackBar16.TabIndex = 79;
+                this.field_TrackBar16.TickStyle = System.Windows.Forms.TickStyle.None;
+                // 
+                // field_NumericUpDown17
+                // 
+                this.field_NumericUpDown17.Field = Beltevio.CLCtrl2.eField.A0094_0_16_ForCM;
+                this.field_NumericUpDown17.Location = new System.Drawing.Point(226, 348);
+                this.field_NumericUpDown17.MoveNextCtrlByEnterKey = true;
+                this.field_NumericUpDown17.Name = "field_NumericUpDown17";
+                this.field_NumericUpDown17.Size = new System.Drawing.Size(58, 19);
+                this.field_NumericUpDown17.TabIndex = 78;
+                this.field_NumericUpDown17.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                // 
+                // field_LabelName15
+                // 
+                this.field_LabelName15.AutoSize = true;
+                this.field_LabelName15.Field = Beltevio.CLCtrl2.eField.A0094_0_16_ForCM;
+                this.field_LabelName15.Location = new System.Drawing.Point(6, 350);
+                this.field_LabelName15.Name = "field_LabelName15";
+                this.field_LabelName15.Size = new System.Drawing.Size(194, 12);
+                this.field_LabelName15.TabIndex = 77;
+                this.field_LabelName15.Text = "Variable Partial Start Line6[90H,91H]";
+                // 
+                // field_TrackBar17
+                // 
+                this.field_TrackBar17.AutoSize = false;
+                this.field_TrackBar17.Field = Beltevio.CLCtrl2.eField.A0094_0_16_ForCM;
+                this.field_TrackBar17.Location = new System.Drawing.Point(290, 348);
+                this.field_TrackBar17.Maximum = 1;
+                this.field_TrackBar17.MoveNextCtrlByEnterKey = true;
+                this.field_TrackBar17.Name = "field_TrackBar17";
+                this.field_TrackBar17.Size = new System.Drawing.Size(331, 19);
+                this.field_TrackBar17.TabIndex = 76;
+                this.field_TrackBar17.TickStyle = System.Windows.Forms.TickStyle.None;
+                // 
+                // field_NumericUpDown14
+                // 
+                this.field_NumericUpDown14.Field = Beltevio.CLCtrl2.eField.A0092_0_16_ForCM;
+                this.field_NumericUpDown14.Location = new System.Drawing.Point(226, 321);
+                this.field_NumericUpDown14.MoveNextCtrlByEnterKey = true;
+                this.field_NumericUpDown14.Name = "field_NumericUpDown14";
+                this.field_NumericUpDown14.Size = new System.Drawing.Size(58, 19);
+                this.field_NumericUpDown14.TabIndex = 75;
+                this.field_NumericUpDown14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                // 
+                // field_LabelName8
+                // 
+                this.field_LabelName8.AutoSize = true;
+                this.field_LabelName8.Field = Beltevio.CLCtrl2.eField.A0092_0_16_ForCM;
+                this.field_LabelName8.Location = new System.Drawing.Point(6, 323);
+                this.field_LabelName8.Name = "field_LabelName8";
+                this.field_LabelName8.Size = new System.Drawing.Size(202, 12);
+                this.field_LabelName8.TabIndex = 74;
+                this.field_LabelName8.Text = "Variable Partial Active Line5[52H,53H]";
+                // 
+                // field_TrackBar14
+                // 
+                this.field_TrackBar14.AutoSize = false;
+                this.field_TrackBar14.Field = Beltevio.CLCtrl2.eField.A0092_0_16_ForCM;
+                this.field_TrackBar14.Location = new System.Drawing.Point(290, 321);
+                this.field_TrackBar14.Maximum = 1;
+                this.field_TrackBar14.MoveNextCtrlByEnterKey = true;
+                this.field_TrackBar14.Name = "field_TrackBar14";
+                this.field_TrackBar14.Size = new System.Drawing.Size(331, 19);
+                this.field_TrackBar14.TabIndex = 73;
+                this.field_TrackBar14.TickStyle = System.Windows.Forms.TickStyle.None;
+                // 
+                // field_NumericUpDown15
+                // 
+                this.field_NumericUpDown15.Field = Beltevio.CLCtrl2.eField.A0090_0_16_ForCM;
+                this.field_NumericUpDown15.Location = new System.Drawing.Point(226, 292);
+                this.field_NumericUpDown15.MoveNextCtrlByEnterKey = true;
+                this.field_NumericUpDown15.Name = "field_NumericUpDown15";
+                this.field_NumericUpDown15.Size = new System.Drawing.Size(58, 19);
+                this.field_NumericUpDown15.TabIndex = 72;
+                this.field_NumericUpDown15.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                // 
+                // field_LabelName10
+                // 
+                this.field_LabelName10.AutoSize = true;
+                this.field_LabelName10.Field = Beltevio.CLCtrl2.eField.A0090_0_16_ForCM;
+                this.field_LabelName10.Location = new System.Drawing.Point(6, 294);
+                this.field_LabelName10.Name = "field_LabelName10";
+                this.field_LabelName10.Size = new System.Drawing.Size(194, 12);
+                this.field_LabelName10.TabIndex = 71;
+                this.field_LabelName10.Text = "Variable Partial Start Line5[50H,51H]";
+                // 
+                // field_TrackBar15
+                // 
+                this.field_TrackBar15.AutoSize = false;
+                this.field_TrackBar15.Field = Beltevio.CLCtrl2.eField.A0090_0_16_ForCM;
+                this.field_TrackBar15.Location = new System.Drawing.Point(290, 292);
+                this.field_TrackBar15.Maximum = 1;
+                this.field_TrackBar15.MoveNextCtrlByEnterKey = true;
+                this.field_TrackBar15.Name = "field_TrackBar15";
+                this.field_TrackBar15.Size = new System.Drawing.Size(331, 19);
+                this.field_TrackBar15.TabIndex = 70;
+                this.field_TrackBar15.TickStyle = System.Windows.Forms.TickStyle.None;
+                // 
+                // field_NumericUpDown12
+                // 
+                this.field_NumericUpDown12.Field = Beltevio.CLCtrl2.eField.A0052_0_16_ForCM;
+                this.field_NumericUpDown12.Location = new System.Drawing.Point(226, 267);
+                this.field_NumericUpDown12.MoveNextCtrlByEnterKey = true;
+                this.field_NumericUpDown12.Name = "field_NumericUpDown12";
+                this.field_NumericUpDown12.Size = new System.Drawing.Size(58, 19);
+                this.field_NumericUpDown12.TabIndex = 69;
+                this.field_NumericUpDown12.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                // 
+                // field_LabelName6
+                // 
+                this.field_LabelName6.AutoSize = true;
+                this.field_LabelName6.Field = Beltevio.CLCtrl2.eField.A0052_0_16_ForCM;
+                this.field_LabelName6.Location = new System.Drawing.Point(6, 269);
+                this.field_LabelName6.Name = "field_LabelName6";
+                this.field_LabelName6.Size = new System.Drawing.Size(202, 12);
+                this.field_LabelName6.TabIndex = 68;
+                this.field_LabelName6.Text = "Variable Partial Active Line4[42H,43H]";
+                // 
+                // field_TrackBar12
+                // 
+                this.field_TrackBar12.AutoSize = false;
+                this.field_TrackBar12.Field = Beltevio.CLCtrl2.eField.A0052_0_16_ForCM;
+                this.field_TrackBar12.Location = new System.Drawing.Point(290, 267);
+                this.field_TrackBar12.Maximum = 1;
+                this.field_TrackBar12.MoveNextCtrlByEnterKey = true;
+                this.field_TrackBar12.Name = "field_TrackBar12";
+                this.field_TrackBar12.Size = new System.Drawing.Size(331, 19);
+                this.field_TrackBar12.TabIndex = 67;
+                this.field_TrackBar12.TickStyle = System.Windows.Forms.TickStyle.None;
+                // 
+                // field_NumericUpDown13
+                // 
+                this.field_NumericUpDown13.Field = Beltevio.CLCtrl2.eField.A0050_0_16_ForCM;
+                this.field_NumericUpDown13.Location = new System.Drawing.Point(226, 238);
+                this.field_NumericUpDown13.MoveNextCtrlByEnterKey = true;
+                this.field_NumericUpDown13.Name = "field_NumericUpDown13";
+                this.field_NumericUpDown13.Size = new System.Drawing.Size(58, 19);
+                this.field_NumericUpDown13.TabIndex = 66;
+                this.field_NumericUpDown13.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                // 
+                // field_LabelName7
+                // 
+                this.field_LabelName7.AutoSize = true;
+                this.field_LabelName7.Field = Beltevio.CLCtrl2.eField.A0050_0_16_ForCM;
+                this.field_LabelName7.Location = new System.Drawing.Point(6, 240);
+                this.field_LabelName7.Name = "field_LabelName7";
+                this.field_LabelName7.Size = new System.Drawing.Size(194, 12);
+                this.field_LabelName7.TabIndex = 65;
+                this.field_LabelName7.Text = "Variable Partial Start Line4[40H,41H]";
+                // 
+                // field_TrackBar13
+                // 
+                this.field_TrackBar13.AutoSize = false;
+                this.field_TrackBar13.Field = Beltevio.CLCtrl2.eField.A0050_0_16_ForCM;
+                this.field_TrackBar13.Location = new System.Drawing.Point(290, 238);
+                this.field_TrackBar13.Maximum = 1;
+                this.field_TrackBar13.MoveNextCtrlByEnterKey = true;
+                this.field_TrackBar13.Name = "field_TrackBar13";
+                this.field_TrackBar13.Size = new System.Drawing.Size(331, 19);
+                this.field_TrackBar13.TabIndex = 64;
+                this.field_TrackBar13.TickStyle = System.Windows.Forms.TickStyle.None;
+                // 
+                // field_NumericUpDown7
+                // 
+                this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.eField.A0042_0_16_ForCM;
+                this.field_NumericUpDown7.Location = new System.Drawing.Point(226, 213);
+                this.field_NumericUpDown7.MoveNextCtrlByEnterKey = true;
+                this.field_NumericUpDown7.Name = "field_NumericUpDown7";
+                this.field_NumericUpDown7.Size = new System.Drawing.Size(58, 19);
+                this.field_NumericUpDown7.TabIndex = 63;
+                this.field_NumericUpDown7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                // 
+                // field_LabelName3
+                // 
+                this.field_LabelName3.AutoSize = true;
+                this.field_LabelName3.Field = Beltevio.CLCtrl2.eField.A0042_0_16_ForCM;
+                this.field_LabelName3.Location = new System.Drawing.Point(6, 215);
+                this.field_LabelName3.Name = "field_LabelName3";
+                this.field_LabelName3.Size = new System.Drawing.Size(206, 12);
+                this.field_LabelName3.TabIndex = 62;
+                this.field_LabelName3.Text = "Variable Partial Active Line3[1BH,1CH]";
+                // 
+                // field_TrackBar6
+                // 
+                this.field_TrackBar6.AutoSize = false;
+                this.field_TrackBar6.Field = Beltevio.CLCtrl2.eField.A0042_0_16_ForCM;
+                this.field_TrackBar6.Location = new System.Drawing.Point(290, 213);
+                this.field_TrackBar6.Maximum = 1;
+                this.field_TrackBar6.MoveNextCtrlByEnterKey = true;
+                this.field_TrackBar6.Name = "field_TrackBar6";
+                this.field_TrackBar6.Size = new System.Drawing.Size(331, 19);
+                this.field_TrackBar6.TabIndex = 61;
+                this.field_TrackBar6.TickStyle = System.Windows.Forms.TickStyle.None;
+                // 
+                // field_NumericUpDown11
+                // 
+                this.field_NumericUpDown11.Field = Beltevio.CLCtrl2.eField.A0040_0_16_ForCM;
+                this.field_NumericUpDown11.Location = new System.Drawing.Point(226, 184);
+                this.field_NumericUpDown11.MoveNextCtrlByEnterKey = true;
+                this.field_NumericUpDown11.Name = "field_NumericUpDown11";
+                this.field_NumericUpDown11.Size = new System.Drawing.Size(58, 19);
+                this.field_NumericUpDown11.TabIndex = 60;
+                this.field_NumericUpDown11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                // 
+                // field_LabelName4
+                // 
+                this.field_LabelName4.AutoSize = true;
+                this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.A0040_0_16_ForCM;
+                this.field_LabelName4.Location = new System.Drawing.Point(6, 186);
+                this.field_LabelName4.Name = "field_LabelName4";
+                this.field_LabelName4.Size = new System.Drawing.Size(196, 12);
+                this.field_LabelName4.TabIndex = 59;
+                this.field_LabelName4.Text = "Variable Partial Start Line3[19H,1AH]";
+                // 
+                // field_TrackBar11
+                // 
+                this.field_TrackBar11.AutoSize = false;
+                this.field_TrackBar11.Field = Beltevio.CLCtrl2.eField.A0040_0_16_ForCM;
+                this.field_TrackBar11.Location = new System.Drawing.Point(290, 184);
+                this.field_TrackBar11.Maximum = 1;
+                this.field_TrackBar11.MoveNextCtrlByEnterKey = true;
+                this.field_TrackBar11.Name = "field_TrackBar11";
+                this.field_TrackBar11.Size = new System.Drawing.Size(331, 19);
+                this.field_TrackBar11.TabIndex = 58;
+                this.field_TrackBar11.TickStyle = System.Windows.Forms.TickStyle.None;
+                // 
+                // field_NumericUpDown1
+                // 
+                this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.eField.A001B_0_16_ForCM;
+                this.field_NumericUpDown1.Location = new System.Drawing.Point(226, 159);
+                this.field_NumericUpDown1.MoveNextCtrlByEnterKey = true;
+                this.field_NumericUpDown1.Name = "field_NumericUpDown1";
+                this.field_NumericUpDown1.Size = new System.Drawing.Size(58, 19);
+                this.field_NumericUpDown1.TabIndex = 57;
+                this.field_NumericUpDown1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                // 
+                // field_LabelName1
+                // 
+                this.field_LabelName1.AutoSize = true;
+                this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A001B_0_16_ForCM;
+                this.field_LabelName1.Location = new System.Drawing.Point(6, 161);
+                this.field_LabelName1.Name = "field_LabelName1";
+                this.field_LabelName1.Size = new System.Drawing.Size(202, 12);
+                this.field_LabelName1.TabIndex = 56;
+                this.field_LabelName1.Text = "Variable Partial Active Line2[17H,18H]";
+                // 
+                // field_TrackBar1
+                // 
+                this.field_TrackBar1.AutoSize = false;
+                this.field_TrackBar1.Field = Beltevio.CLCtrl2.eField.A001B_0_16_ForCM;
+                this.field_TrackBar1.Location = new System.Drawing.Point(290, 159);
+                this.field_TrackBar1.Maximum = 1;
+                this.field_TrackBar1.MoveNextCtrlByEnterKey = true;
+                this.field_TrackBar1.Name = "field_TrackBar1";
+                this.field_TrackBar1.Size = new System.Drawing.Size(331, 19);
+                this.field_TrackBar1.TabIndex = 55;
+                this.field_TrackBar1.TickStyle = System.Windows.Forms.TickStyle.None;
+                // 
+                // field_NumericUpDown2
+                // 
+                this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.eField.A0019_0_16_ForCM;
+                this.field_NumericUpDown2.Location = new System.Drawing.Point(226, 130);
+                this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
+                this.field_NumericUpDown2.Name = "field_NumericUpDown2";
+                this.field_NumericUpDown2.Size = new System.Drawing.Size(58, 19);
+                this.field_NumericUpDown2.TabIndex = 54;
+                this.field_NumericUpDown2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                // 
+                // field_LabelName2
+                // 
+                this.field_LabelName2.AutoSize = true;
+                this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.A0019_0_16_ForCM;
+                this.field_LabelName2.Location = new System.Drawing.Point(6, 132);
+                this.field_LabelName2.Name = "field_LabelName2";
+                this.field_LabelName2.Size = new System.Drawing.Size(194, 12);
+                this.field_LabelName2.TabIndex = 53;
+                this.field_LabelName2.Text = "Variable Partial Start Line2[15H,16H]";
+                // 
+                // field_TrackBar4
+                // 
+                this.field_TrackBar4.AutoSize = false;
+                this.field_TrackBar4.Field = Beltevio.CLCtrl2.eField.A0019_0_16_ForCM;
+                this.field_TrackBar4.Location = new System.Drawing.Point(290, 130);
+                this.field_TrackBar4.Maximum = 1;
+                this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
+                this.field_TrackBar4.Name = "field_TrackBar4";
+                this.field_TrackBar4.Size = new System.Drawing.Size(331, 19);
+                this.field_TrackBar4.TabIndex = 52;
+                this.field_TrackBar4.TickStyle = System.Windows.Forms.TickStyle.None;
+                // 
+                // TabPage_Partial_JEA
+                // 
+                this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+                this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+                this.Controls.Add(this.groupBox4);
+                this.Name = "TabPage_Partial_JEA";
+                this.Size = new System.Drawing.Size(643, 574);
+                TabName = "Partial";
+                this.groupBox4.ResumeLayout(false);
+                this.groupBox4.PerformLayout();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown9)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar9)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown10)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar10)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown4)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar7)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown8)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar8)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown3)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar3)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown5)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar2)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown6)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar5)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown18)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar18)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown19)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar19)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown16)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar16)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown17)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar17)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown14)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar14)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown15)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar15)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown12)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar12)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown13)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar13)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown7)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar6)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown11)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar11)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown1)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar1)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown2)).EndInit();
+                ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar4)).EndInit();
+                this.ResumeLayout(false);
+
+            }
+            #endregion
+        }
+    }
+}

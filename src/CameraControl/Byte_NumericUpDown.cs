@@ -5,7 +5,7 @@ using SyleTec.Common;
 using Beltevio.CommLib;
 
 
-namespace CameraControl
+namespace Beltevio.CLCtrl2
 {
     public partial class Byte_NumericUpDown : NumericUpDown, IByteCtrl
     {

@@ -2,10 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using CameraControl;
 
 
-namespace CameraControl
+namespace Beltevio.CLCtrl2
 {
 	/// <summary>
 	/// Button bound to one eField that raises UpdateSetting on each click.

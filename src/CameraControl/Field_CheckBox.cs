@@ -8,7 +8,7 @@ using Beltevio.CommonCtrl;
 
 using Beltevio.CommLib;
 
-namespace CameraControl
+namespace Beltevio.CLCtrl2
 {
     class Field_CheckBox : CheckBox, IFieldCtrl
     {

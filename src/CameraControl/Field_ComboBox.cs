@@ -11,7 +11,7 @@ using Beltevio.CommonCtrl;
 
 using Beltevio.CommLib;
 
-namespace CameraControl
+namespace Beltevio.CLCtrl2
 {
     /// <summary>
     /// A drop-down bound to one register field. It offers each value from 0 to 2^BitCount - 1 that

@@ -7,7 +7,7 @@ using Beltevio.CommonCtrl;
 
 using Beltevio.CommLib;
 
-namespace CameraControl
+namespace Beltevio.CLCtrl2
 {
     /// <summary>
     /// A read-only, right-aligned text box. It shows the register display value chosen by DispInfo.

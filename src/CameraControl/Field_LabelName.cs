@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace CameraControl
+namespace Beltevio.CLCtrl2
 {
     /// <summary>
     /// レジスタアドレスとフィールド名を表示するラベルクラス

@@ -5,7 +5,7 @@ using System.ComponentModel;
 
 using SyleTec.Common;
 
-namespace CameraControl
+namespace Beltevio.CLCtrl2
 {
 	/// <summary>
 	/// Beltevio CameraLink Control2

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 using SyleTec.Common;
 
-namespace CameraControl
+namespace Beltevio.CLCtrl2
 {
 	/// <summary>
 	/// Beltevio CameraLink Control2
@@ -176,7 +176,7 @@ namespace CameraControl
 		{
 			// The wheel is sent to the parent instead of moving the slider, and a zero result
 			// marks the message as handled.
-			if (m.Msg == Const.WM_MOUSEWHEEL)
+			if (m.Msg == Native.WM_MOUSEWHEEL)
 			{
 				//  スクロールバーにてマウスホイール回転を使用すると、
 				//  NumericUpDownコントロールの値が増加しない為、マウスホイール回転を親へ送信

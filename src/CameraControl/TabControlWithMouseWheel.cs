@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 
 
-namespace CameraControl
+namespace Beltevio.CLCtrl2
 {
 	/// <summary>
 	/// Tab control owning a components container, released when the control is disposed.

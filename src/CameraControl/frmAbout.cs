@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace CameraControl
+namespace Beltevio.CLCtrl2
 {
 	/// <summary>
 	/// バージョン情報画面

@@ -12,11 +12,11 @@ using SyleTec.Common;
 using System.Threading;
 using System.Text.RegularExpressions;
 using System.Globalization;
-using CameraControl.TabPage;
+using Beltevio.CLCtrl2.TabPage;
 
 
 
-namespace CameraControl { //Rev 1.19 20170719
+namespace Beltevio.CLCtrl2 { //Rev 1.19 20170719
 
 	/// <summary>
 	/// メイン画面 Main screen
@@ -84,7 +84,7 @@ namespace CameraControl { //Rev 1.19 20170719
 			this.btnFromEEPROMToRegister = new System.Windows.Forms.Button();
 			this.statusStrip1 = new System.Windows.Forms.StatusStrip();
 			this.progressBar = new System.Windows.Forms.ToolStripProgressBar();
-			this.tabControl = new CameraControl.TabControlWithMouseWheel();
+			this.tabControl = new Beltevio.CLCtrl2.TabControlWithMouseWheel();
 			this.menuStrip.SuspendLayout();
 			this.panel1.SuspendLayout();
 			this.flowLayoutPanel1.SuspendLayout();
@@ -1527,7 +1527,7 @@ namespace CameraControl { //Rev 1.19 20170719
 		/// <param name="e">イベントデータ Event data</param>
 		private void aboutToolStripMenuItem_Click(object sender, EventArgs e) {
 			using(frmAbout form = new frmAbout()) {
-				form.BetaString = CameraControl.frmMain.m_cVeresionBeta;
+				form.BetaString = Beltevio.CLCtrl2.frmMain.m_cVeresionBeta;
 				form.ShowDialog();
 			}
 		}

@@ -8,7 +8,7 @@ using Beltevio.CommonCtrl;
 using Beltevio.CommLib;
 
 
-namespace CameraControl
+namespace Beltevio.CLCtrl2
 {
     /// <summary>
     /// This form lists every camera type. Types whose timing values all match are merged into one
@@ -116,7 +116,7 @@ namespace CameraControl
 
             // OM用
             InfoList.Add(new CSupportCameraInfo("33B", eCameraType.STC_CL33, eCustomerCode.OM));
-            InfoList.Add(new CSupportCameraInfo("337B", eCameraType.STC_CL337, eCustomerCode.OM));
+            InfoList.Add(new CSupportCameraInfo("337B", eCameraType.STC_CL338, eCustomerCode.OM));
 
 
             //ListView表示設定
@@ -284,7 +284,7 @@ namespace CameraControl
                         // These types get no second rate scan.
                         case eCameraType.STC_CL33:             // STC-33B,STC-CL33B
                             break;
-                        case eCameraType.STC_CL337:            // STC-337B,STC-CL337B
+                        case eCameraType.STC_CL338:            // STC-337B,STC-CL337B
                             break;
                     }
 

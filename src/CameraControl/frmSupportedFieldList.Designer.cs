@@ -1,4 +1,4 @@
-namespace CameraControl
+namespace Beltevio.CLCtrl2
 {
     partial class frmSupportedFieldList
     {

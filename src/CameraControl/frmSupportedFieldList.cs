@@ -2,12 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using SyleTec;
 
 using Beltevio.CommLib;
 using Beltevio.CommonCtrl;
 
-namespace CameraControl
+namespace Beltevio.CLCtrl2
 {
     public partial class frmSupportedFieldList : Form
     {

@@ -323,7 +323,7 @@ namespace Beltevio.CLCtrl2
             else
             {
                 // EEPROMの場合はReadWaitをする
-                if ((eDeviceCode.REGISTER_ADDR == m_DeviceCode)
+                if ((eDeviceCode.Register == m_DeviceCode)
                     || (eDeviceCode.EEPROM == m_DeviceCode)
                     || (eDeviceCode.BackUpEEPROM == m_DeviceCode))
                 {
@@ -567,7 +567,7 @@ namespace Beltevio.CLCtrl2
             else
             {
                 // EEPROM書き込み後　２００ｍｓかかりますから、ｗａｉｔは入れないと、書き込み可能にはならない
-                if ((eDeviceCode.REGISTER_ADDR == m_DeviceCode)
+                if ((eDeviceCode.Register == m_DeviceCode)
                     || (eDeviceCode.EEPROM == m_DeviceCode)
                     || (eDeviceCode.BackUpEEPROM == m_DeviceCode))
                 {

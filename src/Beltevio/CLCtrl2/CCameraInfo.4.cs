@@ -2,11 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using Beltevio.GenApiDotNET;
 using Beltevio.CLCtrl2.TabPage;
-using Beltevio.CLCtrl2.TabPanel;
-using Beltevio.CLCtrl2.ROIControl;
-using Beltevio.CLCtrl2.StreamControl;
 
 namespace Beltevio.CLCtrl2
 {

@@ -6,7 +6,7 @@ namespace Beltevio.CLCtrl2
 	/// <summary>
 	/// カメラ情報のヘルパークラス
 	/// </summary>
-	public static class CCameraInfo
+	public static partial class CCameraInfo
 	{
 		/// <summary>
 		/// EEPROMがバックアップ対応であるかを調べる

@@ -69,8 +69,8 @@ namespace Beltevio.CLCtrl2
             int bitCount,
             bool isLittleEndian,
             eNumericType type,
-            int min,
-            int max,
+            long min,
+            long max,
             eUserRight userRight,
             eUpdateType updateType)
         {
@@ -82,8 +82,8 @@ namespace Beltevio.CLCtrl2
             m_Type = type;
             m_Field = field;
             m_Tab = tab;
-            m_Min = min;
-            m_Max = max;
+            m_Min = (int)min;
+            m_Max = (int)max;
             m_UserRight = userRight;
             m_UpdateType = updateType;
         }

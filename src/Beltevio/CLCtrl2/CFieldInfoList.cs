@@ -7,6 +7,30 @@ namespace Beltevio.CLCtrl2
     {
         public static CFieldInfo[] m_FieldInfo;
         /// <summary>
+        /// The number of fields in the table.
+        /// </summary>
+        public static int Count
+        {
+            get { return m_FieldInfo.Length; }
+        }
+
+        /// <summary>
+        /// The table entry of a field; the enum value is its index (see IsFieldListCorrect).
+        /// </summary>
+        public static CFieldInfo GetFieldInfoByField(eField field)
+        {
+            return m_FieldInfo[(int)field];
+        }
+
+        /// <summary>
+        /// Every field of the table, in table order.
+        /// </summary>
+        public static System.Collections.Generic.IEnumerable<CFieldInfo> GetEnumerator()
+        {
+            return m_FieldInfo;
+        }
+
+        /// <summary>
         /// IFieldInfoList、Enumと定義順が合っているかを判定
         /// </summary>
         /// <returns>順番が合っている場合True 合ってない場合False</returns>

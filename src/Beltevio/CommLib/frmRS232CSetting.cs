@@ -568,11 +568,11 @@ namespace Beltevio.CommLib
 		/// </summary>
 		private void frmRS232CSetting_Load(object sender, System.EventArgs e)
 		{
-			this.checkBoxAutoBaudRateAdjust.Text = CameraControl.Properties.Resources.AutoBaudRateAdjust;
-			this.checkBoxDebugMode.Text = CameraControl.Properties.Resources.DebugMode;
-			this.labelMessage.Text = CameraControl.Properties.Resources.SelectYourPort;
-			this.radioButtonCameraLinkAPI.Text = CameraControl.Properties.Resources.CameraLinkAPI;
-			this.radioButtonCOMPort.Text = CameraControl.Properties.Resources.COMPort;
+			this.checkBoxAutoBaudRateAdjust.Text = Beltevio.CLCtrl2.Properties.Resources.AutoBaudRateAdjust;
+			this.checkBoxDebugMode.Text = Beltevio.CLCtrl2.Properties.Resources.DebugMode;
+			this.labelMessage.Text = Beltevio.CLCtrl2.Properties.Resources.SelectYourPort;
+			this.radioButtonCameraLinkAPI.Text = Beltevio.CLCtrl2.Properties.Resources.CameraLinkAPI;
+			this.radioButtonCOMPort.Text = Beltevio.CLCtrl2.Properties.Resources.COMPort;
 		}
 	}
 	#endregion	// [Class] RS232C 設定画面 定義

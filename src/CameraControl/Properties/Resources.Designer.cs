@@ -1,4 +1,4 @@
-namespace CameraControl.Properties {
+namespace Beltevio.CLCtrl2.Properties {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>

@@ -1,4 +1,4 @@
-namespace CameraControl.Properties {
+namespace Beltevio.CLCtrl2.Properties {
     
     
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "9.0.0.0")]

@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace CameraControl.TabPage
+namespace Beltevio.CLCtrl2.TabPage
 {
     /// <summary>
     /// Tab page with Factory, Effect and CDS Gain groups; every control in a row is given the same
@@ -30,29 +30,29 @@ namespace CameraControl.TabPage
         private void InitializeComponent()
         {
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown6 = new CameraControl.Field_NumericUpDown();
-            this.field_LabelName8 = new CameraControl.Field_LabelName();
-            this.field_TrackBar6 = new CameraControl.Field_TrackBar();
-            this.field_LabelName7 = new CameraControl.Field_LabelName();
-            this.field_ComboBox3 = new CameraControl.Field_ComboBox();
-            this.field_LabelName5 = new CameraControl.Field_LabelName();
-            this.field_ComboBox1 = new CameraControl.Field_ComboBox();
-            this.field_LabelName6 = new CameraControl.Field_LabelName();
-            this.field_ComboBox2 = new CameraControl.Field_ComboBox();
+            this.field_NumericUpDown6 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName8 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar6 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName7 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox3 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName5 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox1 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName6 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox2 = new Beltevio.CLCtrl2.Field_ComboBox();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown5 = new CameraControl.Field_NumericUpDown();
-            this.field_LabelName4 = new CameraControl.Field_LabelName();
-            this.field_TrackBar5 = new CameraControl.Field_TrackBar();
-            this.field_NumericUpDown4 = new CameraControl.Field_NumericUpDown();
-            this.field_LabelName3 = new CameraControl.Field_LabelName();
-            this.field_TrackBar4 = new CameraControl.Field_TrackBar();
+            this.field_NumericUpDown5 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName4 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar5 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown4 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName3 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar4 = new Beltevio.CLCtrl2.Field_TrackBar();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown2 = new CameraControl.Field_NumericUpDown();
-            this.field_LabelName1 = new CameraControl.Field_LabelName();
-            this.field_TrackBar2 = new CameraControl.Field_TrackBar();
-            this.field_NumericUpDown3 = new CameraControl.Field_NumericUpDown();
-            this.field_LabelName2 = new CameraControl.Field_LabelName();
-            this.field_TrackBar3 = new CameraControl.Field_TrackBar();
+            this.field_NumericUpDown2 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName1 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar2 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown3 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName2 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar3 = new Beltevio.CLCtrl2.Field_TrackBar();
             this.groupBox2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown6)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar6)).BeginInit();
@@ -88,7 +88,7 @@ namespace CameraControl.TabPage
             // 
             // field_NumericUpDown6
             // 
-            this.field_NumericUpDown6.Field = CameraControl.eField.A003E_0_12;
+            this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.eField.A003E_0_12;
             this.field_NumericUpDown6.Location = new System.Drawing.Point(226, 50);
             this.field_NumericUpDown6.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown6.Name = "field_NumericUpDown6";
@@ -99,7 +99,7 @@ namespace CameraControl.TabPage
             // field_LabelName8
             // 
             this.field_LabelName8.AutoSize = true;
-            this.field_LabelName8.Field = CameraControl.eField.A003E_0_12;
+            this.field_LabelName8.Field = Beltevio.CLCtrl2.eField.A003E_0_12;
             this.field_LabelName8.Location = new System.Drawing.Point(6, 52);
             this.field_LabelName8.Name = "field_LabelName8";
             this.field_LabelName8.Size = new System.Drawing.Size(160, 12);
@@ -109,7 +109,7 @@ namespace CameraControl.TabPage
             // field_TrackBar6
             // 
             this.field_TrackBar6.AutoSize = false;
-            this.field_TrackBar6.Field = CameraControl.eField.A003E_0_12;
+            this.field_TrackBar6.Field = Beltevio.CLCtrl2.eField.A003E_0_12;
             this.field_TrackBar6.Location = new System.Drawing.Point(290, 50);
             this.field_TrackBar6.Maximum = 1;
             this.field_TrackBar6.MoveNextCtrlByEnterKey = true;
@@ -121,7 +121,7 @@ namespace CameraControl.TabPage
             // field_LabelName7
             // 
             this.field_LabelName7.AutoSize = true;
-            this.field_LabelName7.Field = CameraControl.eField.A0079_0_06_ForR8;
+            this.field_LabelName7.Field = Beltevio.CLCtrl2.eField.A0079_0_06_ForR8;
             this.field_LabelName7.Location = new System.Drawing.Point(6, 109);
             this.field_LabelName7.Name = "field_LabelName7";
             this.field_LabelName7.Size = new System.Drawing.Size(115, 12);
@@ -132,7 +132,7 @@ namespace CameraControl.TabPage
             // 
             this.field_ComboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox3.Field = CameraControl.eField.A0079_0_06_ForR8;
+            this.field_ComboBox3.Field = Beltevio.CLCtrl2.eField.A0079_0_06_ForR8;
             this.field_ComboBox3.FormattingEnabled = true;
             this.field_ComboBox3.Location = new System.Drawing.Point(226, 106);
             this.field_ComboBox3.Maximum = 0;
@@ -145,7 +145,7 @@ namespace CameraControl.TabPage
             // field_LabelName5
             // 
             this.field_LabelName5.AutoSize = true;
-            this.field_LabelName5.Field = CameraControl.eField.NegativePositiveSelection;
+            this.field_LabelName5.Field = Beltevio.CLCtrl2.eField.NegativePositiveSelection;
             this.field_LabelName5.Location = new System.Drawing.Point(6, 83);
             this.field_LabelName5.Name = "field_LabelName5";
             this.field_LabelName5.Size = new System.Drawing.Size(182, 12);
@@ -156,7 +156,7 @@ namespace CameraControl.TabPage
             // 
             this.field_ComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox1.Field = CameraControl.eField.NegativePositiveSelection;
+            this.field_ComboBox1.Field = Beltevio.CLCtrl2.eField.NegativePositiveSelection;
             this.field_ComboBox1.FormattingEnabled = true;
             this.field_ComboBox1.Location = new System.Drawing.Point(226, 80);
             this.field_ComboBox1.Maximum = 0;
@@ -169,7 +169,7 @@ namespace CameraControl.TabPage
             // field_LabelName6
             // 
             this.field_LabelName6.AutoSize = true;
-            this.field_LabelName6.Field = CameraControl.eField.TestPattern;
+            this.field_LabelName6.Field = Beltevio.CLCtrl2.eField.TestPattern;
             this.field_LabelName6.Location = new System.Drawing.Point(6, 27);
             this.field_LabelName6.Name = "field_LabelName6";
             this.field_LabelName6.Size = new System.Drawing.Size(97, 12);
@@ -180,7 +180,7 @@ namespace CameraControl.TabPage
             // 
             this.field_ComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox2.Field = CameraControl.eField.TestPattern;
+            this.field_ComboBox2.Field = Beltevio.CLCtrl2.eField.TestPattern;
             this.field_ComboBox2.FormattingEnabled = true;
             this.field_ComboBox2.Location = new System.Drawing.Point(226, 24);
             this.field_ComboBox2.Maximum = 0;
@@ -207,7 +207,7 @@ namespace CameraControl.TabPage
             // 
             // field_NumericUpDown5
             // 
-            this.field_NumericUpDown5.Field = CameraControl.eField.A0032_0_08;
+            this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.eField.A0032_0_08;
             this.field_NumericUpDown5.Location = new System.Drawing.Point(226, 47);
             this.field_NumericUpDown5.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown5.Name = "field_NumericUpDown5";
@@ -218,7 +218,7 @@ namespace CameraControl.TabPage
             // field_LabelName4
             // 
             this.field_LabelName4.AutoSize = true;
-            this.field_LabelName4.Field = CameraControl.eField.A0032_0_08;
+            this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.A0032_0_08;
             this.field_LabelName4.Location = new System.Drawing.Point(6, 49);
             this.field_LabelName4.Name = "field_LabelName4";
             this.field_LabelName4.Size = new System.Drawing.Size(92, 12);
@@ -228,7 +228,7 @@ namespace CameraControl.TabPage
             // field_TrackBar5
             // 
             this.field_TrackBar5.AutoSize = false;
-            this.field_TrackBar5.Field = CameraControl.eField.A0032_0_08;
+            this.field_TrackBar5.Field = Beltevio.CLCtrl2.eField.A0032_0_08;
             this.field_TrackBar5.Location = new System.Drawing.Point(290, 47);
             this.field_TrackBar5.Maximum = 1;
             this.field_TrackBar5.MoveNextCtrlByEnterKey = true;
@@ -239,7 +239,7 @@ namespace CameraControl.TabPage
             // 
             // field_NumericUpDown4
             // 
-            this.field_NumericUpDown4.Field = CameraControl.eField.A0031_0_08;
+            this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.eField.A0031_0_08;
             this.field_NumericUpDown4.Location = new System.Drawing.Point(226, 22);
             this.field_NumericUpDown4.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown4.Name = "field_NumericUpDown4";
@@ -250,7 +250,7 @@ namespace CameraControl.TabPage
             // field_LabelName3
             // 
             this.field_LabelName3.AutoSize = true;
-            this.field_LabelName3.Field = CameraControl.eField.A0031_0_08;
+            this.field_LabelName3.Field = Beltevio.CLCtrl2.eField.A0031_0_08;
             this.field_LabelName3.Location = new System.Drawing.Point(6, 24);
             this.field_LabelName3.Name = "field_LabelName3";
             this.field_LabelName3.Size = new System.Drawing.Size(93, 12);
@@ -260,7 +260,7 @@ namespace CameraControl.TabPage
             // field_TrackBar4
             // 
             this.field_TrackBar4.AutoSize = false;
-            this.field_TrackBar4.Field = CameraControl.eField.A0031_0_08;
+            this.field_TrackBar4.Field = Beltevio.CLCtrl2.eField.A0031_0_08;
             this.field_TrackBar4.Location = new System.Drawing.Point(290, 22);
             this.field_TrackBar4.Maximum = 1;
             this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
@@ -286,7 +286,7 @@ namespace CameraControl.TabPage
             // 
             // field_NumericUpDown2
             // 
-            this.field_NumericUpDown2.Field = CameraControl.eField.A00E1_0_08;
+            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.eField.A00E1_0_08;
             this.field_NumericUpDown2.Location = new System.Drawing.Point(226, 47);
             this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown2.Name = "field_NumericUpDown2";
@@ -297,7 +297,7 @@ namespace CameraControl.TabPage
             // field_LabelName1
             // 
             this.field_LabelName1.AutoSize = true;
-            this.field_LabelName1.Field = CameraControl.eField.A00E1_0_08;
+            this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A00E1_0_08;
             this.field_LabelName1.Location = new System.Drawing.Point(6, 49);
             this.field_LabelName1.Name = "field_LabelName1";
             this.field_LabelName1.Size = new System.Drawing.Size(221, 12);
@@ -307,7 +307,7 @@ namespace CameraControl.TabPage
             // field_TrackBar2
             // 
             this.field_TrackBar2.AutoSize = false;
-            this.field_TrackBar2.Field = CameraControl.eField.A00E1_0_08;
+            this.field_TrackBar2.Field = Beltevio.CLCtrl2.eField.A00E1_0_08;
             this.field_TrackBar2.Location = new System.Drawing.Point(290, 47);
             this.field_TrackBar2.Maximum = 1;
             this.field_TrackBar2.MoveNextCtrlByEnterKey = true;
@@ -318,7 +318,7 @@ namespace CameraControl.TabPage
             // 
             // field_NumericUpDown3
             // 
-            this.field_NumericUpDown3.Field = CameraControl.eField.A00E0_0_08;
+            this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.eField.A00E0_0_08;
             this.field_NumericUpDown3.Location = new System.Drawing.Point(226, 22);
             this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown3.Name = "field_NumericUpDown3";
@@ -329,7 +329,7 @@ namespace CameraControl.TabPage
             // field_LabelName2
             // 
             this.field_LabelName2.AutoSize = true;
-            this.field_LabelName2.Field = CameraControl.eField.A00E0_0_08;
+            this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.A00E0_0_08;
             this.field_LabelName2.Location = new System.Drawing.Point(6, 24);
             this.field_LabelName2.Name = "field_LabelName2";
             this.field_LabelName2.Size = new System.Drawing.Size(214, 12);
@@ -339,7 +339,7 @@ namespace CameraControl.TabPage
             // field_TrackBar3
             // 
             this.field_TrackBar3.AutoSize = false;
-            this.field_TrackBar3.Field = CameraControl.eField.A00E0_0_08;
+            this.field_TrackBar3.Field = Beltevio.CLCtrl2.eField.A00E0_0_08;
             this.field_TrackBar3.Location = new System.Drawing.Point(290, 22);
             this.field_TrackBar3.Maximum = 1;
             this.field_TrackBar3.MoveNextCtrlByEnterKey = true;

@@ -1,4 +1,4 @@
-namespace CameraControl.TabPage
+namespace Beltevio.CLCtrl2.TabPage
 {
 	public partial class PixelClockPhase_JEA : System.Windows.Forms.UserControl
 	{

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace CameraControl.TabPage
+namespace Beltevio.CLCtrl2.TabPage
 {
     /// <summary>
     /// ピクセルクロック位相（JNA）設定コントロールクラス

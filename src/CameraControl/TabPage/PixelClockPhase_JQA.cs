@@ -1,4 +1,4 @@
-namespace CameraControl.TabPage
+namespace Beltevio.CLCtrl2.TabPage
 {
     using System;
     using System.Windows.Forms;
@@ -9,12 +9,12 @@ namespace CameraControl.TabPage
 
         #region Member Serializable
         private System.ComponentModel.IContainer components;
-        private CameraControl.Field_NumericUpDown field_NumericUpDownLVDSClockPhase;
-        private CameraControl.Field_LabelName field_LabelNameLVDSClockPhase;
-        private CameraControl.Field_TrackBar field_TrackBarLVDSClockPhase;
-        private CameraControl.Field_NumericUpDown field_NumericUpDownPixelClockPhase;
-        private CameraControl.Field_LabelName field_LabelNamePixelClockPhase;
-        private CameraControl.Field_TrackBar field_TrackBarPixelClockPhase;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDownLVDSClockPhase;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelNameLVDSClockPhase;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBarLVDSClockPhase;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDownPixelClockPhase;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelNamePixelClockPhase;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBarPixelClockPhase;
         #endregion //Member Serializable
 
         #region Constructors
@@ -148,12 +148,12 @@ namespace CameraControl.TabPage
         #region InitializeComponent
         private void InitializeComponent()
         {
-            this.field_NumericUpDownLVDSClockPhase = new CameraControl.Field_NumericUpDown();
-            this.field_LabelNameLVDSClockPhase = new CameraControl.Field_LabelName();
-            this.field_TrackBarLVDSClockPhase = new CameraControl.Field_TrackBar();
-            this.field_NumericUpDownPixelClockPhase = new CameraControl.Field_NumericUpDown();
-            this.field_LabelNamePixelClockPhase = new CameraControl.Field_LabelName();
-            this.field_TrackBarPixelClockPhase = new CameraControl.Field_TrackBar();
+            this.field_NumericUpDownLVDSClockPhase = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelNameLVDSClockPhase = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBarLVDSClockPhase = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDownPixelClockPhase = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelNamePixelClockPhase = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBarPixelClockPhase = new Beltevio.CLCtrl2.Field_TrackBar();
             ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDownLVDSClockPhase)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.field_TrackBarLVDSClockPhase)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDownPixelClockPhase)).BeginInit();
@@ -162,7 +162,7 @@ namespace CameraControl.TabPage
             // 
             // field_NumericUpDownLVDSClockPhase
             // 
-            this.field_NumericUpDownLVDSClockPhase.Field = CameraControl.eField.A00C0_0_08;
+            this.field_NumericUpDownLVDSClockPhase.Field = Beltevio.CLCtrl2.eField.A00C0_0_08;
             this.field_NumericUpDownLVDSClockPhase.Location = new System.Drawing.Point(266, 32);
             this.field_NumericUpDownLVDSClockPhase.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDownLVDSClockPhase.Name = "field_NumericUpDownLVDSClockPhase";
@@ -173,7 +173,7 @@ namespace CameraControl.TabPage
             // field_LabelNameLVDSClockPhase
             // 
             this.field_LabelNameLVDSClockPhase.AutoSize = true;
-            this.field_LabelNameLVDSClockPhase.Field = CameraControl.eField.A00C0_0_08;
+            this.field_LabelNameLVDSClockPhase.Field = Beltevio.CLCtrl2.eField.A00C0_0_08;
             this.field_LabelNameLVDSClockPhase.Location = new System.Drawing.Point(3, 34);
             this.field_LabelNameLVDSClockPhase.Name = "field_LabelNameLVDSClockPhase";
             this.field_LabelNameLVDSClockPhase.Size = new System.Drawing.Size(201, 12);
@@ -183,7 +183,7 @@ namespace CameraControl.TabPage
             // field_TrackBarLVDSClockPhase
             // 
             this.field_TrackBarLVDSClockPhase.AutoSize = false;
-            this.field_TrackBarLVDSClockPhase.Field = CameraControl.eField.A00C0_0_08;
+            this.field_TrackBarLVDSClockPhase.Field = Beltevio.CLCtrl2.eField.A00C0_0_08;
             this.field_TrackBarLVDSClockPhase.Location = new System.Drawing.Point(330, 32);
             this.field_TrackBarLVDSClockPhase.Maximum = 1;
             this.field_TrackBarLVDSClockPhase.MoveNextCtrlByEnterKey = true;
@@ -194,7 +194,7 @@ namespace CameraControl.TabPage
             // 
             // field_NumericUpDownPixelClockPhase
             // 
-            this.field_NumericUpDownPixelClockPhase.Field = CameraControl.eField.A00A0_0_10;
+            this.field_NumericUpDownPixelClockPhase.Field = Beltevio.CLCtrl2.eField.A00A0_0_10;
             this.field_NumericUpDownPixelClockPhase.Location = new System.Drawing.Point(266, 7);
             this.field_NumericUpDownPixelClockPhase.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDownPixelClockPhase.Name = "field_NumericUpDownPixelClockPhase";
@@ -205,7 +205,7 @@ namespace CameraControl.TabPage
             // field_LabelNamePixelClockPhase
             // 
             this.field_LabelNamePixelClockPhase.AutoSize = true;
-            this.field_LabelNamePixelClockPhase.Field = CameraControl.eField.A00A0_0_10;
+            this.field_LabelNamePixelClockPhase.Field = Beltevio.CLCtrl2.eField.A00A0_0_10;
             this.field_LabelNamePixelClockPhase.Location = new System.Drawing.Point(3, 9);
             this.field_LabelNamePixelClockPhase.Name = "field_LabelNamePixelClockPhase";
             this.field_LabelNamePixelClockPhase.Size = new System.Drawing.Size(241, 12);
@@ -215,7 +215,7 @@ namespace CameraControl.TabPage
             // field_TrackBarPixelClockPhase
             // 
             this.field_TrackBarPixelClockPhase.AutoSize = false;
-            this.field_TrackBarPixelClockPhase.Field = CameraControl.eField.A00A0_0_10;
+            this.field_TrackBarPixelClockPhase.Field = Beltevio.CLCtrl2.eField.A00A0_0_10;
             this.field_TrackBarPixelClockPhase.Location = new System.Drawing.Point(330, 7);
             this.field_TrackBarPixelClockPhase.Maximum = 1;
             this.field_TrackBarPixelClockPhase.MoveNextCtrlByEnterKey = true;

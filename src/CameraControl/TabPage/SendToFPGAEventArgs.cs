@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 
-namespace CameraControl.TabPage
+namespace Beltevio.CLCtrl2.TabPage
 {
     [Description("FAGA送信要求イベントに渡されるクラス宣言")]
     public class SendToFPGAEventArgs : EventArgs

@@ -1,4 +1,4 @@
-namespace CameraControl.TabPage
+namespace Beltevio.CLCtrl2.TabPage
 { 
     partial class TabContent_FPGA
     {

@@ -3,11 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace CameraControl.TabPage
+namespace Beltevio.CLCtrl2.TabPage
 {
     /// <summary> FPGA向けの設定タブ
     /// </summary>
-    public partial class TabContent_FPGA : CameraControl.TabPage.TabPage_Base
+    public partial class TabContent_FPGA : Beltevio.CLCtrl2.TabPage.TabPage_Base
     {
         /// <summary> リストビューの列 R/W
         /// </summary>
@@ -33,7 +33,7 @@ namespace CameraControl.TabPage
 
         /// <summary> FPGAへの読み書きを要求するイベント
         /// </summary>
-        public event CameraControl.TabPage.SendToFPGAEventHandler SendToFPGA;
+        public event Beltevio.CLCtrl2.TabPage.SendToFPGAEventHandler SendToFPGA;
 
         /// <summary> コンストラクタ
         /// </summary>

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace CameraControl.TabPage
+namespace Beltevio.CLCtrl2.TabPage
 {
 	/// <summary>
 	/// Advanced page for this camera model; each row pairs a label with an input control bound to

@@ -5,7 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 
 
-namespace CameraControl.TabPage
+namespace Beltevio.CLCtrl2.TabPage
 {
     public class TabPage_Base : UserControl // ユーザーコントロール基底UI
     {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using SyleTec.Common;
 
-namespace CameraControl.TabPage
+namespace Beltevio.CLCtrl2.TabPage
 {
     /// <summary>
     /// 変更フィールド一覧ページクラス
@@ -255,7 +255,7 @@ namespace CameraControl.TabPage
             int iItemNo = 1;
             // The backup column is shown only if the camera has a backup EEPROM and the user right
             // is at least Dealer. Otherwise its width is set to 0.
-            bool bBE = CCameraInfo.HasBackupEEPROM(setting.Register) && (User.Dealer <= setting.UserRight);
+            bool bBE = CCameraInfo.HasBackupEEPROM(setting.Register) && (eUserRight.DevelopUser <= setting.UserRight);
 
             if (false == bBE)
             {

@@ -21,6 +21,29 @@ namespace SyleTec.Common
 		FILE_ATTRIBUTE_TEMPORARY = 0x00000100,
 	}
 
+	/// <summary>
+	/// What SHGetFileInfo is asked to return; values can be OR-ed together.
+	/// </summary>
+	public enum ShellFileInfoFlags : uint
+	{
+		SHGFI_ICON = 0x000000100,
+	}
+
+	/// <summary>
+	/// The Win32 SHFILEINFO layout that SHGetFileInfo fills.
+	/// </summary>
+	[StructLayout(LayoutKind.Sequential, CharSet = CharSet.Auto)]
+	public struct SHFILEINFO
+	{
+		public IntPtr hIcon;
+		public int iIcon;
+		public uint dwAttributes;
+		[MarshalAs(UnmanagedType.ByValTStr, SizeConst = 260)]
+		public string szDisplayName;
+		[MarshalAs(UnmanagedType.ByValTStr, SizeConst = 80)]
+		public string szTypeName;
+	}
+
 	internal class Native
 	{
         public const int WM_MOUSEWHEEL = 0x020A;

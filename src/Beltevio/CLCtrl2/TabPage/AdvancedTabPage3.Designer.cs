@@ -76,7 +76,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName10
             // 
             this.field_LabelName10.AutoSize = true;
-            this.field_LabelName10.Field = Beltevio.GenApiDllCLI.eField.EffectMode;
+            this.field_LabelName10.Field = Beltevio.CLCtrl2.eField.EffectMode;
             this.field_LabelName10.Location = new System.Drawing.Point(6, 79);
             this.field_LabelName10.Name = "field_LabelName10";
             this.field_LabelName10.Size = new System.Drawing.Size(115, 12);
@@ -87,7 +87,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox3.Field = Beltevio.GenApiDllCLI.eField.EffectMode;
+            this.field_ComboBox3.Field = Beltevio.CLCtrl2.eField.EffectMode;
             this.field_ComboBox3.FormattingEnabled = true;
             this.field_ComboBox3.Location = new System.Drawing.Point(226, 76);
             this.field_ComboBox3.Maximum = 0;
@@ -100,7 +100,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName11
             // 
             this.field_LabelName11.AutoSize = true;
-            this.field_LabelName11.Field = Beltevio.GenApiDllCLI.eField.NegativePositiveSelection;
+            this.field_LabelName11.Field = Beltevio.CLCtrl2.eField.NegativePositiveSelection;
             this.field_LabelName11.Location = new System.Drawing.Point(6, 53);
             this.field_LabelName11.Name = "field_LabelName11";
             this.field_LabelName11.Size = new System.Drawing.Size(182, 12);
@@ -111,7 +111,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox1.Field = Beltevio.GenApiDllCLI.eField.NegativePositiveSelection;
+            this.field_ComboBox1.Field = Beltevio.CLCtrl2.eField.NegativePositiveSelection;
             this.field_ComboBox1.FormattingEnabled = true;
             this.field_ComboBox1.Location = new System.Drawing.Point(226, 50);
             this.field_ComboBox1.Maximum = 0;
@@ -124,7 +124,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName12
             // 
             this.field_LabelName12.AutoSize = true;
-            this.field_LabelName12.Field = Beltevio.GenApiDllCLI.eField.TestPattern;
+            this.field_LabelName12.Field = Beltevio.CLCtrl2.eField.TestPattern;
             this.field_LabelName12.Location = new System.Drawing.Point(6, 27);
             this.field_LabelName12.Name = "field_LabelName12";
             this.field_LabelName12.Size = new System.Drawing.Size(97, 12);
@@ -135,7 +135,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox2.Field = Beltevio.GenApiDllCLI.eField.TestPattern;
+            this.field_ComboBox2.Field = Beltevio.CLCtrl2.eField.TestPattern;
             this.field_ComboBox2.FormattingEnabled = true;
             this.field_ComboBox2.Location = new System.Drawing.Point(226, 24);
             this.field_ComboBox2.Maximum = 0;
@@ -160,7 +160,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo5
             // 
-            this.field_DispInfo5.DispInfo = Beltevio.GenApiDllCLI.eDispInfo.GainSWDisabled;
+            this.field_DispInfo5.DispInfo = Beltevio.CLCtrl2.eDispInfo.GainSWDisabled;
             this.field_DispInfo5.Location = new System.Drawing.Point(226, 43);
             this.field_DispInfo5.Name = "field_DispInfo5";
             this.field_DispInfo5.ReadOnly = true;
@@ -170,7 +170,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown4
             // 
-            this.field_NumericUpDown4.Field = Beltevio.GenApiDllCLI.eField.A0030_0_08_ForIUA;
+            this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.eField.A0030_0_08_ForIUA;
             this.field_NumericUpDown4.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown4.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown4.Name = "field_NumericUpDown4";
@@ -181,7 +181,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName22
             // 
             this.field_LabelName22.AutoSize = true;
-            this.field_LabelName22.Field = Beltevio.GenApiDllCLI.eField.A0030_0_08_ForIUA;
+            this.field_LabelName22.Field = Beltevio.CLCtrl2.eField.A0030_0_08_ForIUA;
             this.field_LabelName22.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName22.Name = "field_LabelName22";
             this.field_LabelName22.Size = new System.Drawing.Size(56, 12);
@@ -191,7 +191,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar3
             // 
             this.field_TrackBar3.AutoSize = false;
-            this.field_TrackBar3.Field = Beltevio.GenApiDllCLI.eField.A0030_0_08_ForIUA;
+            this.field_TrackBar3.Field = Beltevio.CLCtrl2.eField.A0030_0_08_ForIUA;
             this.field_TrackBar3.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar3.Maximum = 1;
             this.field_TrackBar3.MoveNextCtrlByEnterKey = true;
@@ -217,7 +217,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown2
             // 
-            this.field_NumericUpDown2.Field = Beltevio.GenApiDllCLI.eField.A00E1_0_08;
+            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.eField.A00E1_0_08;
             this.field_NumericUpDown2.Location = new System.Drawing.Point(226, 47);
             this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown2.Name = "field_NumericUpDown2";
@@ -228,7 +228,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName1
             // 
             this.field_LabelName1.AutoSize = true;
-            this.field_LabelName1.Field = Beltevio.GenApiDllCLI.eField.A00E1_0_08;
+            this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A00E1_0_08;
             this.field_LabelName1.Location = new System.Drawing.Point(6, 49);
             this.field_LabelName1.Name = "field_LabelName1";
             this.field_LabelName1.Size = new System.Drawing.Size(221, 12);
@@ -238,7 +238,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar2
             // 
             this.field_TrackBar2.AutoSize = false;
-            this.field_TrackBar2.Field = Beltevio.GenApiDllCLI.eField.A00E1_0_08;
+            this.field_TrackBar2.Field = Beltevio.CLCtrl2.eField.A00E1_0_08;
             this.field_TrackBar2.Location = new System.Drawing.Point(290, 47);
             this.field_TrackBar2.Maximum = 1;
             this.field_TrackBar2.MoveNextCtrlByEnterKey = true;
@@ -249,7 +249,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown3
             // 
-            this.field_NumericUpDown3.Field = Beltevio.GenApiDllCLI.eField.A00E0_0_08;
+            this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.eField.A00E0_0_08;
             this.field_NumericUpDown3.Location = new System.Drawing.Point(226, 22);
             this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown3.Name = "field_NumericUpDown3";
@@ -260,7 +260,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName2
             // 
             this.field_LabelName2.AutoSize = true;
-            this.field_LabelName2.Field = Beltevio.GenApiDllCLI.eField.A00E0_0_08;
+            this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.A00E0_0_08;
             this.field_LabelName2.Location = new System.Drawing.Point(6, 24);
             this.field_LabelName2.Name = "field_LabelName2";
             this.field_LabelName2.Size = new System.Drawing.Size(214, 12);
@@ -270,7 +270,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar4
             // 
             this.field_TrackBar4.AutoSize = false;
-            this.field_TrackBar4.Field = Beltevio.GenApiDllCLI.eField.A00E0_0_08;
+            this.field_TrackBar4.Field = Beltevio.CLCtrl2.eField.A00E0_0_08;
             this.field_TrackBar4.Location = new System.Drawing.Point(290, 22);
             this.field_TrackBar4.Maximum = 1;
             this.field_TrackBar4.MoveNextCtrlByEnterKey = true;

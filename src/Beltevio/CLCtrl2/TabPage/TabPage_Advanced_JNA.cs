@@ -1,4 +1,4 @@
-using CamCtrlInfo;
+using Struct = Beltevio.CLCtrl2;
 using System.Windows.Forms;
 
 namespace Beltevio.CLCtrl2.TabPage

@@ -176,118 +176,118 @@ namespace Beltevio.CLCtrl2.TabPage
         private void InitializeComponent()
         {
             this.groupBox5 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown5 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName3 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar5 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+            this.field_NumericUpDown5 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName3 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar5 = new Beltevio.CLCtrl2.Field_TrackBar();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName10 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox3 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName11 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox1 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName12 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox2 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+            this.field_LabelName10 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox3 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName11 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox1 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName12 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox2 = new Beltevio.CLCtrl2.Field_ComboBox();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown44 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName48 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown45 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName49 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown46 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName50 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown47 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName51 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown48 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName52 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown49 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName53 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown50 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName54 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown51 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName55 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown36 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName40 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown37 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName41 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown38 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName42 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown39 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName43 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown40 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName44 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown41 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName45 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown42 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName46 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown43 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName47 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown28 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName32 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown29 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName33 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown30 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName34 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown31 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName35 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown32 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName36 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown33 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName37 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown34 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName38 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown35 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName39 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown24 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName28 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown25 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName29 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown26 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName30 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown27 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName31 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown20 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName24 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown21 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName25 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown22 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName26 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown23 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName27 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown18 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName21 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown19 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName23 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown8 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName7 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown17 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName20 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown13 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName16 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown14 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName17 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown15 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName18 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown16 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName19 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown9 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName8 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown10 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName9 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown11 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName13 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown12 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName14 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown7 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName6 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown6 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName5 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown3 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName4 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown2 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName2 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_LabelName1 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox4 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_NumericUpDown4 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName22 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar3 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+            this.field_NumericUpDown44 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName48 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown45 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName49 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown46 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName50 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown47 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName51 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown48 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName52 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown49 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName53 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown50 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName54 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown51 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName55 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown36 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName40 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown37 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName41 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown38 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName42 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown39 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName43 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown40 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName44 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown41 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName45 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown42 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName46 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown43 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName47 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown28 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName32 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown29 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName33 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown30 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName34 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown31 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName35 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown32 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName36 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown33 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName37 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown34 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName38 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown35 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName39 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown24 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName28 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown25 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName29 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown26 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName30 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown27 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName31 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown20 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName24 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown21 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName25 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown22 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName26 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown23 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName27 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown18 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName21 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown19 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName23 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown8 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName7 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown17 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName20 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown13 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName16 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown14 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName17 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown15 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName18 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown16 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName19 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown9 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName8 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown10 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName9 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown11 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName13 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown12 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName14 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown7 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName6 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown6 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName5 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown3 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName4 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown2 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName2 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName1 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox4 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_NumericUpDown4 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName22 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar3 = new Beltevio.CLCtrl2.Field_TrackBar();
             this.groupBox5.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown5)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar5)).BeginInit();
@@ -359,7 +359,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown5
             // 
-            this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.TabPage.eField.TestImageLevel;
+            this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.eField.TestImageLevel;
             this.field_NumericUpDown5.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown5.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown5.Name = "field_NumericUpDown5";
@@ -370,7 +370,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName3
             // 
             this.field_LabelName3.AutoSize = true;
-            this.field_LabelName3.Field = Beltevio.CLCtrl2.TabPage.eField.TestImageLevel;
+            this.field_LabelName3.Field = Beltevio.CLCtrl2.eField.TestImageLevel;
             this.field_LabelName3.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName3.Name = "field_LabelName3";
             this.field_LabelName3.Size = new System.Drawing.Size(165, 12);
@@ -380,7 +380,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar5
             // 
             this.field_TrackBar5.AutoSize = false;
-            this.field_TrackBar5.Field = Beltevio.CLCtrl2.TabPage.eField.TestImageLevel;
+            this.field_TrackBar5.Field = Beltevio.CLCtrl2.eField.TestImageLevel;
             this.field_TrackBar5.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar5.Maximum = 1;
             this.field_TrackBar5.MoveNextCtrlByEnterKey = true;
@@ -407,7 +407,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName10
             // 
             this.field_LabelName10.AutoSize = true;
-            this.field_LabelName10.Field = Beltevio.CLCtrl2.TabPage.eField.EffectMode;
+            this.field_LabelName10.Field = Beltevio.CLCtrl2.eField.EffectMode;
             this.field_LabelName10.Location = new System.Drawing.Point(6, 79);
             this.field_LabelName10.Name = "field_LabelName10";
             this.field_LabelName10.Size = new System.Drawing.Size(115, 12);
@@ -418,7 +418,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox3.Field = Beltevio.CLCtrl2.TabPage.eField.EffectMode;
+            this.field_ComboBox3.Field = Beltevio.CLCtrl2.eField.EffectMode;
             this.field_ComboBox3.FormattingEnabled = true;
             this.field_ComboBox3.Location = new System.Drawing.Point(226, 76);
             this.field_ComboBox3.Maximum = 0;
@@ -431,7 +431,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName11
             // 
             this.field_LabelName11.AutoSize = true;
-            this.field_LabelName11.Field = Beltevio.CLCtrl2.TabPage.eField.NegativePositiveSelection;
+            this.field_LabelName11.Field = Beltevio.CLCtrl2.eField.NegativePositiveSelection;
             this.field_LabelName11.Location = new System.Drawing.Point(6, 53);
             this.field_LabelName11.Name = "field_LabelName11";
             this.field_LabelName11.Size = new System.Drawing.Size(182, 12);
@@ -442,7 +442,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox1.Field = Beltevio.CLCtrl2.TabPage.eField.NegativePositiveSelection;
+            this.field_ComboBox1.Field = Beltevio.CLCtrl2.eField.NegativePositiveSelection;
             this.field_ComboBox1.FormattingEnabled = true;
             this.field_ComboBox1.Location = new System.Drawing.Point(226, 50);
             this.field_ComboBox1.Maximum = 0;
@@ -455,7 +455,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName12
             // 
             this.field_LabelName12.AutoSize = true;
-            this.field_LabelName12.Field = Beltevio.CLCtrl2.TabPage.eField.TestPattern;
+            this.field_LabelName12.Field = Beltevio.CLCtrl2.eField.TestPattern;
             this.field_LabelName12.Location = new System.Drawing.Point(6, 27);
             this.field_LabelName12.Name = "field_LabelName12";
             this.field_LabelName12.Size = new System.Drawing.Size(97, 12);
@@ -466,7 +466,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox2.Field = Beltevio.CLCtrl2.TabPage.eField.TestPattern;
+            this.field_ComboBox2.Field = Beltevio.CLCtrl2.eField.TestPattern;
             this.field_ComboBox2.FormattingEnabled = true;
             this.field_ComboBox2.Location = new System.Drawing.Point(226, 24);
             this.field_ComboBox2.Maximum = 0;
@@ -588,7 +588,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown44
             // 
-            this.field_NumericUpDown44.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampP;
+            this.field_NumericUpDown44.Field = Beltevio.CLCtrl2.eField.OffsetClampP;
             this.field_NumericUpDown44.Location = new System.Drawing.Point(519, 645);
             this.field_NumericUpDown44.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown44.Name = "field_NumericUpDown44";
@@ -599,7 +599,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName48
             // 
             this.field_LabelName48.AutoSize = true;
-            this.field_LabelName48.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampP;
+            this.field_LabelName48.Field = Beltevio.CLCtrl2.eField.OffsetClampP;
             this.field_LabelName48.Location = new System.Drawing.Point(299, 647);
             this.field_LabelName48.Name = "field_LabelName48";
             this.field_LabelName48.Size = new System.Drawing.Size(114, 12);
@@ -608,7 +608,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown45
             // 
-            this.field_NumericUpDown45.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampO;
+            this.field_NumericUpDown45.Field = Beltevio.CLCtrl2.eField.OffsetClampO;
             this.field_NumericUpDown45.Location = new System.Drawing.Point(519, 620);
             this.field_NumericUpDown45.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown45.Name = "field_NumericUpDown45";
@@ -619,7 +619,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName49
             // 
             this.field_LabelName49.AutoSize = true;
-            this.field_LabelName49.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampO;
+            this.field_LabelName49.Field = Beltevio.CLCtrl2.eField.OffsetClampO;
             this.field_LabelName49.Location = new System.Drawing.Point(299, 622);
             this.field_LabelName49.Name = "field_LabelName49";
             this.field_LabelName49.Size = new System.Drawing.Size(113, 12);
@@ -628,7 +628,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown46
             // 
-            this.field_NumericUpDown46.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampN;
+            this.field_NumericUpDown46.Field = Beltevio.CLCtrl2.eField.OffsetClampN;
             this.field_NumericUpDown46.Location = new System.Drawing.Point(519, 595);
             this.field_NumericUpDown46.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown46.Name = "field_NumericUpDown46";
@@ -639,7 +639,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName50
             // 
             this.field_LabelName50.AutoSize = true;
-            this.field_LabelName50.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampN;
+            this.field_LabelName50.Field = Beltevio.CLCtrl2.eField.OffsetClampN;
             this.field_LabelName50.Location = new System.Drawing.Point(299, 597);
             this.field_LabelName50.Name = "field_LabelName50";
             this.field_LabelName50.Size = new System.Drawing.Size(114, 12);
@@ -648,7 +648,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown47
             // 
-            this.field_NumericUpDown47.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampM;
+            this.field_NumericUpDown47.Field = Beltevio.CLCtrl2.eField.OffsetClampM;
             this.field_NumericUpDown47.Location = new System.Drawing.Point(519, 570);
             this.field_NumericUpDown47.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown47.Name = "field_NumericUpDown47";
@@ -659,7 +659,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName51
             // 
             this.field_LabelName51.AutoSize = true;
-            this.field_LabelName51.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampM;
+            this.field_LabelName51.Field = Beltevio.CLCtrl2.eField.OffsetClampM;
             this.field_LabelName51.Location = new System.Drawing.Point(299, 572);
             this.field_LabelName51.Name = "field_LabelName51";
             this.field_LabelName51.Size = new System.Drawing.Size(115, 12);
@@ -668,7 +668,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown48
             // 
-            this.field_NumericUpDown48.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampL;
+            this.field_NumericUpDown48.Field = Beltevio.CLCtrl2.eField.OffsetClampL;
             this.field_NumericUpDown48.Location = new System.Drawing.Point(519, 545);
             this.field_NumericUpDown48.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown48.Name = "field_NumericUpDown48";
@@ -679,7 +679,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName52
             // 
             this.field_LabelName52.AutoSize = true;
-            this.field_LabelName52.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampL;
+            this.field_LabelName52.Field = Beltevio.CLCtrl2.eField.OffsetClampL;
             this.field_LabelName52.Location = new System.Drawing.Point(299, 547);
             this.field_LabelName52.Name = "field_LabelName52";
             this.field_LabelName52.Size = new System.Drawing.Size(113, 12);
@@ -688,7 +688,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown49
             // 
-            this.field_NumericUpDown49.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampK;
+            this.field_NumericUpDown49.Field = Beltevio.CLCtrl2.eField.OffsetClampK;
             this.field_NumericUpDown49.Location = new System.Drawing.Point(519, 520);
             this.field_NumericUpDown49.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown49.Name = "field_NumericUpDown49";
@@ -699,7 +699,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName53
             // 
             this.field_LabelName53.AutoSize = true;
-            this.field_LabelName53.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampK;
+            this.field_LabelName53.Field = Beltevio.CLCtrl2.eField.OffsetClampK;
             this.field_LabelName53.Location = new System.Drawing.Point(299, 522);
             this.field_LabelName53.Name = "field_LabelName53";
             this.field_LabelName53.Size = new System.Drawing.Size(114, 12);
@@ -708,7 +708,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown50
             // 
-            this.field_NumericUpDown50.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampJ;
+            this.field_NumericUpDown50.Field = Beltevio.CLCtrl2.eField.OffsetClampJ;
             this.field_NumericUpDown50.Location = new System.Drawing.Point(519, 495);
             this.field_NumericUpDown50.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown50.Name = "field_NumericUpDown50";
@@ -719,7 +719,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName54
             // 
             this.field_LabelName54.AutoSize = true;
-            this.field_LabelName54.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampJ;
+            this.field_LabelName54.Field = Beltevio.CLCtrl2.eField.OffsetClampJ;
             this.field_LabelName54.Location = new System.Drawing.Point(299, 497);
             this.field_LabelName54.Name = "field_LabelName54";
             this.field_LabelName54.Size = new System.Drawing.Size(114, 12);
@@ -728,7 +728,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown51
             // 
-            this.field_NumericUpDown51.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampI;
+            this.field_NumericUpDown51.Field = Beltevio.CLCtrl2.eField.OffsetClampI;
             this.field_NumericUpDown51.Location = new System.Drawing.Point(519, 470);
             this.field_NumericUpDown51.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown51.Name = "field_NumericUpDown51";
@@ -739,7 +739,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName55
             // 
             this.field_LabelName55.AutoSize = true;
-            this.field_LabelName55.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampI;
+            this.field_LabelName55.Field = Beltevio.CLCtrl2.eField.OffsetClampI;
             this.field_LabelName55.Location = new System.Drawing.Point(299, 472);
             this.field_LabelName55.Name = "field_LabelName55";
             this.field_LabelName55.Size = new System.Drawing.Size(110, 12);
@@ -748,7 +748,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown36
             // 
-            this.field_NumericUpDown36.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainP;
+            this.field_NumericUpDown36.Field = Beltevio.CLCtrl2.eField.DigitalGainP;
             this.field_NumericUpDown36.Location = new System.Drawing.Point(519, 445);
             this.field_NumericUpDown36.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown36.Name = "field_NumericUpDown36";
@@ -759,7 +759,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName40
             // 
             this.field_LabelName40.AutoSize = true;
-            this.field_LabelName40.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainP;
+            this.field_LabelName40.Field = Beltevio.CLCtrl2.eField.DigitalGainP;
             this.field_LabelName40.Location = new System.Drawing.Point(299, 447);
             this.field_LabelName40.Name = "field_LabelName40";
             this.field_LabelName40.Size = new System.Drawing.Size(153, 12);
@@ -768,7 +768,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown37
             // 
-            this.field_NumericUpDown37.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainO;
+            this.field_NumericUpDown37.Field = Beltevio.CLCtrl2.eField.DigitalGainO;
             this.field_NumericUpDown37.Location = new System.Drawing.Point(519, 420);
             this.field_NumericUpDown37.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown37.Name = "field_NumericUpDown37";
@@ -779,7 +779,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName41
             // 
             this.field_LabelName41.AutoSize = true;
-            this.field_LabelName41.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainO;
+            this.field_LabelName41.Field = Beltevio.CLCtrl2.eField.DigitalGainO;
             this.field_LabelName41.Location = new System.Drawing.Point(299, 422);
             this.field_LabelName41.Name = "field_LabelName41";
             this.field_LabelName41.Size = new System.Drawing.Size(154, 12);
@@ -788,7 +788,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown38
             // 
-            this.field_NumericUpDown38.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainN;
+            this.field_NumericUpDown38.Field = Beltevio.CLCtrl2.eField.DigitalGainN;
             this.field_NumericUpDown38.Location = new System.Drawing.Point(519, 395);
             this.field_NumericUpDown38.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown38.Name = "field_NumericUpDown38";
@@ -799,7 +799,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName42
             // 
             this.field_LabelName42.AutoSize = true;
-            this.field_LabelName42.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainN;
+            this.field_LabelName42.Field = Beltevio.CLCtrl2.eField.DigitalGainN;
             this.field_LabelName42.Location = new System.Drawing.Point(299, 397);
             this.field_LabelName42.Name = "field_LabelName42";
             this.field_LabelName42.Size = new System.Drawing.Size(152, 12);
@@ -808,7 +808,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown39
             // 
-            this.field_NumericUpDown39.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainM;
+            this.field_NumericUpDown39.Field = Beltevio.CLCtrl2.eField.DigitalGainM;
             this.field_NumericUpDown39.Location = new System.Drawing.Point(519, 370);
             this.field_NumericUpDown39.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown39.Name = "field_NumericUpDown39";
@@ -819,7 +819,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName43
             // 
             this.field_LabelName43.AutoSize = true;
-            this.field_LabelName43.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainM;
+            this.field_LabelName43.Field = Beltevio.CLCtrl2.eField.DigitalGainM;
             this.field_LabelName43.Location = new System.Drawing.Point(299, 372);
             this.field_LabelName43.Name = "field_LabelName43";
             this.field_LabelName43.Size = new System.Drawing.Size(153, 12);
@@ -828,7 +828,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown40
             // 
-            this.field_NumericUpDown40.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainL;
+            this.field_NumericUpDown40.Field = Beltevio.CLCtrl2.eField.DigitalGainL;
             this.field_NumericUpDown40.Location = new System.Drawing.Point(519, 345);
             this.field_NumericUpDown40.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown40.Name = "field_NumericUpDown40";
@@ -839,7 +839,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName44
             // 
             this.field_LabelName44.AutoSize = true;
-            this.field_LabelName44.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainL;
+            this.field_LabelName44.Field = Beltevio.CLCtrl2.eField.DigitalGainL;
             this.field_LabelName44.Location = new System.Drawing.Point(299, 347);
             this.field_LabelName44.Name = "field_LabelName44";
             this.field_LabelName44.Size = new System.Drawing.Size(150, 12);
@@ -848,7 +848,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown41
             // 
-            this.field_NumericUpDown41.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainK;
+            this.field_NumericUpDown41.Field = Beltevio.CLCtrl2.eField.DigitalGainK;
             this.field_NumericUpDown41.Location = new System.Drawing.Point(519, 320);
             this.field_NumericUpDown41.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown41.Name = "field_NumericUpDown41";
@@ -859,7 +859,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName45
             // 
             this.field_LabelName45.AutoSize = true;
-            this.field_LabelName45.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainK;
+            this.field_LabelName45.Field = Beltevio.CLCtrl2.eField.DigitalGainK;
             this.field_LabelName45.Location = new System.Drawing.Point(299, 322);
             this.field_LabelName45.Name = "field_LabelName45";
             this.field_LabelName45.Size = new System.Drawing.Size(151, 12);
@@ -868,7 +868,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown42
             // 
-            this.field_NumericUpDown42.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainJ;
+            this.field_NumericUpDown42.Field = Beltevio.CLCtrl2.eField.DigitalGainJ;
             this.field_NumericUpDown42.Location = new System.Drawing.Point(519, 295);
             this.field_NumericUpDown42.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown42.Name = "field_NumericUpDown42";
@@ -879,7 +879,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName46
             // 
             this.field_LabelName46.AutoSize = true;
-            this.field_LabelName46.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainJ;
+            this.field_LabelName46.Field = Beltevio.CLCtrl2.eField.DigitalGainJ;
             this.field_LabelName46.Location = new System.Drawing.Point(299, 297);
             this.field_LabelName46.Name = "field_LabelName46";
             this.field_LabelName46.Size = new System.Drawing.Size(151, 12);
@@ -888,7 +888,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown43
             // 
-            this.field_NumericUpDown43.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainI;
+            this.field_NumericUpDown43.Field = Beltevio.CLCtrl2.eField.DigitalGainI;
             this.field_NumericUpDown43.Location = new System.Drawing.Point(519, 270);
             this.field_NumericUpDown43.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown43.Name = "field_NumericUpDown43";
@@ -899,7 +899,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName47
             // 
             this.field_LabelName47.AutoSize = true;
-            this.field_LabelName47.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainI;
+            this.field_LabelName47.Field = Beltevio.CLCtrl2.eField.DigitalGainI;
             this.field_LabelName47.Location = new System.Drawing.Point(299, 272);
             this.field_LabelName47.Name = "field_LabelName47";
             this.field_LabelName47.Size = new System.Drawing.Size(147, 12);
@@ -908,7 +908,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown28
             // 
-            this.field_NumericUpDown28.Field = Beltevio.CLCtrl2.TabPage.eField.A0025_0_08_ForJQA;
+            this.field_NumericUpDown28.Field = Beltevio.CLCtrl2.eField.A0025_0_08_ForJQA;
             this.field_NumericUpDown28.Location = new System.Drawing.Point(519, 218);
             this.field_NumericUpDown28.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown28.Name = "field_NumericUpDown28";
@@ -919,7 +919,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName32
             // 
             this.field_LabelName32.AutoSize = true;
-            this.field_LabelName32.Field = Beltevio.CLCtrl2.TabPage.eField.A0025_0_08_ForJQA;
+            this.field_LabelName32.Field = Beltevio.CLCtrl2.eField.A0025_0_08_ForJQA;
             this.field_LabelName32.Location = new System.Drawing.Point(299, 220);
             this.field_LabelName32.Name = "field_LabelName32";
             this.field_LabelName32.Size = new System.Drawing.Size(99, 12);
@@ -928,7 +928,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown29
             // 
-            this.field_NumericUpDown29.Field = Beltevio.CLCtrl2.TabPage.eField.A0024_0_08_ForJQA;
+            this.field_NumericUpDown29.Field = Beltevio.CLCtrl2.eField.A0024_0_08_ForJQA;
             this.field_NumericUpDown29.Location = new System.Drawing.Point(519, 193);
             this.field_NumericUpDown29.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown29.Name = "field_NumericUpDown29";
@@ -939,7 +939,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName33
             // 
             this.field_LabelName33.AutoSize = true;
-            this.field_LabelName33.Field = Beltevio.CLCtrl2.TabPage.eField.A0024_0_08_ForJQA;
+            this.field_LabelName33.Field = Beltevio.CLCtrl2.eField.A0024_0_08_ForJQA;
             this.field_LabelName33.Location = new System.Drawing.Point(299, 195);
             this.field_LabelName33.Name = "field_LabelName33";
             this.field_LabelName33.Size = new System.Drawing.Size(100, 12);
@@ -948,7 +948,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown30
             // 
-            this.field_NumericUpDown30.Field = Beltevio.CLCtrl2.TabPage.eField.A006B_0_08_ForJQA;
+            this.field_NumericUpDown30.Field = Beltevio.CLCtrl2.eField.A006B_0_08_ForJQA;
             this.field_NumericUpDown30.Location = new System.Drawing.Point(519, 168);
             this.field_NumericUpDown30.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown30.Name = "field_NumericUpDown30";
@@ -959,7 +959,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName34
             // 
             this.field_LabelName34.AutoSize = true;
-            this.field_LabelName34.Field = Beltevio.CLCtrl2.TabPage.eField.A006B_0_08_ForJQA;
+            this.field_LabelName34.Field = Beltevio.CLCtrl2.eField.A006B_0_08_ForJQA;
             this.field_LabelName34.Location = new System.Drawing.Point(299, 170);
             this.field_LabelName34.Name = "field_LabelName34";
             this.field_LabelName34.Size = new System.Drawing.Size(102, 12);
@@ -968,7 +968,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown31
             // 
-            this.field_NumericUpDown31.Field = Beltevio.CLCtrl2.TabPage.eField.A006A_0_08_ForJQA;
+            this.field_NumericUpDown31.Field = Beltevio.CLCtrl2.eField.A006A_0_08_ForJQA;
             this.field_NumericUpDown31.Location = new System.Drawing.Point(519, 143);
             this.field_NumericUpDown31.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown31.Name = "field_NumericUpDown31";
@@ -979,7 +979,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName35
             // 
             this.field_LabelName35.AutoSize = true;
-            this.field_LabelName35.Field = Beltevio.CLCtrl2.TabPage.eField.A006A_0_08_ForJQA;
+            this.field_LabelName35.Field = Beltevio.CLCtrl2.eField.A006A_0_08_ForJQA;
             this.field_LabelName35.Location = new System.Drawing.Point(299, 145);
             this.field_LabelName35.Name = "field_LabelName35";
             this.field_LabelName35.Size = new System.Drawing.Size(103, 12);
@@ -988,7 +988,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown32
             // 
-            this.field_NumericUpDown32.Field = Beltevio.CLCtrl2.TabPage.eField.A0077_0_08_ForJQA;
+            this.field_NumericUpDown32.Field = Beltevio.CLCtrl2.eField.A0077_0_08_ForJQA;
             this.field_NumericUpDown32.Location = new System.Drawing.Point(519, 118);
             this.field_NumericUpDown32.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown32.Name = "field_NumericUpDown32";
@@ -999,7 +999,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName36
             // 
             this.field_LabelName36.AutoSize = true;
-            this.field_LabelName36.Field = Beltevio.CLCtrl2.TabPage.eField.A0077_0_08_ForJQA;
+            this.field_LabelName36.Field = Beltevio.CLCtrl2.eField.A0077_0_08_ForJQA;
             this.field_LabelName36.Location = new System.Drawing.Point(299, 120);
             this.field_LabelName36.Name = "field_LabelName36";
             this.field_LabelName36.Size = new System.Drawing.Size(98, 12);
@@ -1008,7 +1008,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown33
             // 
-            this.field_NumericUpDown33.Field = Beltevio.CLCtrl2.TabPage.eField.A0076_0_08_ForJQA;
+            this.field_NumericUpDown33.Field = Beltevio.CLCtrl2.eField.A0076_0_08_ForJQA;
             this.field_NumericUpDown33.Location = new System.Drawing.Point(519, 93);
             this.field_NumericUpDown33.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown33.Name = "field_NumericUpDown33";
@@ -1019,7 +1019,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName37
             // 
             this.field_LabelName37.AutoSize = true;
-            this.field_LabelName37.Field = Beltevio.CLCtrl2.TabPage.eField.A0076_0_08_ForJQA;
+            this.field_LabelName37.Field = Beltevio.CLCtrl2.eField.A0076_0_08_ForJQA;
             this.field_LabelName37.Location = new System.Drawing.Point(299, 95);
             this.field_LabelName37.Name = "field_LabelName37";
             this.field_LabelName37.Size = new System.Drawing.Size(99, 12);
@@ -1028,7 +1028,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown34
             // 
-            this.field_NumericUpDown34.Field = Beltevio.CLCtrl2.TabPage.eField.A0075_0_08_ForJQA;
+            this.field_NumericUpDown34.Field = Beltevio.CLCtrl2.eField.A0075_0_08_ForJQA;
             this.field_NumericUpDown34.Location = new System.Drawing.Point(519, 68);
             this.field_NumericUpDown34.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown34.Name = "field_NumericUpDown34";
@@ -1039,7 +1039,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName38
             // 
             this.field_LabelName38.AutoSize = true;
-            this.field_LabelName38.Field = Beltevio.CLCtrl2.TabPage.eField.A0075_0_08_ForJQA;
+            this.field_LabelName38.Field = Beltevio.CLCtrl2.eField.A0075_0_08_ForJQA;
             this.field_LabelName38.Location = new System.Drawing.Point(299, 70);
             this.field_LabelName38.Name = "field_LabelName38";
             this.field_LabelName38.Size = new System.Drawing.Size(99, 12);
@@ -1048,7 +1048,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown35
             // 
-            this.field_NumericUpDown35.Field = Beltevio.CLCtrl2.TabPage.eField.A0074_0_08_ForJQA;
+            this.field_NumericUpDown35.Field = Beltevio.CLCtrl2.eField.A0074_0_08_ForJQA;
             this.field_NumericUpDown35.Location = new System.Drawing.Point(519, 43);
             this.field_NumericUpDown35.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown35.Name = "field_NumericUpDown35";
@@ -1059,7 +1059,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName39
             // 
             this.field_LabelName39.AutoSize = true;
-            this.field_LabelName39.Field = Beltevio.CLCtrl2.TabPage.eField.A0074_0_08_ForJQA;
+            this.field_LabelName39.Field = Beltevio.CLCtrl2.eField.A0074_0_08_ForJQA;
             this.field_LabelName39.Location = new System.Drawing.Point(299, 45);
             this.field_LabelName39.Name = "field_LabelName39";
             this.field_LabelName39.Size = new System.Drawing.Size(95, 12);
@@ -1068,7 +1068,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown24
             // 
-            this.field_NumericUpDown24.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampH;
+            this.field_NumericUpDown24.Field = Beltevio.CLCtrl2.eField.OffsetClampH;
             this.field_NumericUpDown24.Location = new System.Drawing.Point(226, 645);
             this.field_NumericUpDown24.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown24.Name = "field_NumericUpDown24";
@@ -1079,7 +1079,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName28
             // 
             this.field_LabelName28.AutoSize = true;
-            this.field_LabelName28.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampH;
+            this.field_LabelName28.Field = Beltevio.CLCtrl2.eField.OffsetClampH;
             this.field_LabelName28.Location = new System.Drawing.Point(6, 647);
             this.field_LabelName28.Name = "field_LabelName28";
             this.field_LabelName28.Size = new System.Drawing.Size(113, 12);
@@ -1088,7 +1088,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown25
             // 
-            this.field_NumericUpDown25.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampG;
+            this.field_NumericUpDown25.Field = Beltevio.CLCtrl2.eField.OffsetClampG;
             this.field_NumericUpDown25.Location = new System.Drawing.Point(226, 620);
             this.field_NumericUpDown25.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown25.Name = "field_NumericUpDown25";
@@ -1099,7 +1099,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName29
             // 
             this.field_LabelName29.AutoSize = true;
-            this.field_LabelName29.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampG;
+            this.field_LabelName29.Field = Beltevio.CLCtrl2.eField.OffsetClampG;
             this.field_LabelName29.Location = new System.Drawing.Point(6, 622);
             this.field_LabelName29.Name = "field_LabelName29";
             this.field_LabelName29.Size = new System.Drawing.Size(113, 12);
@@ -1108,7 +1108,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown26
             // 
-            this.field_NumericUpDown26.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampF;
+            this.field_NumericUpDown26.Field = Beltevio.CLCtrl2.eField.OffsetClampF;
             this.field_NumericUpDown26.Location = new System.Drawing.Point(226, 595);
             this.field_NumericUpDown26.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown26.Name = "field_NumericUpDown26";
@@ -1119,7 +1119,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName30
             // 
             this.field_LabelName30.AutoSize = true;
-            this.field_LabelName30.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampF;
+            this.field_LabelName30.Field = Beltevio.CLCtrl2.eField.OffsetClampF;
             this.field_LabelName30.Location = new System.Drawing.Point(6, 597);
             this.field_LabelName30.Name = "field_LabelName30";
             this.field_LabelName30.Size = new System.Drawing.Size(112, 12);
@@ -1128,7 +1128,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown27
             // 
-            this.field_NumericUpDown27.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampE;
+            this.field_NumericUpDown27.Field = Beltevio.CLCtrl2.eField.OffsetClampE;
             this.field_NumericUpDown27.Location = new System.Drawing.Point(226, 570);
             this.field_NumericUpDown27.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown27.Name = "field_NumericUpDown27";
@@ -1139,7 +1139,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName31
             // 
             this.field_LabelName31.AutoSize = true;
-            this.field_LabelName31.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampE;
+            this.field_LabelName31.Field = Beltevio.CLCtrl2.eField.OffsetClampE;
             this.field_LabelName31.Location = new System.Drawing.Point(6, 572);
             this.field_LabelName31.Name = "field_LabelName31";
             this.field_LabelName31.Size = new System.Drawing.Size(112, 12);
@@ -1148,7 +1148,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown20
             // 
-            this.field_NumericUpDown20.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainH;
+            this.field_NumericUpDown20.Field = Beltevio.CLCtrl2.eField.DigitalGainH;
             this.field_NumericUpDown20.Location = new System.Drawing.Point(226, 445);
             this.field_NumericUpDown20.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown20.Name = "field_NumericUpDown20";
@@ -1159,7 +1159,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName24
             // 
             this.field_LabelName24.AutoSize = true;
-            this.field_LabelName24.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainH;
+            this.field_LabelName24.Field = Beltevio.CLCtrl2.eField.DigitalGainH;
             this.field_LabelName24.Location = new System.Drawing.Point(6, 447);
             this.field_LabelName24.Name = "field_LabelName24";
             this.field_LabelName24.Size = new System.Drawing.Size(152, 12);
@@ -1168,7 +1168,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown21
             // 
-            this.field_NumericUpDown21.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainG;
+            this.field_NumericUpDown21.Field = Beltevio.CLCtrl2.eField.DigitalGainG;
             this.field_NumericUpDown21.Location = new System.Drawing.Point(226, 420);
             this.field_NumericUpDown21.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown21.Name = "field_NumericUpDown21";
@@ -1179,7 +1179,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName25
             // 
             this.field_LabelName25.AutoSize = true;
-            this.field_LabelName25.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainG;
+            this.field_LabelName25.Field = Beltevio.CLCtrl2.eField.DigitalGainG;
             this.field_LabelName25.Location = new System.Drawing.Point(6, 422);
             this.field_LabelName25.Name = "field_LabelName25";
             this.field_LabelName25.Size = new System.Drawing.Size(152, 12);
@@ -1188,7 +1188,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown22
             // 
-            this.field_NumericUpDown22.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainF;
+            this.field_NumericUpDown22.Field = Beltevio.CLCtrl2.eField.DigitalGainF;
             this.field_NumericUpDown22.Location = new System.Drawing.Point(226, 395);
             this.field_NumericUpDown22.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown22.Name = "field_NumericUpDown22";
@@ -1199,7 +1199,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName26
             // 
             this.field_LabelName26.AutoSize = true;
-            this.field_LabelName26.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainF;
+            this.field_LabelName26.Field = Beltevio.CLCtrl2.eField.DigitalGainF;
             this.field_LabelName26.Location = new System.Drawing.Point(6, 397);
             this.field_LabelName26.Name = "field_LabelName26";
             this.field_LabelName26.Size = new System.Drawing.Size(151, 12);
@@ -1208,7 +1208,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown23
             // 
-            this.field_NumericUpDown23.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainE;
+            this.field_NumericUpDown23.Field = Beltevio.CLCtrl2.eField.DigitalGainE;
             this.field_NumericUpDown23.Location = new System.Drawing.Point(226, 370);
             this.field_NumericUpDown23.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown23.Name = "field_NumericUpDown23";
@@ -1219,7 +1219,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName27
             // 
             this.field_LabelName27.AutoSize = true;
-            this.field_LabelName27.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainE;
+            this.field_LabelName27.Field = Beltevio.CLCtrl2.eField.DigitalGainE;
             this.field_LabelName27.Location = new System.Drawing.Point(6, 372);
             this.field_LabelName27.Name = "field_LabelName27";
             this.field_LabelName27.Size = new System.Drawing.Size(151, 12);
@@ -1228,7 +1228,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown18
             // 
-            this.field_NumericUpDown18.Field = Beltevio.CLCtrl2.TabPage.eField.A0073_0_08_ForJQA;
+            this.field_NumericUpDown18.Field = Beltevio.CLCtrl2.eField.A0073_0_08_ForJQA;
             this.field_NumericUpDown18.Location = new System.Drawing.Point(226, 218);
             this.field_NumericUpDown18.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown18.Name = "field_NumericUpDown18";
@@ -1239,7 +1239,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName21
             // 
             this.field_LabelName21.AutoSize = true;
-            this.field_LabelName21.Field = Beltevio.CLCtrl2.TabPage.eField.A0073_0_08_ForJQA;
+            this.field_LabelName21.Field = Beltevio.CLCtrl2.eField.A0073_0_08_ForJQA;
             this.field_LabelName21.Location = new System.Drawing.Point(6, 220);
             this.field_LabelName21.Name = "field_LabelName21";
             this.field_LabelName21.Size = new System.Drawing.Size(100, 12);
@@ -1248,7 +1248,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown19
             // 
-            this.field_NumericUpDown19.Field = Beltevio.CLCtrl2.TabPage.eField.A0072_0_08_ForJQA;
+            this.field_NumericUpDown19.Field = Beltevio.CLCtrl2.eField.A0072_0_08_ForJQA;
             this.field_NumericUpDown19.Location = new System.Drawing.Point(226, 193);
             this.field_NumericUpDown19.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown19.Name = "field_NumericUpDown19";
@@ -1259,7 +1259,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName23
             // 
             this.field_LabelName23.AutoSize = true;
-            this.field_LabelName23.Field = Beltevio.CLCtrl2.TabPage.eField.A0072_0_08_ForJQA;
+            this.field_LabelName23.Field = Beltevio.CLCtrl2.eField.A0072_0_08_ForJQA;
             this.field_LabelName23.Location = new System.Drawing.Point(6, 195);
             this.field_LabelName23.Name = "field_LabelName23";
             this.field_LabelName23.Size = new System.Drawing.Size(100, 12);
@@ -1268,7 +1268,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown8
             // 
-            this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.TabPage.eField.A0071_0_08_ForJQA;
+            this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.eField.A0071_0_08_ForJQA;
             this.field_NumericUpDown8.Location = new System.Drawing.Point(226, 168);
             this.field_NumericUpDown8.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown8.Name = "field_NumericUpDown8";
@@ -1279,7 +1279,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName7
             // 
             this.field_LabelName7.AutoSize = true;
-            this.field_LabelName7.Field = Beltevio.CLCtrl2.TabPage.eField.A0071_0_08_ForJQA;
+            this.field_LabelName7.Field = Beltevio.CLCtrl2.eField.A0071_0_08_ForJQA;
             this.field_LabelName7.Location = new System.Drawing.Point(6, 170);
             this.field_LabelName7.Name = "field_LabelName7";
             this.field_LabelName7.Size = new System.Drawing.Size(99, 12);
@@ -1288,7 +1288,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown17
             // 
-            this.field_NumericUpDown17.Field = Beltevio.CLCtrl2.TabPage.eField.A0070_0_08_ForJQA;
+            this.field_NumericUpDown17.Field = Beltevio.CLCtrl2.eField.A0070_0_08_ForJQA;
             this.field_NumericUpDown17.Location = new System.Drawing.Point(226, 143);
             this.field_NumericUpDown17.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown17.Name = "field_NumericUpDown17";
@@ -1299,7 +1299,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName20
             // 
             this.field_LabelName20.AutoSize = true;
-            this.field_LabelName20.Field = Beltevio.CLCtrl2.TabPage.eField.A0070_0_08_ForJQA;
+            this.field_LabelName20.Field = Beltevio.CLCtrl2.eField.A0070_0_08_ForJQA;
             this.field_LabelName20.Location = new System.Drawing.Point(6, 145);
             this.field_LabelName20.Name = "field_LabelName20";
             this.field_LabelName20.Size = new System.Drawing.Size(99, 12);
@@ -1308,7 +1308,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown13
             // 
-            this.field_NumericUpDown13.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampD;
+            this.field_NumericUpDown13.Field = Beltevio.CLCtrl2.eField.OffsetClampD;
             this.field_NumericUpDown13.Location = new System.Drawing.Point(226, 545);
             this.field_NumericUpDown13.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown13.Name = "field_NumericUpDown13";
@@ -1319,7 +1319,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName16
             // 
             this.field_LabelName16.AutoSize = true;
-            this.field_LabelName16.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampD;
+            this.field_LabelName16.Field = Beltevio.CLCtrl2.eField.OffsetClampD;
             this.field_LabelName16.Location = new System.Drawing.Point(6, 547);
             this.field_LabelName16.Name = "field_LabelName16";
             this.field_LabelName16.Size = new System.Drawing.Size(113, 12);
@@ -1328,7 +1328,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown14
             // 
-            this.field_NumericUpDown14.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampC;
+            this.field_NumericUpDown14.Field = Beltevio.CLCtrl2.eField.OffsetClampC;
             this.field_NumericUpDown14.Location = new System.Drawing.Point(226, 520);
             this.field_NumericUpDown14.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown14.Name = "field_NumericUpDown14";
@@ -1339,7 +1339,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName17
             // 
             this.field_LabelName17.AutoSize = true;
-            this.field_LabelName17.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampC;
+            this.field_LabelName17.Field = Beltevio.CLCtrl2.eField.OffsetClampC;
             this.field_LabelName17.Location = new System.Drawing.Point(6, 522);
             this.field_LabelName17.Name = "field_LabelName17";
             this.field_LabelName17.Size = new System.Drawing.Size(113, 12);
@@ -1348,7 +1348,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown15
             // 
-            this.field_NumericUpDown15.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampB;
+            this.field_NumericUpDown15.Field = Beltevio.CLCtrl2.eField.OffsetClampB;
             this.field_NumericUpDown15.Location = new System.Drawing.Point(226, 495);
             this.field_NumericUpDown15.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown15.Name = "field_NumericUpDown15";
@@ -1359,7 +1359,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName18
             // 
             this.field_LabelName18.AutoSize = true;
-            this.field_LabelName18.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampB;
+            this.field_LabelName18.Field = Beltevio.CLCtrl2.eField.OffsetClampB;
             this.field_LabelName18.Location = new System.Drawing.Point(6, 497);
             this.field_LabelName18.Name = "field_LabelName18";
             this.field_LabelName18.Size = new System.Drawing.Size(113, 12);
@@ -1368,7 +1368,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown16
             // 
-            this.field_NumericUpDown16.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampA;
+            this.field_NumericUpDown16.Field = Beltevio.CLCtrl2.eField.OffsetClampA;
             this.field_NumericUpDown16.Location = new System.Drawing.Point(226, 470);
             this.field_NumericUpDown16.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown16.Name = "field_NumericUpDown16";
@@ -1379,7 +1379,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName19
             // 
             this.field_LabelName19.AutoSize = true;
-            this.field_LabelName19.Field = Beltevio.CLCtrl2.TabPage.eField.OffsetClampA;
+            this.field_LabelName19.Field = Beltevio.CLCtrl2.eField.OffsetClampA;
             this.field_LabelName19.Location = new System.Drawing.Point(6, 472);
             this.field_LabelName19.Name = "field_LabelName19";
             this.field_LabelName19.Size = new System.Drawing.Size(113, 12);
@@ -1388,7 +1388,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown9
             // 
-            this.field_NumericUpDown9.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainD;
+            this.field_NumericUpDown9.Field = Beltevio.CLCtrl2.eField.DigitalGainD;
             this.field_NumericUpDown9.Location = new System.Drawing.Point(226, 345);
             this.field_NumericUpDown9.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown9.Name = "field_NumericUpDown9";
@@ -1399,7 +1399,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName8
             // 
             this.field_LabelName8.AutoSize = true;
-            this.field_LabelName8.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainD;
+            this.field_LabelName8.Field = Beltevio.CLCtrl2.eField.DigitalGainD;
             this.field_LabelName8.Location = new System.Drawing.Point(6, 347);
             this.field_LabelName8.Name = "field_LabelName8";
             this.field_LabelName8.Size = new System.Drawing.Size(154, 12);
@@ -1408,7 +1408,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown10
             // 
-            this.field_NumericUpDown10.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainC;
+            this.field_NumericUpDown10.Field = Beltevio.CLCtrl2.eField.DigitalGainC;
             this.field_NumericUpDown10.Location = new System.Drawing.Point(226, 320);
             this.field_NumericUpDown10.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown10.Name = "field_NumericUpDown10";
@@ -1419,7 +1419,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName9
             // 
             this.field_LabelName9.AutoSize = true;
-            this.field_LabelName9.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainC;
+            this.field_LabelName9.Field = Beltevio.CLCtrl2.eField.DigitalGainC;
             this.field_LabelName9.Location = new System.Drawing.Point(6, 322);
             this.field_LabelName9.Name = "field_LabelName9";
             this.field_LabelName9.Size = new System.Drawing.Size(154, 12);
@@ -1428,7 +1428,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown11
             // 
-            this.field_NumericUpDown11.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainB;
+            this.field_NumericUpDown11.Field = Beltevio.CLCtrl2.eField.DigitalGainB;
             this.field_NumericUpDown11.Location = new System.Drawing.Point(226, 295);
             this.field_NumericUpDown11.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown11.Name = "field_NumericUpDown11";
@@ -1439,7 +1439,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName13
             // 
             this.field_LabelName13.AutoSize = true;
-            this.field_LabelName13.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainB;
+            this.field_LabelName13.Field = Beltevio.CLCtrl2.eField.DigitalGainB;
             this.field_LabelName13.Location = new System.Drawing.Point(6, 297);
             this.field_LabelName13.Name = "field_LabelName13";
             this.field_LabelName13.Size = new System.Drawing.Size(154, 12);
@@ -1448,7 +1448,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown12
             // 
-            this.field_NumericUpDown12.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainA;
+            this.field_NumericUpDown12.Field = Beltevio.CLCtrl2.eField.DigitalGainA;
             this.field_NumericUpDown12.Location = new System.Drawing.Point(226, 270);
             this.field_NumericUpDown12.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown12.Name = "field_NumericUpDown12";
@@ -1459,7 +1459,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName14
             // 
             this.field_LabelName14.AutoSize = true;
-            this.field_LabelName14.Field = Beltevio.CLCtrl2.TabPage.eField.DigitalGainA;
+            this.field_LabelName14.Field = Beltevio.CLCtrl2.eField.DigitalGainA;
             this.field_LabelName14.Location = new System.Drawing.Point(6, 272);
             this.field_LabelName14.Name = "field_LabelName14";
             this.field_LabelName14.Size = new System.Drawing.Size(154, 12);
@@ -1468,7 +1468,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown7
             // 
-            this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.TabPage.eField.A006F_0_08_ForJNA;
+            this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.eField.A006F_0_08_ForJNA;
             this.field_NumericUpDown7.Location = new System.Drawing.Point(226, 118);
             this.field_NumericUpDown7.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown7.Name = "field_NumericUpDown7";
@@ -1479,7 +1479,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName6
             // 
             this.field_LabelName6.AutoSize = true;
-            this.field_LabelName6.Field = Beltevio.CLCtrl2.TabPage.eField.A006F_0_08_ForJNA;
+            this.field_LabelName6.Field = Beltevio.CLCtrl2.eField.A006F_0_08_ForJNA;
             this.field_LabelName6.Location = new System.Drawing.Point(6, 120);
             this.field_LabelName6.Name = "field_LabelName6";
             this.field_LabelName6.Size = new System.Drawing.Size(101, 12);
@@ -1488,7 +1488,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown6
             // 
-            this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.TabPage.eField.A006E_0_08_ForJNA;
+            this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.eField.A006E_0_08_ForJNA;
             this.field_NumericUpDown6.Location = new System.Drawing.Point(226, 93);
             this.field_NumericUpDown6.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown6.Name = "field_NumericUpDown6";
@@ -1499,7 +1499,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName5
             // 
             this.field_LabelName5.AutoSize = true;
-            this.field_LabelName5.Field = Beltevio.CLCtrl2.TabPage.eField.A006E_0_08_ForJNA;
+            this.field_LabelName5.Field = Beltevio.CLCtrl2.eField.A006E_0_08_ForJNA;
             this.field_LabelName5.Location = new System.Drawing.Point(6, 95);
             this.field_LabelName5.Name = "field_LabelName5";
             this.field_LabelName5.Size = new System.Drawing.Size(101, 12);
@@ -1508,7 +1508,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown3
             // 
-            this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.TabPage.eField.A006D_0_08_ForJNA;
+            this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.eField.A006D_0_08_ForJNA;
             this.field_NumericUpDown3.Location = new System.Drawing.Point(226, 68);
             this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown3.Name = "field_NumericUpDown3";
@@ -1519,7 +1519,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName4
             // 
             this.field_LabelName4.AutoSize = true;
-            this.field_LabelName4.Field = Beltevio.CLCtrl2.TabPage.eField.A006D_0_08_ForJNA;
+            this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.A006D_0_08_ForJNA;
             this.field_LabelName4.Location = new System.Drawing.Point(6, 70);
             this.field_LabelName4.Name = "field_LabelName4";
             this.field_LabelName4.Size = new System.Drawing.Size(102, 12);
@@ -1528,7 +1528,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown2
             // 
-            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.TabPage.eField.A006C_0_08_ForJNA;
+            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.eField.A006C_0_08_ForJNA;
             this.field_NumericUpDown2.Location = new System.Drawing.Point(226, 43);
             this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown2.Name = "field_NumericUpDown2";
@@ -1539,7 +1539,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName2
             // 
             this.field_LabelName2.AutoSize = true;
-            this.field_LabelName2.Field = Beltevio.CLCtrl2.TabPage.eField.A006C_0_08_ForJNA;
+            this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.A006C_0_08_ForJNA;
             this.field_LabelName2.Location = new System.Drawing.Point(6, 45);
             this.field_LabelName2.Name = "field_LabelName2";
             this.field_LabelName2.Size = new System.Drawing.Size(102, 12);
@@ -1549,7 +1549,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName1
             // 
             this.field_LabelName1.AutoSize = true;
-            this.field_LabelName1.Field = Beltevio.CLCtrl2.TabPage.eField.A004B_5_03_ForJQA;
+            this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A004B_5_03_ForJQA;
             this.field_LabelName1.Location = new System.Drawing.Point(6, 246);
             this.field_LabelName1.Name = "field_LabelName1";
             this.field_LabelName1.Size = new System.Drawing.Size(105, 12);
@@ -1560,7 +1560,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox4.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox4.Field = Beltevio.CLCtrl2.TabPage.eField.A004B_5_03_ForJQA;
+            this.field_ComboBox4.Field = Beltevio.CLCtrl2.eField.A004B_5_03_ForJQA;
             this.field_ComboBox4.FormattingEnabled = true;
             this.field_ComboBox4.Location = new System.Drawing.Point(226, 243);
             this.field_ComboBox4.Maximum = 0;
@@ -1572,7 +1572,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown4
             // 
-            this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.TabPage.eField.CurrentGain;
+            this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.eField.CurrentGain;
             this.field_NumericUpDown4.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown4.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown4.Name = "field_NumericUpDown4";
@@ -1583,7 +1583,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName22
             // 
             this.field_LabelName22.AutoSize = true;
-            this.field_LabelName22.Field = Beltevio.CLCtrl2.TabPage.eField.CurrentGain;
+            this.field_LabelName22.Field = Beltevio.CLCtrl2.eField.CurrentGain;
             this.field_LabelName22.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName22.Name = "field_LabelName22";
             this.field_LabelName22.Size = new System.Drawing.Size(98, 12);
@@ -1593,7 +1593,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar3
             // 
             this.field_TrackBar3.AutoSize = false;
-            this.field_TrackBar3.Field = Beltevio.CLCtrl2.TabPage.eField.CurrentGain;
+            this.field_TrackBar3.Field = Beltevio.CLCtrl2.eField.CurrentGain;
             this.field_TrackBar3.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar3.Maximum = 1;
             this.field_TrackBar3.MoveNextCtrlByEnterKey = true;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Beltevio;
 using Beltevio.CLCtrl2.Properties;
 using Beltevio.CommonCtrl;
 

@@ -48,74 +48,74 @@ namespace Beltevio.CLCtrl2.TabPage
         private void InitializeComponent()
         {
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown5 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName4 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar5 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown3 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName2 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar3 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+            this.field_NumericUpDown5 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName4 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar5 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown3 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName2 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar3 = new Beltevio.CLCtrl2.Field_TrackBar();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown19 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName35 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar19 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown20 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName36 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar20 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+            this.field_NumericUpDown19 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName35 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar19 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown20 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName36 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar20 = new Beltevio.CLCtrl2.Field_TrackBar();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown18 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName18 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar18 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown17 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName17 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar17 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown16 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName16 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar16 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown15 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName15 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar15 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown14 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName14 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar14 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown13 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName13 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar13 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown12 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName12 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar12 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown11 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName11 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar11 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown10 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName10 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar10 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown9 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName9 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar9 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown8 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName8 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar8 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown7 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName7 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar7 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown6 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName5 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar6 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown4 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName3 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar4 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown1 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName1 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar1 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown2 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName6 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar2 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+            this.field_NumericUpDown18 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName18 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar18 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown17 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName17 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar17 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown16 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName16 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar16 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown15 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName15 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar15 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown14 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName14 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar14 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown13 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName13 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar13 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown12 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName12 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar12 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown11 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName11 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar11 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown10 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName10 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar10 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown9 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName9 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar9 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown8 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName8 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar8 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown7 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName7 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar7 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown6 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName5 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar6 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown4 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName3 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar4 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown1 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName1 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar1 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown2 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName6 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar2 = new Beltevio.CLCtrl2.Field_TrackBar();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown21 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName19 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar21 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_LabelName20 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox1 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+            this.field_NumericUpDown21 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName19 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar21 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName20 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox1 = new Beltevio.CLCtrl2.Field_ComboBox();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown5)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar5)).BeginInit();
@@ -181,7 +181,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown5
             // 
-            this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.TabPage.eField.A00CE_0_10;
+            this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.eField.A00CE_0_10;
             this.field_NumericUpDown5.Location = new System.Drawing.Point(226, 43);
             this.field_NumericUpDown5.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown5.Name = "field_NumericUpDown5";
@@ -192,7 +192,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName4
             // 
             this.field_LabelName4.AutoSize = true;
-            this.field_LabelName4.Field = Beltevio.CLCtrl2.TabPage.eField.A00CE_0_10;
+            this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.A00CE_0_10;
             this.field_LabelName4.Location = new System.Drawing.Point(6, 45);
             this.field_LabelName4.Name = "field_LabelName4";
             this.field_LabelName4.Size = new System.Drawing.Size(197, 12);
@@ -202,7 +202,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar5
             // 
             this.field_TrackBar5.AutoSize = false;
-            this.field_TrackBar5.Field = Beltevio.CLCtrl2.TabPage.eField.A00CE_0_10;
+            this.field_TrackBar5.Field = Beltevio.CLCtrl2.eField.A00CE_0_10;
             this.field_TrackBar5.Location = new System.Drawing.Point(290, 43);
             this.field_TrackBar5.Maximum = 1;
             this.field_TrackBar5.MoveNextCtrlByEnterKey = true;
@@ -213,7 +213,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown3
             // 
-            this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.TabPage.eField.A00CC_0_10;
+            this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.eField.A00CC_0_10;
             this.field_NumericUpDown3.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown3.Name = "field_NumericUpDown3";
@@ -224,7 +224,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName2
             // 
             this.field_LabelName2.AutoSize = true;
-            this.field_LabelName2.Field = Beltevio.CLCtrl2.TabPage.eField.A00CC_0_10;
+            this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.A00CC_0_10;
             this.field_LabelName2.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName2.Name = "field_LabelName2";
             this.field_LabelName2.Size = new System.Drawing.Size(192, 12);
@@ -234,7 +234,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar3
             // 
             this.field_TrackBar3.AutoSize = false;
-            this.field_TrackBar3.Field = Beltevio.CLCtrl2.TabPage.eField.A00CC_0_10;
+            this.field_TrackBar3.Field = Beltevio.CLCtrl2.eField.A00CC_0_10;
             this.field_TrackBar3.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar3.Maximum = 1;
             this.field_TrackBar3.MoveNextCtrlByEnterKey = true;
@@ -259,7 +259,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown19
             // 
-            this.field_NumericUpDown19.Field = Beltevio.CLCtrl2.TabPage.eField.A0085_0_04;
+            this.field_NumericUpDown19.Field = Beltevio.CLCtrl2.eField.A0085_0_04;
             this.field_NumericUpDown19.Location = new System.Drawing.Point(226, 43);
             this.field_NumericUpDown19.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown19.Name = "field_NumericUpDown19";
@@ -270,7 +270,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName35
             // 
             this.field_LabelName35.AutoSize = true;
-            this.field_LabelName35.Field = Beltevio.CLCtrl2.TabPage.eField.A0085_0_04;
+            this.field_LabelName35.Field = Beltevio.CLCtrl2.eField.A0085_0_04;
             this.field_LabelName35.Location = new System.Drawing.Point(6, 45);
             this.field_LabelName35.Name = "field_LabelName35";
             this.field_LabelName35.Size = new System.Drawing.Size(212, 12);
@@ -280,7 +280,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar19
             // 
             this.field_TrackBar19.AutoSize = false;
-            this.field_TrackBar19.Field = Beltevio.CLCtrl2.TabPage.eField.A0085_0_04;
+            this.field_TrackBar19.Field = Beltevio.CLCtrl2.eField.A0085_0_04;
             this.field_TrackBar19.Location = new System.Drawing.Point(290, 43);
             this.field_TrackBar19.Maximum = 1;
             this.field_TrackBar19.MoveNextCtrlByEnterKey = true;
@@ -291,7 +291,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown20
             // 
-            this.field_NumericUpDown20.Field = Beltevio.CLCtrl2.TabPage.eField.A0084_0_06;
+            this.field_NumericUpDown20.Field = Beltevio.CLCtrl2.eField.A0084_0_06;
             this.field_NumericUpDown20.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown20.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown20.Name = "field_NumericUpDown20";
@@ -302,7 +302,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName36
             // 
             this.field_LabelName36.AutoSize = true;
-            this.field_LabelName36.Field = Beltevio.CLCtrl2.TabPage.eField.A0084_0_06;
+            this.field_LabelName36.Field = Beltevio.CLCtrl2.eField.A0084_0_06;
             this.field_LabelName36.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName36.Name = "field_LabelName36";
             this.field_LabelName36.Size = new System.Drawing.Size(181, 12);
@@ -312,7 +312,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar20
             // 
             this.field_TrackBar20.AutoSize = false;
-            this.field_TrackBar20.Field = Beltevio.CLCtrl2.TabPage.eField.A0084_0_06;
+            this.field_TrackBar20.Field = Beltevio.CLCtrl2.eField.A0084_0_06;
             this.field_TrackBar20.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar20.Maximum = 1;
             this.field_TrackBar20.MoveNextCtrlByEnterKey = true;
@@ -380,7 +380,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown18
             // 
-            this.field_NumericUpDown18.Field = Beltevio.CLCtrl2.TabPage.eField.A00DF_0_08;
+            this.field_NumericUpDown18.Field = Beltevio.CLCtrl2.eField.A00DF_0_08;
             this.field_NumericUpDown18.Location = new System.Drawing.Point(226, 393);
             this.field_NumericUpDown18.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown18.Name = "field_NumericUpDown18";
@@ -391,7 +391,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName18
             // 
             this.field_LabelName18.AutoSize = true;
-            this.field_LabelName18.Field = Beltevio.CLCtrl2.TabPage.eField.A00DF_0_08;
+            this.field_LabelName18.Field = Beltevio.CLCtrl2.eField.A00DF_0_08;
             this.field_LabelName18.Location = new System.Drawing.Point(6, 395);
             this.field_LabelName18.Name = "field_LabelName18";
             this.field_LabelName18.Size = new System.Drawing.Size(179, 12);
@@ -401,7 +401,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar18
             // 
             this.field_TrackBar18.AutoSize = false;
-            this.field_TrackBar18.Field = Beltevio.CLCtrl2.TabPage.eField.A00DF_0_08;
+            this.field_TrackBar18.Field = Beltevio.CLCtrl2.eField.A00DF_0_08;
             this.field_TrackBar18.Location = new System.Drawing.Point(290, 393);
             this.field_TrackBar18.Maximum = 1;
             this.field_TrackBar18.MoveNextCtrlByEnterKey = true;
@@ -412,7 +412,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown17
             // 
-            this.field_NumericUpDown17.Field = Beltevio.CLCtrl2.TabPage.eField.A00DE_0_08;
+            this.field_NumericUpDown17.Field = Beltevio.CLCtrl2.eField.A00DE_0_08;
             this.field_NumericUpDown17.Location = new System.Drawing.Point(226, 368);
             this.field_NumericUpDown17.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown17.Name = "field_NumericUpDown17";
@@ -423,7 +423,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName17
             // 
             this.field_LabelName17.AutoSize = true;
-            this.field_LabelName17.Field = Beltevio.CLCtrl2.TabPage.eField.A00DE_0_08;
+            this.field_LabelName17.Field = Beltevio.CLCtrl2.eField.A00DE_0_08;
             this.field_LabelName17.Location = new System.Drawing.Point(6, 370);
             this.field_LabelName17.Name = "field_LabelName17";
             this.field_LabelName17.Size = new System.Drawing.Size(179, 12);
@@ -433,7 +433,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar17
             // 
             this.field_TrackBar17.AutoSize = false;
-            this.field_TrackBar17.Field = Beltevio.CLCtrl2.TabPage.eField.A00DE_0_08;
+            this.field_TrackBar17.Field = Beltevio.CLCtrl2.eField.A00DE_0_08;
             this.field_TrackBar17.Location = new System.Drawing.Point(290, 368);
             this.field_TrackBar17.Maximum = 1;
             this.field_TrackBar17.MoveNextCtrlByEnterKey = true;
@@ -444,7 +444,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown16
             // 
-            this.field_NumericUpDown16.Field = Beltevio.CLCtrl2.TabPage.eField.A00DD_0_08;
+            this.field_NumericUpDown16.Field = Beltevio.CLCtrl2.eField.A00DD_0_08;
             this.field_NumericUpDown16.Location = new System.Drawing.Point(226, 343);
             this.field_NumericUpDown16.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown16.Name = "field_NumericUpDown16";
@@ -455,7 +455,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName16
             // 
             this.field_LabelName16.AutoSize = true;
-            this.field_LabelName16.Field = Beltevio.CLCtrl2.TabPage.eField.A00DD_0_08;
+            this.field_LabelName16.Field = Beltevio.CLCtrl2.eField.A00DD_0_08;
             this.field_LabelName16.Location = new System.Drawing.Point(6, 345);
             this.field_LabelName16.Name = "field_LabelName16";
             this.field_LabelName16.Size = new System.Drawing.Size(180, 12);
@@ -465,7 +465,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar16
             // 
             this.field_TrackBar16.AutoSize = false;
-            this.field_TrackBar16.Field = Beltevio.CLCtrl2.TabPage.eField.A00DD_0_08;
+            this.field_TrackBar16.Field = Beltevio.CLCtrl2.eField.A00DD_0_08;
             this.field_TrackBar16.Location = new System.Drawing.Point(290, 343);
             this.field_TrackBar16.Maximum = 1;
             this.field_TrackBar16.MoveNextCtrlByEnterKey = true;
@@ -476,7 +476,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown15
             // 
-            this.field_NumericUpDown15.Field = Beltevio.CLCtrl2.TabPage.eField.A00DC_0_08;
+            this.field_NumericUpDown15.Field = Beltevio.CLCtrl2.eField.A00DC_0_08;
             this.field_NumericUpDown15.Location = new System.Drawing.Point(226, 318);
             this.field_NumericUpDown15.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown15.Name = "field_NumericUpDown15";
@@ -487,7 +487,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName15
             // 
             this.field_LabelName15.AutoSize = true;
-            this.field_LabelName15.Field = Beltevio.CLCtrl2.TabPage.eField.A00DC_0_08;
+            this.field_LabelName15.Field = Beltevio.CLCtrl2.eField.A00DC_0_08;
             this.field_LabelName15.Location = new System.Drawing.Point(6, 320);
             this.field_LabelName15.Name = "field_LabelName15";
             this.field_LabelName15.Size = new System.Drawing.Size(180, 12);
@@ -497,7 +497,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar15
             // 
             this.field_TrackBar15.AutoSize = false;
-            this.field_TrackBar15.Field = Beltevio.CLCtrl2.TabPage.eField.A00DC_0_08;
+            this.field_TrackBar15.Field = Beltevio.CLCtrl2.eField.A00DC_0_08;
             this.field_TrackBar15.Location = new System.Drawing.Point(290, 318);
             this.field_TrackBar15.Maximum = 1;
             this.field_TrackBar15.MoveNextCtrlByEnterKey = true;
@@ -508,7 +508,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown14
             // 
-            this.field_NumericUpDown14.Field = Beltevio.CLCtrl2.TabPage.eField.A00DB_0_08;
+            this.field_NumericUpDown14.Field = Beltevio.CLCtrl2.eField.A00DB_0_08;
             this.field_NumericUpDown14.Location = new System.Drawing.Point(226, 293);
             this.field_NumericUpDown14.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown14.Name = "field_NumericUpDown14";
@@ -519,7 +519,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName14
             // 
             this.field_LabelName14.AutoSize = true;
-            this.field_LabelName14.Field = Beltevio.CLCtrl2.TabPage.eField.A00DB_0_08;
+            this.field_LabelName14.Field = Beltevio.CLCtrl2.eField.A00DB_0_08;
             this.field_LabelName14.Location = new System.Drawing.Point(6, 295);
             this.field_LabelName14.Name = "field_LabelName14";
             this.field_LabelName14.Size = new System.Drawing.Size(180, 12);
@@ -529,7 +529,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar14
             // 
             this.field_TrackBar14.AutoSize = false;
-            this.field_TrackBar14.Field = Beltevio.CLCtrl2.TabPage.eField.A00DB_0_08;
+            this.field_TrackBar14.Field = Beltevio.CLCtrl2.eField.A00DB_0_08;
             this.field_TrackBar14.Location = new System.Drawing.Point(290, 293);
             this.field_TrackBar14.Maximum = 1;
             this.field_TrackBar14.MoveNextCtrlByEnterKey = true;
@@ -540,7 +540,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown13
             // 
-            this.field_NumericUpDown13.Field = Beltevio.CLCtrl2.TabPage.eField.A00DA_0_08;
+            this.field_NumericUpDown13.Field = Beltevio.CLCtrl2.eField.A00DA_0_08;
             this.field_NumericUpDown13.Location = new System.Drawing.Point(226, 268);
             this.field_NumericUpDown13.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown13.Name = "field_NumericUpDown13";
@@ -551,7 +551,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName13
             // 
             this.field_LabelName13.AutoSize = true;
-            this.field_LabelName13.Field = Beltevio.CLCtrl2.TabPage.eField.A00DA_0_08;
+            this.field_LabelName13.Field = Beltevio.CLCtrl2.eField.A00DA_0_08;
             this.field_LabelName13.Location = new System.Drawing.Point(6, 270);
             this.field_LabelName13.Name = "field_LabelName13";
             this.field_LabelName13.Size = new System.Drawing.Size(180, 12);
@@ -561,7 +561,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar13
             // 
             this.field_TrackBar13.AutoSize = false;
-            this.field_TrackBar13.Field = Beltevio.CLCtrl2.TabPage.eField.A00DA_0_08;
+            this.field_TrackBar13.Field = Beltevio.CLCtrl2.eField.A00DA_0_08;
             this.field_TrackBar13.Location = new System.Drawing.Point(290, 268);
             this.field_TrackBar13.Maximum = 1;
             this.field_TrackBar13.MoveNextCtrlByEnterKey = true;
@@ -572,7 +572,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown12
             // 
-            this.field_NumericUpDown12.Field = Beltevio.CLCtrl2.TabPage.eField.A00D9_0_08;
+            this.field_NumericUpDown12.Field = Beltevio.CLCtrl2.eField.A00D9_0_08;
             this.field_NumericUpDown12.Location = new System.Drawing.Point(226, 243);
             this.field_NumericUpDown12.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown12.Name = "field_NumericUpDown12";
@@ -583,7 +583,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName12
             // 
             this.field_LabelName12.AutoSize = true;
-            this.field_LabelName12.Field = Beltevio.CLCtrl2.TabPage.eField.A00D9_0_08;
+            this.field_LabelName12.Field = Beltevio.CLCtrl2.eField.A00D9_0_08;
             this.field_LabelName12.Location = new System.Drawing.Point(6, 245);
             this.field_LabelName12.Name = "field_LabelName12";
             this.field_LabelName12.Size = new System.Drawing.Size(178, 12);
@@ -593,7 +593,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar12
             // 
             this.field_TrackBar12.AutoSize = false;
-            this.field_TrackBar12.Field = Beltevio.CLCtrl2.TabPage.eField.A00D9_0_08;
+            this.field_TrackBar12.Field = Beltevio.CLCtrl2.eField.A00D9_0_08;
             this.field_TrackBar12.Location = new System.Drawing.Point(290, 243);
             this.field_TrackBar12.Maximum = 1;
             this.field_TrackBar12.MoveNextCtrlByEnterKey = true;
@@ -604,7 +604,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown11
             // 
-            this.field_NumericUpDown11.Field = Beltevio.CLCtrl2.TabPage.eField.A00D8_0_08;
+            this.field_NumericUpDown11.Field = Beltevio.CLCtrl2.eField.A00D8_0_08;
             this.field_NumericUpDown11.Location = new System.Drawing.Point(226, 218);
             this.field_NumericUpDown11.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown11.Name = "field_NumericUpDown11";
@@ -615,7 +615,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName11
             // 
             this.field_LabelName11.AutoSize = true;
-            this.field_LabelName11.Field = Beltevio.CLCtrl2.TabPage.eField.A00D8_0_08;
+            this.field_LabelName11.Field = Beltevio.CLCtrl2.eField.A00D8_0_08;
             this.field_LabelName11.Location = new System.Drawing.Point(6, 220);
             this.field_LabelName11.Name = "field_LabelName11";
             this.field_LabelName11.Size = new System.Drawing.Size(178, 12);
@@ -625,7 +625,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar11
             // 
             this.field_TrackBar11.AutoSize = false;
-            this.field_TrackBar11.Field = Beltevio.CLCtrl2.TabPage.eField.A00D8_0_08;
+            this.field_TrackBar11.Field = Beltevio.CLCtrl2.eField.A00D8_0_08;
             this.field_TrackBar11.Location = new System.Drawing.Point(290, 218);
             this.field_TrackBar11.Maximum = 1;
             this.field_TrackBar11.MoveNextCtrlByEnterKey = true;
@@ -636,7 +636,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown10
             // 
-            this.field_NumericUpDown10.Field = Beltevio.CLCtrl2.TabPage.eField.A00D7_0_08;
+            this.field_NumericUpDown10.Field = Beltevio.CLCtrl2.eField.A00D7_0_08;
             this.field_NumericUpDown10.Location = new System.Drawing.Point(226, 193);
             this.field_NumericUpDown10.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown10.Name = "field_NumericUpDown10";
@@ -647,7 +647,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName10
             // 
             this.field_LabelName10.AutoSize = true;
-            this.field_LabelName10.Field = Beltevio.CLCtrl2.TabPage.eField.A00D7_0_08;
+            this.field_LabelName10.Field = Beltevio.CLCtrl2.eField.A00D7_0_08;
             this.field_LabelName10.Location = new System.Drawing.Point(6, 195);
             this.field_LabelName10.Name = "field_LabelName10";
             this.field_LabelName10.Size = new System.Drawing.Size(178, 12);
@@ -657,7 +657,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar10
             // 
             this.field_TrackBar10.AutoSize = false;
-            this.field_TrackBar10.Field = Beltevio.CLCtrl2.TabPage.eField.A00D7_0_08;
+            this.field_TrackBar10.Field = Beltevio.CLCtrl2.eField.A00D7_0_08;
             this.field_TrackBar10.Location = new System.Drawing.Point(290, 193);
             this.field_TrackBar10.Maximum = 1;
             this.field_TrackBar10.MoveNextCtrlByEnterKey = true;
@@ -668,7 +668,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown9
             // 
-            this.field_NumericUpDown9.Field = Beltevio.CLCtrl2.TabPage.eField.A00D6_0_08;
+            this.field_NumericUpDown9.Field = Beltevio.CLCtrl2.eField.A00D6_0_08;
             this.field_NumericUpDown9.Location = new System.Drawing.Point(226, 168);
             this.field_NumericUpDown9.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown9.Name = "field_NumericUpDown9";
@@ -679,7 +679,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName9
             // 
             this.field_LabelName9.AutoSize = true;
-            this.field_LabelName9.Field = Beltevio.CLCtrl2.TabPage.eField.A00D6_0_08;
+            this.field_LabelName9.Field = Beltevio.CLCtrl2.eField.A00D6_0_08;
             this.field_LabelName9.Location = new System.Drawing.Point(6, 170);
             this.field_LabelName9.Name = "field_LabelName9";
             this.field_LabelName9.Size = new System.Drawing.Size(178, 12);
@@ -689,7 +689,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar9
             // 
             this.field_TrackBar9.AutoSize = false;
-            this.field_TrackBar9.Field = Beltevio.CLCtrl2.TabPage.eField.A00D6_0_08;
+            this.field_TrackBar9.Field = Beltevio.CLCtrl2.eField.A00D6_0_08;
             this.field_TrackBar9.Location = new System.Drawing.Point(290, 168);
             this.field_TrackBar9.Maximum = 1;
             this.field_TrackBar9.MoveNextCtrlByEnterKey = true;
@@ -700,7 +700,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown8
             // 
-            this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.TabPage.eField.A00D5_0_08;
+            this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.eField.A00D5_0_08;
             this.field_NumericUpDown8.Location = new System.Drawing.Point(226, 143);
             this.field_NumericUpDown8.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown8.Name = "field_NumericUpDown8";
@@ -711,7 +711,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName8
             // 
             this.field_LabelName8.AutoSize = true;
-            this.field_LabelName8.Field = Beltevio.CLCtrl2.TabPage.eField.A00D5_0_08;
+            this.field_LabelName8.Field = Beltevio.CLCtrl2.eField.A00D5_0_08;
             this.field_LabelName8.Location = new System.Drawing.Point(6, 145);
             this.field_LabelName8.Name = "field_LabelName8";
             this.field_LabelName8.Size = new System.Drawing.Size(178, 12);
@@ -721,7 +721,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar8
             // 
             this.field_TrackBar8.AutoSize = false;
-            this.field_TrackBar8.Field = Beltevio.CLCtrl2.TabPage.eField.A00D5_0_08;
+            this.field_TrackBar8.Field = Beltevio.CLCtrl2.eField.A00D5_0_08;
             this.field_TrackBar8.Location = new System.Drawing.Point(290, 143);
             this.field_TrackBar8.Maximum = 1;
             this.field_TrackBar8.MoveNextCtrlByEnterKey = true;
@@ -732,7 +732,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown7
             // 
-            this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.TabPage.eField.A00D4_0_08;
+            this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.eField.A00D4_0_08;
             this.field_NumericUpDown7.Location = new System.Drawing.Point(226, 118);
             this.field_NumericUpDown7.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown7.Name = "field_NumericUpDown7";
@@ -743,7 +743,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName7
             // 
             this.field_LabelName7.AutoSize = true;
-            this.field_LabelName7.Field = Beltevio.CLCtrl2.TabPage.eField.A00D4_0_08;
+            this.field_LabelName7.Field = Beltevio.CLCtrl2.eField.A00D4_0_08;
             this.field_LabelName7.Location = new System.Drawing.Point(6, 120);
             this.field_LabelName7.Name = "field_LabelName7";
             this.field_LabelName7.Size = new System.Drawing.Size(178, 12);
@@ -753,7 +753,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar7
             // 
             this.field_TrackBar7.AutoSize = false;
-            this.field_TrackBar7.Field = Beltevio.CLCtrl2.TabPage.eField.A00D4_0_08;
+            this.field_TrackBar7.Field = Beltevio.CLCtrl2.eField.A00D4_0_08;
             this.field_TrackBar7.Location = new System.Drawing.Point(290, 118);
             this.field_TrackBar7.Maximum = 1;
             this.field_TrackBar7.MoveNextCtrlByEnterKey = true;
@@ -764,7 +764,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown6
             // 
-            this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.TabPage.eField.A00D3_0_08;
+            this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.eField.A00D3_0_08;
             this.field_NumericUpDown6.Location = new System.Drawing.Point(226, 93);
             this.field_NumericUpDown6.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown6.Name = "field_NumericUpDown6";
@@ -775,7 +775,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName5
             // 
             this.field_LabelName5.AutoSize = true;
-            this.field_LabelName5.Field = Beltevio.CLCtrl2.TabPage.eField.A00D3_0_08;
+            this.field_LabelName5.Field = Beltevio.CLCtrl2.eField.A00D3_0_08;
             this.field_LabelName5.Location = new System.Drawing.Point(6, 95);
             this.field_LabelName5.Name = "field_LabelName5";
             this.field_LabelName5.Size = new System.Drawing.Size(178, 12);
@@ -785,7 +785,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar6
             // 
             this.field_TrackBar6.AutoSize = false;
-            this.field_TrackBar6.Field = Beltevio.CLCtrl2.TabPage.eField.A00D3_0_08;
+            this.field_TrackBar6.Field = Beltevio.CLCtrl2.eField.A00D3_0_08;
             this.field_TrackBar6.Location = new System.Drawing.Point(290, 93);
             this.field_TrackBar6.Maximum = 1;
             this.field_TrackBar6.MoveNextCtrlByEnterKey = true;
@@ -796,7 +796,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown4
             // 
-            this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.TabPage.eField.A00D2_0_08;
+            this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.eField.A00D2_0_08;
             this.field_NumericUpDown4.Location = new System.Drawing.Point(226, 68);
             this.field_NumericUpDown4.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown4.Name = "field_NumericUpDown4";
@@ -807,7 +807,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName3
             // 
             this.field_LabelName3.AutoSize = true;
-            this.field_LabelName3.Field = Beltevio.CLCtrl2.TabPage.eField.A00D2_0_08;
+            this.field_LabelName3.Field = Beltevio.CLCtrl2.eField.A00D2_0_08;
             this.field_LabelName3.Location = new System.Drawing.Point(6, 70);
             this.field_LabelName3.Name = "field_LabelName3";
             this.field_LabelName3.Size = new System.Drawing.Size(178, 12);
@@ -817,7 +817,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar4
             // 
             this.field_TrackBar4.AutoSize = false;
-            this.field_TrackBar4.Field = Beltevio.CLCtrl2.TabPage.eField.A00D2_0_08;
+            this.field_TrackBar4.Field = Beltevio.CLCtrl2.eField.A00D2_0_08;
             this.field_TrackBar4.Location = new System.Drawing.Point(290, 68);
             this.field_TrackBar4.Maximum = 1;
             this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
@@ -828,7 +828,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown1
             // 
-            this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.TabPage.eField.A00D1_0_08;
+            this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.eField.A00D1_0_08;
             this.field_NumericUpDown1.Location = new System.Drawing.Point(226, 43);
             this.field_NumericUpDown1.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown1.Name = "field_NumericUpDown1";
@@ -839,7 +839,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName1
             // 
             this.field_LabelName1.AutoSize = true;
-            this.field_LabelName1.Field = Beltevio.CLCtrl2.TabPage.eField.A00D1_0_08;
+            this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A00D1_0_08;
             this.field_LabelName1.Location = new System.Drawing.Point(6, 45);
             this.field_LabelName1.Name = "field_LabelName1";
             this.field_LabelName1.Size = new System.Drawing.Size(178, 12);
@@ -849,7 +849,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar1
             // 
             this.field_TrackBar1.AutoSize = false;
-            this.field_TrackBar1.Field = Beltevio.CLCtrl2.TabPage.eField.A00D1_0_08;
+            this.field_TrackBar1.Field = Beltevio.CLCtrl2.eField.A00D1_0_08;
             this.field_TrackBar1.Location = new System.Drawing.Point(290, 43);
             this.field_TrackBar1.Maximum = 1;
             this.field_TrackBar1.MoveNextCtrlByEnterKey = true;
@@ -860,7 +860,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown2
             // 
-            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.TabPage.eField.A00D0_0_08;
+            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.eField.A00D0_0_08;
             this.field_NumericUpDown2.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown2.Name = "field_NumericUpDown2";
@@ -871,7 +871,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName6
             // 
             this.field_LabelName6.AutoSize = true;
-            this.field_LabelName6.Field = Beltevio.CLCtrl2.TabPage.eField.A00D0_0_08;
+            this.field_LabelName6.Field = Beltevio.CLCtrl2.eField.A00D0_0_08;
             this.field_LabelName6.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName6.Name = "field_LabelName6";
             this.field_LabelName6.Size = new System.Drawing.Size(178, 12);
@@ -881,7 +881,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar2
             // 
             this.field_TrackBar2.AutoSize = false;
-            this.field_TrackBar2.Field = Beltevio.CLCtrl2.TabPage.eField.A00D0_0_08;
+            this.field_TrackBar2.Field = Beltevio.CLCtrl2.eField.A00D0_0_08;
             this.field_TrackBar2.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar2.Maximum = 1;
             this.field_TrackBar2.MoveNextCtrlByEnterKey = true;
@@ -905,7 +905,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown21
             // 
-            this.field_NumericUpDown21.Field = Beltevio.CLCtrl2.TabPage.eField.A007A_0_16;
+            this.field_NumericUpDown21.Field = Beltevio.CLCtrl2.eField.A007A_0_16;
             this.field_NumericUpDown21.Location = new System.Drawing.Point(226, 43);
             this.field_NumericUpDown21.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown21.Name = "field_NumericUpDown21";
@@ -916,7 +916,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName19
             // 
             this.field_LabelName19.AutoSize = true;
-            this.field_LabelName19.Field = Beltevio.CLCtrl2.TabPage.eField.A007A_0_16;
+            this.field_LabelName19.Field = Beltevio.CLCtrl2.eField.A007A_0_16;
             this.field_LabelName19.Location = new System.Drawing.Point(6, 45);
             this.field_LabelName19.Name = "field_LabelName19";
             this.field_LabelName19.Size = new System.Drawing.Size(212, 12);
@@ -926,7 +926,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar21
             // 
             this.field_TrackBar21.AutoSize = false;
-            this.field_TrackBar21.Field = Beltevio.CLCtrl2.TabPage.eField.A007A_0_16;
+            this.field_TrackBar21.Field = Beltevio.CLCtrl2.eField.A007A_0_16;
             this.field_TrackBar21.Location = new System.Drawing.Point(290, 43);
             this.field_TrackBar21.Maximum = 1;
             this.field_TrackBar21.MoveNextCtrlByEnterKey = true;
@@ -938,7 +938,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName20
             // 
             this.field_LabelName20.AutoSize = true;
-            this.field_LabelName20.Field = Beltevio.CLCtrl2.TabPage.eField.A0073_0_01;
+            this.field_LabelName20.Field = Beltevio.CLCtrl2.eField.A0073_0_01;
             this.field_LabelName20.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName20.Name = "field_LabelName20";
             this.field_LabelName20.Size = new System.Drawing.Size(102, 12);
@@ -949,7 +949,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox1.Field = Beltevio.CLCtrl2.TabPage.eField.A0073_0_01;
+            this.field_ComboBox1.Field = Beltevio.CLCtrl2.eField.A0073_0_01;
             this.field_ComboBox1.FormattingEnabled = true;
             this.field_ComboBox1.Location = new System.Drawing.Point(226, 17);
             this.field_ComboBox1.Maximum = 0;

@@ -29,22 +29,22 @@ namespace Beltevio.CLCtrl2.TabPage
         private void InitializeComponent()
         {
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.pixelClockPhase_JEA9 = new Beltevio.CLCtrl2.PixelClockPhase_JEA();
-            this.pixelClockPhase_JEA10 = new Beltevio.CLCtrl2.PixelClockPhase_JEA();
-            this.pixelClockPhase_JEA11 = new Beltevio.CLCtrl2.PixelClockPhase_JEA();
-            this.pixelClockPhase_JEA12 = new Beltevio.CLCtrl2.PixelClockPhase_JEA();
-            this.pixelClockPhase_JEA13 = new Beltevio.CLCtrl2.PixelClockPhase_JEA();
-            this.pixelClockPhase_JEA14 = new Beltevio.CLCtrl2.PixelClockPhase_JEA();
-            this.pixelClockPhase_JEA15 = new Beltevio.CLCtrl2.PixelClockPhase_JEA();
-            this.pixelClockPhase_JEA16 = new Beltevio.CLCtrl2.PixelClockPhase_JEA();
-            this.pixelClockPhase_JEA5 = new Beltevio.CLCtrl2.PixelClockPhase_JEA();
-            this.pixelClockPhase_JEA6 = new Beltevio.CLCtrl2.PixelClockPhase_JEA();
-            this.pixelClockPhase_JEA7 = new Beltevio.CLCtrl2.PixelClockPhase_JEA();
-            this.pixelClockPhase_JEA8 = new Beltevio.CLCtrl2.PixelClockPhase_JEA();
-            this.pixelClockPhase_JEA4 = new Beltevio.CLCtrl2.PixelClockPhase_JEA();
-            this.pixelClockPhase_JEA3 = new Beltevio.CLCtrl2.PixelClockPhase_JEA();
-            this.pixelClockPhase_JEA2 = new Beltevio.CLCtrl2.PixelClockPhase_JEA();
-            this.pixelClockPhase_JEA1 = new Beltevio.CLCtrl2.PixelClockPhase_JEA();
+            this.pixelClockPhase_JEA9 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JEA();
+            this.pixelClockPhase_JEA10 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JEA();
+            this.pixelClockPhase_JEA11 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JEA();
+            this.pixelClockPhase_JEA12 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JEA();
+            this.pixelClockPhase_JEA13 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JEA();
+            this.pixelClockPhase_JEA14 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JEA();
+            this.pixelClockPhase_JEA15 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JEA();
+            this.pixelClockPhase_JEA16 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JEA();
+            this.pixelClockPhase_JEA5 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JEA();
+            this.pixelClockPhase_JEA6 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JEA();
+            this.pixelClockPhase_JEA7 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JEA();
+            this.pixelClockPhase_JEA8 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JEA();
+            this.pixelClockPhase_JEA4 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JEA();
+            this.pixelClockPhase_JEA3 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JEA();
+            this.pixelClockPhase_JEA2 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JEA();
+            this.pixelClockPhase_JEA1 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JEA();
             this.groupBox3.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -29,22 +29,22 @@ namespace Beltevio.CLCtrl2.TabPage
         private void InitializeComponent()
         {
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.pixelClockPhase_JQA5 = new Beltevio.CLCtrl2.PixelClockPhase_JQA();
-            this.pixelClockPhase_JQA6 = new Beltevio.CLCtrl2.PixelClockPhase_JQA();
-            this.pixelClockPhase_JQA7 = new Beltevio.CLCtrl2.PixelClockPhase_JQA();
-            this.pixelClockPhase_JQA8 = new Beltevio.CLCtrl2.PixelClockPhase_JQA();
-            this.pixelClockPhase_JQA4 = new Beltevio.CLCtrl2.PixelClockPhase_JQA();
-            this.pixelClockPhase_JQA3 = new Beltevio.CLCtrl2.PixelClockPhase_JQA();
-            this.pixelClockPhase_JQA2 = new Beltevio.CLCtrl2.PixelClockPhase_JQA();
-            this.pixelClockPhase_JQA1 = new Beltevio.CLCtrl2.PixelClockPhase_JQA();
-            this.pixelClockPhase_JQA9 = new Beltevio.CLCtrl2.PixelClockPhase_JQA();
-            this.pixelClockPhase_JQA10 = new Beltevio.CLCtrl2.PixelClockPhase_JQA();
-            this.pixelClockPhase_JQA11 = new Beltevio.CLCtrl2.PixelClockPhase_JQA();
-            this.pixelClockPhase_JQA12 = new Beltevio.CLCtrl2.PixelClockPhase_JQA();
-            this.pixelClockPhase_JQA13 = new Beltevio.CLCtrl2.PixelClockPhase_JQA();
-            this.pixelClockPhase_JQA14 = new Beltevio.CLCtrl2.PixelClockPhase_JQA();
-            this.pixelClockPhase_JQA15 = new Beltevio.CLCtrl2.PixelClockPhase_JQA();
-            this.pixelClockPhase_JQA16 = new Beltevio.CLCtrl2.PixelClockPhase_JQA();
+            this.pixelClockPhase_JQA5 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JQA();
+            this.pixelClockPhase_JQA6 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JQA();
+            this.pixelClockPhase_JQA7 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JQA();
+            this.pixelClockPhase_JQA8 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JQA();
+            this.pixelClockPhase_JQA4 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JQA();
+            this.pixelClockPhase_JQA3 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JQA();
+            this.pixelClockPhase_JQA2 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JQA();
+            this.pixelClockPhase_JQA1 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JQA();
+            this.pixelClockPhase_JQA9 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JQA();
+            this.pixelClockPhase_JQA10 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JQA();
+            this.pixelClockPhase_JQA11 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JQA();
+            this.pixelClockPhase_JQA12 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JQA();
+            this.pixelClockPhase_JQA13 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JQA();
+            this.pixelClockPhase_JQA14 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JQA();
+            this.pixelClockPhase_JQA15 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JQA();
+            this.pixelClockPhase_JQA16 = new Beltevio.CLCtrl2.TabPage.PixelClockPhase_JQA();
             this.groupBox3.SuspendLayout();
             this.SuspendLayout();
             // 

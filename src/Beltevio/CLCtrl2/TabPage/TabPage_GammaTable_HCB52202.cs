@@ -209,7 +209,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown16
             // 
-            this.field_NumericUpDown16.Field = Beltevio.CLDll.eField.A006F_0_08_ForBank0;
+            this.field_NumericUpDown16.Field = Beltevio.CLCtrl2.eField.A006F_0_08_ForBank0;
             this.field_NumericUpDown16.Location = new System.Drawing.Point(262, 793);
             this.field_NumericUpDown16.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown16.Name = "field_NumericUpDown16";
@@ -220,7 +220,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName16
             // 
             this.field_LabelName16.AutoSize = true;
-            this.field_LabelName16.Field = Beltevio.CLDll.eField.A006F_0_08_ForBank0;
+            this.field_LabelName16.Field = Beltevio.CLCtrl2.eField.A006F_0_08_ForBank0;
             this.field_LabelName16.Location = new System.Drawing.Point(6, 795);
             this.field_LabelName16.Name = "field_LabelName16";
             this.field_LabelName16.Size = new System.Drawing.Size(122, 12);
@@ -230,7 +230,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName25
             // 
             this.field_LabelName25.AutoSize = true;
-            this.field_LabelName25.Field = Beltevio.CLDll.eField.A0067_0_08_ForBank0;
+            this.field_LabelName25.Field = Beltevio.CLCtrl2.eField.A0067_0_08_ForBank0;
             this.field_LabelName25.Location = new System.Drawing.Point(6, 595);
             this.field_LabelName25.Name = "field_LabelName25";
             this.field_LabelName25.Size = new System.Drawing.Size(121, 12);
@@ -240,7 +240,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar25
             // 
             this.field_TrackBar25.AutoSize = false;
-            this.field_TrackBar25.Field = Beltevio.CLDll.eField.A0067_0_08_ForBank0;
+            this.field_TrackBar25.Field = Beltevio.CLCtrl2.eField.A0067_0_08_ForBank0;
             this.field_TrackBar25.Location = new System.Drawing.Point(325, 593);
             this.field_TrackBar25.Maximum = 1;
             this.field_TrackBar25.MoveNextCtrlByEnterKey = true;
@@ -251,7 +251,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown26
             // 
-            this.field_NumericUpDown26.Field = Beltevio.CLDll.eField.A0066_0_08_ForBank0;
+            this.field_NumericUpDown26.Field = Beltevio.CLCtrl2.eField.A0066_0_08_ForBank0;
             this.field_NumericUpDown26.Location = new System.Drawing.Point(262, 568);
             this.field_NumericUpDown26.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown26.Name = "field_NumericUpDown26";
@@ -262,7 +262,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName26
             // 
             this.field_LabelName26.AutoSize = true;
-            this.field_LabelName26.Field = Beltevio.CLDll.eField.A0066_0_08_ForBank0;
+            this.field_LabelName26.Field = Beltevio.CLCtrl2.eField.A0066_0_08_ForBank0;
             this.field_LabelName26.Location = new System.Drawing.Point(6, 570);
             this.field_LabelName26.Name = "field_LabelName26";
             this.field_LabelName26.Size = new System.Drawing.Size(121, 12);
@@ -272,7 +272,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar26
             // 
             this.field_TrackBar26.AutoSize = false;
-            this.field_TrackBar26.Field = Beltevio.CLDll.eField.A0066_0_08_ForBank0;
+            this.field_TrackBar26.Field = Beltevio.CLCtrl2.eField.A0066_0_08_ForBank0;
             this.field_TrackBar26.Location = new System.Drawing.Point(325, 568);
             this.field_TrackBar26.Maximum = 1;
             this.field_TrackBar26.MoveNextCtrlByEnterKey = true;
@@ -283,7 +283,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown27
             // 
-            this.field_NumericUpDown27.Field = Beltevio.CLDll.eField.A0065_0_08_ForBank0;
+            this.field_NumericUpDown27.Field = Beltevio.CLCtrl2.eField.A0065_0_08_ForBank0;
             this.field_NumericUpDown27.Location = new System.Drawing.Point(262, 543);
             this.field_NumericUpDown27.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown27.Name = "field_NumericUpDown27";
@@ -294,7 +294,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName27
             // 
             this.field_LabelName27.AutoSize = true;
-            this.field_LabelName27.Field = Beltevio.CLDll.eField.A0065_0_08_ForBank0;
+            this.field_LabelName27.Field = Beltevio.CLCtrl2.eField.A0065_0_08_ForBank0;
             this.field_LabelName27.Location = new System.Drawing.Point(6, 545);
             this.field_LabelName27.Name = "field_LabelName27";
             this.field_LabelName27.Size = new System.Drawing.Size(121, 12);
@@ -304,7 +304,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar27
             // 
             this.field_TrackBar27.AutoSize = false;
-            this.field_TrackBar27.Field = Beltevio.CLDll.eField.A0065_0_08_ForBank0;
+            this.field_TrackBar27.Field = Beltevio.CLCtrl2.eField.A0065_0_08_ForBank0;
             this.field_TrackBar27.Location = new System.Drawing.Point(325, 543);
             this.field_TrackBar27.Maximum = 1;
             this.field_TrackBar27.MoveNextCtrlByEnterKey = true;
@@ -315,7 +315,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown28
             // 
-            this.field_NumericUpDown28.Field = Beltevio.CLDll.eField.A0064_0_08_ForBank0;
+            this.field_NumericUpDown28.Field = Beltevio.CLCtrl2.eField.A0064_0_08_ForBank0;
             this.field_NumericUpDown28.Location = new System.Drawing.Point(262, 518);
             this.field_NumericUpDown28.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown28.Name = "field_NumericUpDown28";
@@ -326,7 +326,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName28
             // 
             this.field_LabelName28.AutoSize = true;
-            this.field_LabelName28.Field = Beltevio.CLDll.eField.A0064_0_08_ForBank0;
+            this.field_LabelName28.Field = Beltevio.CLCtrl2.eField.A0064_0_08_ForBank0;
             this.field_LabelName28.Location = new System.Drawing.Point(6, 520);
             this.field_LabelName28.Name = "field_LabelName28";
             this.field_LabelName28.Size = new System.Drawing.Size(121, 12);
@@ -336,7 +336,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar28
             // 
             this.field_TrackBar28.AutoSize = false;
-            this.field_TrackBar28.Field = Beltevio.CLDll.eField.A0064_0_08_ForBank0;
+            this.field_TrackBar28.Field = Beltevio.CLCtrl2.eField.A0064_0_08_ForBank0;
             this.field_TrackBar28.Location = new System.Drawing.Point(325, 518);
             this.field_TrackBar28.Maximum = 1;
             this.field_TrackBar28.MoveNextCtrlByEnterKey = true;
@@ -347,7 +347,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown29
             // 
-            this.field_NumericUpDown29.Field = Beltevio.CLDll.eField.A0063_0_08_ForBank0;
+            this.field_NumericUpDown29.Field = Beltevio.CLCtrl2.eField.A0063_0_08_ForBank0;
             this.field_NumericUpDown29.Location = new System.Drawing.Point(262, 493);
             this.field_NumericUpDown29.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown29.Name = "field_NumericUpDown29";
@@ -358,7 +358,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName29
             // 
             this.field_LabelName29.AutoSize = true;
-            this.field_LabelName29.Field = Beltevio.CLDll.eField.A0063_0_08_ForBank0;
+            this.field_LabelName29.Field = Beltevio.CLCtrl2.eField.A0063_0_08_ForBank0;
             this.field_LabelName29.Location = new System.Drawing.Point(6, 495);
             this.field_LabelName29.Name = "field_LabelName29";
             this.field_LabelName29.Size = new System.Drawing.Size(121, 12);
@@ -368,7 +368,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar29
             // 
             this.field_TrackBar29.AutoSize = false;
-            this.field_TrackBar29.Field = Beltevio.CLDll.eField.A0063_0_08_ForBank0;
+            this.field_TrackBar29.Field = Beltevio.CLCtrl2.eField.A0063_0_08_ForBank0;
             this.field_TrackBar29.Location = new System.Drawing.Point(325, 493);
             this.field_TrackBar29.Maximum = 1;
             this.field_TrackBar29.MoveNextCtrlByEnterKey = true;
@@ -379,7 +379,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown30
             // 
-            this.field_NumericUpDown30.Field = Beltevio.CLDll.eField.A0062_0_08_ForBank0;
+            this.field_NumericUpDown30.Field = Beltevio.CLCtrl2.eField.A0062_0_08_ForBank0;
             this.field_NumericUpDown30.Location = new System.Drawing.Point(262, 468);
             this.field_NumericUpDown30.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown30.Name = "field_NumericUpDown30";
@@ -390,7 +390,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName30
             // 
             this.field_LabelName30.AutoSize = true;
-            this.field_LabelName30.Field = Beltevio.CLDll.eField.A0062_0_08_ForBank0;
+            this.field_LabelName30.Field = Beltevio.CLCtrl2.eField.A0062_0_08_ForBank0;
             this.field_LabelName30.Location = new System.Drawing.Point(6, 470);
             this.field_LabelName30.Name = "field_LabelName30";
             this.field_LabelName30.Size = new System.Drawing.Size(121, 12);
@@ -400,7 +400,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar30
             // 
             this.field_TrackBar30.AutoSize = false;
-            this.field_TrackBar30.Field = Beltevio.CLDll.eField.A0062_0_08_ForBank0;
+            this.field_TrackBar30.Field = Beltevio.CLCtrl2.eField.A0062_0_08_ForBank0;
             this.field_TrackBar30.Location = new System.Drawing.Point(325, 468);
             this.field_TrackBar30.Maximum = 1;
             this.field_TrackBar30.MoveNextCtrlByEnterKey = true;
@@ -411,7 +411,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown31
             // 
-            this.field_NumericUpDown31.Field = Beltevio.CLDll.eField.A0061_0_08_ForBank0;
+            this.field_NumericUpDown31.Field = Beltevio.CLCtrl2.eField.A0061_0_08_ForBank0;
             this.field_NumericUpDown31.Location = new System.Drawing.Point(262, 443);
             this.field_NumericUpDown31.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown31.Name = "field_NumericUpDown31";
@@ -422,7 +422,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName31
             // 
             this.field_LabelName31.AutoSize = true;
-            this.field_LabelName31.Field = Beltevio.CLDll.eField.A0061_0_08_ForBank0;
+            this.field_LabelName31.Field = Beltevio.CLCtrl2.eField.A0061_0_08_ForBank0;
             this.field_LabelName31.Location = new System.Drawing.Point(6, 445);
             this.field_LabelName31.Name = "field_LabelName31";
             this.field_LabelName31.Size = new System.Drawing.Size(121, 12);
@@ -432,7 +432,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar31
             // 
             this.field_TrackBar31.AutoSize = false;
-            this.field_TrackBar31.Field = Beltevio.CLDll.eField.A0061_0_08_ForBank0;
+            this.field_TrackBar31.Field = Beltevio.CLCtrl2.eField.A0061_0_08_ForBank0;
             this.field_TrackBar31.Location = new System.Drawing.Point(325, 443);
             this.field_TrackBar31.Maximum = 1;
             this.field_TrackBar31.MoveNextCtrlByEnterKey = true;
@@ -443,7 +443,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown32
             // 
-            this.field_NumericUpDown32.Field = Beltevio.CLDll.eField.A0060_0_08_ForBank0;
+            this.field_NumericUpDown32.Field = Beltevio.CLCtrl2.eField.A0060_0_08_ForBank0;
             this.field_NumericUpDown32.Location = new System.Drawing.Point(262, 418);
             this.field_NumericUpDown32.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown32.Name = "field_NumericUpDown32";
@@ -454,7 +454,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName32
             // 
             this.field_LabelName32.AutoSize = true;
-            this.field_LabelName32.Field = Beltevio.CLDll.eField.A0060_0_08_ForBank0;
+            this.field_LabelName32.Field = Beltevio.CLCtrl2.eField.A0060_0_08_ForBank0;
             this.field_LabelName32.Location = new System.Drawing.Point(6, 420);
             this.field_LabelName32.Name = "field_LabelName32";
             this.field_LabelName32.Size = new System.Drawing.Size(121, 12);
@@ -464,7 +464,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar32
             // 
             this.field_TrackBar32.AutoSize = false;
-            this.field_TrackBar32.Field = Beltevio.CLDll.eField.A0060_0_08_ForBank0;
+            this.field_TrackBar32.Field = Beltevio.CLCtrl2.eField.A0060_0_08_ForBank0;
             this.field_TrackBar32.Location = new System.Drawing.Point(325, 418);
             this.field_TrackBar32.Maximum = 1;
             this.field_TrackBar32.MoveNextCtrlByEnterKey = true;
@@ -475,7 +475,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown17
             // 
-            this.field_NumericUpDown17.Field = Beltevio.CLDll.eField.A006E_0_08_ForBank0;
+            this.field_NumericUpDown17.Field = Beltevio.CLCtrl2.eField.A006E_0_08_ForBank0;
             this.field_NumericUpDown17.Location = new System.Drawing.Point(262, 768);
             this.field_NumericUpDown17.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown17.Name = "field_NumericUpDown17";
@@ -486,7 +486,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName17
             // 
             this.field_LabelName17.AutoSize = true;
-            this.field_LabelName17.Field = Beltevio.CLDll.eField.A006E_0_08_ForBank0;
+            this.field_LabelName17.Field = Beltevio.CLCtrl2.eField.A006E_0_08_ForBank0;
             this.field_LabelName17.Location = new System.Drawing.Point(6, 770);
             this.field_LabelName17.Name = "field_LabelName17";
             this.field_LabelName17.Size = new System.Drawing.Size(122, 12);
@@ -496,7 +496,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar17
             // 
             this.field_TrackBar17.AutoSize = false;
-            this.field_TrackBar17.Field = Beltevio.CLDll.eField.A006E_0_08_ForBank0;
+            this.field_TrackBar17.Field = Beltevio.CLCtrl2.eField.A006E_0_08_ForBank0;
             this.field_TrackBar17.Location = new System.Drawing.Point(325, 768);
             this.field_TrackBar17.Maximum = 1;
             this.field_TrackBar17.MoveNextCtrlByEnterKey = true;
@@ -507,7 +507,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown18
             // 
-            this.field_NumericUpDown18.Field = Beltevio.CLDll.eField.A006D_0_08_ForBank0;
+            this.field_NumericUpDown18.Field = Beltevio.CLCtrl2.eField.A006D_0_08_ForBank0;
             this.field_NumericUpDown18.Location = new System.Drawing.Point(262, 743);
             this.field_NumericUpDown18.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown18.Name = "field_NumericUpDown18";
@@ -518,7 +518,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName18
             // 
             this.field_LabelName18.AutoSize = true;
-            this.field_LabelName18.Field = Beltevio.CLDll.eField.A006D_0_08_ForBank0;
+            this.field_LabelName18.Field = Beltevio.CLCtrl2.eField.A006D_0_08_ForBank0;
             this.field_LabelName18.Location = new System.Drawing.Point(6, 745);
             this.field_LabelName18.Name = "field_LabelName18";
             this.field_LabelName18.Size = new System.Drawing.Size(123, 12);
@@ -528,7 +528,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar18
             // 
             this.field_TrackBar18.AutoSize = false;
-            this.field_TrackBar18.Field = Beltevio.CLDll.eField.A006D_0_08_ForBank0;
+            this.field_TrackBar18.Field = Beltevio.CLCtrl2.eField.A006D_0_08_ForBank0;
             this.field_TrackBar18.Location = new System.Drawing.Point(325, 743);
             this.field_TrackBar18.Maximum = 1;
             this.field_TrackBar18.MoveNextCtrlByEnterKey = true;
@@ -539,7 +539,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown19
             // 
-            this.field_NumericUpDown19.Field = Beltevio.CLDll.eField.A006C_0_08_ForBank0;
+            this.field_NumericUpDown19.Field = Beltevio.CLCtrl2.eField.A006C_0_08_ForBank0;
             this.field_NumericUpDown19.Location = new System.Drawing.Point(262, 718);
             this.field_NumericUpDown19.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown19.Name = "field_NumericUpDown19";
@@ -550,7 +550,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName19
             // 
             this.field_LabelName19.AutoSize = true;
-            this.field_LabelName19.Field = Beltevio.CLDll.eField.A006C_0_08_ForBank0;
+            this.field_LabelName19.Field = Beltevio.CLCtrl2.eField.A006C_0_08_ForBank0;
             this.field_LabelName19.Location = new System.Drawing.Point(6, 720);
             this.field_LabelName19.Name = "field_LabelName19";
             this.field_LabelName19.Size = new System.Drawing.Size(123, 12);
@@ -560,7 +560,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar19
             // 
             this.field_TrackBar19.AutoSize = false;
-            this.field_TrackBar19.Field = Beltevio.CLDll.eField.A006C_0_08_ForBank0;
+            this.field_TrackBar19.Field = Beltevio.CLCtrl2.eField.A006C_0_08_ForBank0;
             this.field_TrackBar19.Location = new System.Drawing.Point(325, 718);
             this.field_TrackBar19.Maximum = 1;
             this.field_TrackBar19.MoveNextCtrlByEnterKey = true;
@@ -571,7 +571,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown21
             // 
-            this.field_NumericUpDown21.Field = Beltevio.CLDll.eField.A006B_0_08_ForBank0;
+            this.field_NumericUpDown21.Field = Beltevio.CLCtrl2.eField.A006B_0_08_ForBank0;
             this.field_NumericUpDown21.Location = new System.Drawing.Point(262, 693);
             this.field_NumericUpDown21.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown21.Name = "field_NumericUpDown21";
@@ -582,7 +582,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName21
             // 
             this.field_LabelName21.AutoSize = true;
-            this.field_LabelName21.Field = Beltevio.CLDll.eField.A006B_0_08_ForBank0;
+            this.field_LabelName21.Field = Beltevio.CLCtrl2.eField.A006B_0_08_ForBank0;
             this.field_LabelName21.Location = new System.Drawing.Point(6, 695);
             this.field_LabelName21.Name = "field_LabelName21";
             this.field_LabelName21.Size = new System.Drawing.Size(123, 12);
@@ -697,7 +697,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar16
             // 
             this.field_TrackBar16.AutoSize = false;
-            this.field_TrackBar16.Field = Beltevio.CLDll.eField.A006F_0_08_ForBank0;
+            this.field_TrackBar16.Field = Beltevio.CLCtrl2.eField.A006F_0_08_ForBank0;
             this.field_TrackBar16.Location = new System.Drawing.Point(325, 793);
             this.field_TrackBar16.Maximum = 1;
             this.field_TrackBar16.MoveNextCtrlByEnterKey = true;
@@ -709,7 +709,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar21
             // 
             this.field_TrackBar21.AutoSize = false;
-            this.field_TrackBar21.Field = Beltevio.CLDll.eField.A006B_0_08_ForBank0;
+            this.field_TrackBar21.Field = Beltevio.CLCtrl2.eField.A006B_0_08_ForBank0;
             this.field_TrackBar21.Location = new System.Drawing.Point(325, 693);
             this.field_TrackBar21.Maximum = 1;
             this.field_TrackBar21.MoveNextCtrlByEnterKey = true;
@@ -720,7 +720,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown22
             // 
-            this.field_NumericUpDown22.Field = Beltevio.CLDll.eField.A006A_0_08_ForBank0;
+            this.field_NumericUpDown22.Field = Beltevio.CLCtrl2.eField.A006A_0_08_ForBank0;
             this.field_NumericUpDown22.Location = new System.Drawing.Point(262, 668);
             this.field_NumericUpDown22.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown22.Name = "field_NumericUpDown22";
@@ -731,7 +731,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName22
             // 
             this.field_LabelName22.AutoSize = true;
-            this.field_LabelName22.Field = Beltevio.CLDll.eField.A006A_0_08_ForBank0;
+            this.field_LabelName22.Field = Beltevio.CLCtrl2.eField.A006A_0_08_ForBank0;
             this.field_LabelName22.Location = new System.Drawing.Point(6, 670);
             this.field_LabelName22.Name = "field_LabelName22";
             this.field_LabelName22.Size = new System.Drawing.Size(123, 12);
@@ -741,7 +741,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar22
             // 
             this.field_TrackBar22.AutoSize = false;
-            this.field_TrackBar22.Field = Beltevio.CLDll.eField.A006A_0_08_ForBank0;
+            this.field_TrackBar22.Field = Beltevio.CLCtrl2.eField.A006A_0_08_ForBank0;
             this.field_TrackBar22.Location = new System.Drawing.Point(325, 668);
             this.field_TrackBar22.Maximum = 1;
             this.field_TrackBar22.MoveNextCtrlByEnterKey = true;
@@ -752,7 +752,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown23
             // 
-            this.field_NumericUpDown23.Field = Beltevio.CLDll.eField.A0069_0_08_ForBank0;
+            this.field_NumericUpDown23.Field = Beltevio.CLCtrl2.eField.A0069_0_08_ForBank0;
             this.field_NumericUpDown23.Location = new System.Drawing.Point(262, 643);
             this.field_NumericUpDown23.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown23.Name = "field_NumericUpDown23";
@@ -763,7 +763,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName23
             // 
             this.field_LabelName23.AutoSize = true;
-            this.field_LabelName23.Field = Beltevio.CLDll.eField.A0069_0_08_ForBank0;
+            this.field_LabelName23.Field = Beltevio.CLCtrl2.eField.A0069_0_08_ForBank0;
             this.field_LabelName23.Location = new System.Drawing.Point(6, 645);
             this.field_LabelName23.Name = "field_LabelName23";
             this.field_LabelName23.Size = new System.Drawing.Size(121, 12);
@@ -773,7 +773,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar23
             // 
             this.field_TrackBar23.AutoSize = false;
-            this.field_TrackBar23.Field = Beltevio.CLDll.eField.A0069_0_08_ForBank0;
+            this.field_TrackBar23.Field = Beltevio.CLCtrl2.eField.A0069_0_08_ForBank0;
             this.field_TrackBar23.Location = new System.Drawing.Point(325, 643);
             this.field_TrackBar23.Maximum = 1;
             this.field_TrackBar23.MoveNextCtrlByEnterKey = true;
@@ -784,7 +784,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown24
             // 
-            this.field_NumericUpDown24.Field = Beltevio.CLDll.eField.A0068_0_08_ForBank0;
+            this.field_NumericUpDown24.Field = Beltevio.CLCtrl2.eField.A0068_0_08_ForBank0;
             this.field_NumericUpDown24.Location = new System.Drawing.Point(262, 618);
             this.field_NumericUpDown24.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown24.Name = "field_NumericUpDown24";
@@ -795,7 +795,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName24
             // 
             this.field_LabelName24.AutoSize = true;
-            this.field_LabelName24.Field = Beltevio.CLDll.eField.A0068_0_08_ForBank0;
+            this.field_LabelName24.Field = Beltevio.CLCtrl2.eField.A0068_0_08_ForBank0;
             this.field_LabelName24.Location = new System.Drawing.Point(6, 620);
             this.field_LabelName24.Name = "field_LabelName24";
             this.field_LabelName24.Size = new System.Drawing.Size(121, 12);
@@ -805,7 +805,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar24
             // 
             this.field_TrackBar24.AutoSize = false;
-            this.field_TrackBar24.Field = Beltevio.CLDll.eField.A0068_0_08_ForBank0;
+            this.field_TrackBar24.Field = Beltevio.CLCtrl2.eField.A0068_0_08_ForBank0;
             this.field_TrackBar24.Location = new System.Drawing.Point(325, 618);
             this.field_TrackBar24.Maximum = 1;
             this.field_TrackBar24.MoveNextCtrlByEnterKey = true;
@@ -816,7 +816,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown25
             // 
-            this.field_NumericUpDown25.Field = Beltevio.CLDll.eField.A0067_0_08_ForBank0;
+            this.field_NumericUpDown25.Field = Beltevio.CLCtrl2.eField.A0067_0_08_ForBank0;
             this.field_NumericUpDown25.Location = new System.Drawing.Point(262, 593);
             this.field_NumericUpDown25.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown25.Name = "field_NumericUpDown25";
@@ -826,7 +826,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown20
             // 
-            this.field_NumericUpDown20.Field = Beltevio.CLDll.eField.A005F_0_08_ForBank0;
+            this.field_NumericUpDown20.Field = Beltevio.CLCtrl2.eField.A005F_0_08_ForBank0;
             this.field_NumericUpDown20.Location = new System.Drawing.Point(262, 393);
             this.field_NumericUpDown20.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown20.Name = "field_NumericUpDown20";
@@ -837,7 +837,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName20
             // 
             this.field_LabelName20.AutoSize = true;
-            this.field_LabelName20.Field = Beltevio.CLDll.eField.A005F_0_08_ForBank0;
+            this.field_LabelName20.Field = Beltevio.CLCtrl2.eField.A005F_0_08_ForBank0;
             this.field_LabelName20.Location = new System.Drawing.Point(7, 395);
             this.field_LabelName20.Name = "field_LabelName20";
             this.field_LabelName20.Size = new System.Drawing.Size(122, 12);
@@ -847,7 +847,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar20
             // 
             this.field_TrackBar20.AutoSize = false;
-            this.field_TrackBar20.Field = Beltevio.CLDll.eField.A005F_0_08_ForBank0;
+            this.field_TrackBar20.Field = Beltevio.CLCtrl2.eField.A005F_0_08_ForBank0;
             this.field_TrackBar20.Location = new System.Drawing.Point(325, 393);
             this.field_TrackBar20.Maximum = 1;
             this.field_TrackBar20.MoveNextCtrlByEnterKey = true;
@@ -858,7 +858,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown11
             // 
-            this.field_NumericUpDown11.Field = Beltevio.CLDll.eField.A005E_0_08_ForBank0;
+            this.field_NumericUpDown11.Field = Beltevio.CLCtrl2.eField.A005E_0_08_ForBank0;
             this.field_NumericUpDown11.Location = new System.Drawing.Point(262, 368);
             this.field_NumericUpDown11.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown11.Name = "field_NumericUpDown11";
@@ -869,7 +869,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName7
             // 
             this.field_LabelName7.AutoSize = true;
-            this.field_LabelName7.Field = Beltevio.CLDll.eField.A005E_0_08_ForBank0;
+            this.field_LabelName7.Field = Beltevio.CLCtrl2.eField.A005E_0_08_ForBank0;
             this.field_LabelName7.Location = new System.Drawing.Point(6, 370);
             this.field_LabelName7.Name = "field_LabelName7";
             this.field_LabelName7.Size = new System.Drawing.Size(122, 12);
@@ -879,7 +879,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar11
             // 
             this.field_TrackBar11.AutoSize = false;
-            this.field_TrackBar11.Field = Beltevio.CLDll.eField.A005E_0_08_ForBank0;
+            this.field_TrackBar11.Field = Beltevio.CLCtrl2.eField.A005E_0_08_ForBank0;
             this.field_TrackBar11.Location = new System.Drawing.Point(325, 368);
             this.field_TrackBar11.Maximum = 1;
             this.field_TrackBar11.MoveNextCtrlByEnterKey = true;
@@ -890,7 +890,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown12
             // 
-            this.field_NumericUpDown12.Field = Beltevio.CLDll.eField.A005D_0_08_ForBank0;
+            this.field_NumericUpDown12.Field = Beltevio.CLCtrl2.eField.A005D_0_08_ForBank0;
             this.field_NumericUpDown12.Location = new System.Drawing.Point(262, 343);
             this.field_NumericUpDown12.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown12.Name = "field_NumericUpDown12";
@@ -901,7 +901,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName8
             // 
             this.field_LabelName8.AutoSize = true;
-            this.field_LabelName8.Field = Beltevio.CLDll.eField.A005D_0_08_ForBank0;
+            this.field_LabelName8.Field = Beltevio.CLCtrl2.eField.A005D_0_08_ForBank0;
             this.field_LabelName8.Location = new System.Drawing.Point(6, 345);
             this.field_LabelName8.Name = "field_LabelName8";
             this.field_LabelName8.Size = new System.Drawing.Size(123, 12);
@@ -911,7 +911,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar12
             // 
             this.field_TrackBar12.AutoSize = false;
-            this.field_TrackBar12.Field = Beltevio.CLDll.eField.A005D_0_08_ForBank0;
+            this.field_TrackBar12.Field = Beltevio.CLCtrl2.eField.A005D_0_08_ForBank0;
             this.field_TrackBar12.Location = new System.Drawing.Point(325, 343);
             this.field_TrackBar12.Maximum = 1;
             this.field_TrackBar12.MoveNextCtrlByEnterKey = true;
@@ -922,7 +922,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown13
             // 
-            this.field_NumericUpDown13.Field = Beltevio.CLDll.eField.A005C_0_08_ForBank0;
+            this.field_NumericUpDown13.Field = Beltevio.CLCtrl2.eField.A005C_0_08_ForBank0;
             this.field_NumericUpDown13.Location = new System.Drawing.Point(262, 318);
             this.field_NumericUpDown13.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown13.Name = "field_NumericUpDown13";
@@ -933,7 +933,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName10
             // 
             this.field_LabelName10.AutoSize = true;
-            this.field_LabelName10.Field = Beltevio.CLDll.eField.A005C_0_08_ForBank0;
+            this.field_LabelName10.Field = Beltevio.CLCtrl2.eField.A005C_0_08_ForBank0;
             this.field_LabelName10.Location = new System.Drawing.Point(6, 320);
             this.field_LabelName10.Name = "field_LabelName10";
             this.field_LabelName10.Size = new System.Drawing.Size(123, 12);
@@ -943,7 +943,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar13
             // 
             this.field_TrackBar13.AutoSize = false;
-            this.field_TrackBar13.Field = Beltevio.CLDll.eField.A005C_0_08_ForBank0;
+            this.field_TrackBar13.Field = Beltevio.CLCtrl2.eField.A005C_0_08_ForBank0;
             this.field_TrackBar13.Location = new System.Drawing.Point(325, 318);
             this.field_TrackBar13.Maximum = 1;
             this.field_TrackBar13.MoveNextCtrlByEnterKey = true;
@@ -954,7 +954,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown14
             // 
-            this.field_NumericUpDown14.Field = Beltevio.CLDll.eField.A005B_0_08_ForBank0;
+            this.field_NumericUpDown14.Field = Beltevio.CLCtrl2.eField.A005B_0_08_ForBank0;
             this.field_NumericUpDown14.Location = new System.Drawing.Point(262, 293);
             this.field_NumericUpDown14.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown14.Name = "field_NumericUpDown14";
@@ -965,7 +965,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName11
             // 
             this.field_LabelName11.AutoSize = true;
-            this.field_LabelName11.Field = Beltevio.CLDll.eField.A005B_0_08_ForBank0;
+            this.field_LabelName11.Field = Beltevio.CLCtrl2.eField.A005B_0_08_ForBank0;
             this.field_LabelName11.Location = new System.Drawing.Point(6, 295);
             this.field_LabelName11.Name = "field_LabelName11";
             this.field_LabelName11.Size = new System.Drawing.Size(123, 12);
@@ -975,7 +975,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar14
             // 
             this.field_TrackBar14.AutoSize = false;
-            this.field_TrackBar14.Field = Beltevio.CLDll.eField.A005B_0_08_ForBank0;
+            this.field_TrackBar14.Field = Beltevio.CLCtrl2.eField.A005B_0_08_ForBank0;
             this.field_TrackBar14.Location = new System.Drawing.Point(325, 293);
             this.field_TrackBar14.Maximum = 1;
             this.field_TrackBar14.MoveNextCtrlByEnterKey = true;
@@ -986,7 +986,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown15
             // 
-            this.field_NumericUpDown15.Field = Beltevio.CLDll.eField.A005A_0_08_ForBank0;
+            this.field_NumericUpDown15.Field = Beltevio.CLCtrl2.eField.A005A_0_08_ForBank0;
             this.field_NumericUpDown15.Location = new System.Drawing.Point(262, 268);
             this.field_NumericUpDown15.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown15.Name = "field_NumericUpDown15";
@@ -997,7 +997,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName15
             // 
             this.field_LabelName15.AutoSize = true;
-            this.field_LabelName15.Field = Beltevio.CLDll.eField.A005A_0_08_ForBank0;
+            this.field_LabelName15.Field = Beltevio.CLCtrl2.eField.A005A_0_08_ForBank0;
             this.field_LabelName15.Location = new System.Drawing.Point(6, 270);
             this.field_LabelName15.Name = "field_LabelName15";
             this.field_LabelName15.Size = new System.Drawing.Size(123, 12);
@@ -1007,7 +1007,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar15
             // 
             this.field_TrackBar15.AutoSize = false;
-            this.field_TrackBar15.Field = Beltevio.CLDll.eField.A005A_0_08_ForBank0;
+            this.field_TrackBar15.Field = Beltevio.CLCtrl2.eField.A005A_0_08_ForBank0;
             this.field_TrackBar15.Location = new System.Drawing.Point(325, 268);
             this.field_TrackBar15.Maximum = 1;
             this.field_TrackBar15.MoveNextCtrlByEnterKey = true;
@@ -1018,7 +1018,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown1
             // 
-            this.field_NumericUpDown1.Field = Beltevio.CLDll.eField.A0059_0_08_ForBank0;
+            this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.eField.A0059_0_08_ForBank0;
             this.field_NumericUpDown1.Location = new System.Drawing.Point(262, 243);
             this.field_NumericUpDown1.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown1.Name = "field_NumericUpDown1";
@@ -1029,7 +1029,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName1
             // 
             this.field_LabelName1.AutoSize = true;
-            this.field_LabelName1.Field = Beltevio.CLDll.eField.A0059_0_08_ForBank0;
+            this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A0059_0_08_ForBank0;
             this.field_LabelName1.Location = new System.Drawing.Point(6, 245);
             this.field_LabelName1.Name = "field_LabelName1";
             this.field_LabelName1.Size = new System.Drawing.Size(115, 12);
@@ -1039,7 +1039,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar1
             // 
             this.field_TrackBar1.AutoSize = false;
-            this.field_TrackBar1.Field = Beltevio.CLDll.eField.A0059_0_08_ForBank0;
+            this.field_TrackBar1.Field = Beltevio.CLCtrl2.eField.A0059_0_08_ForBank0;
             this.field_TrackBar1.Location = new System.Drawing.Point(325, 243);
             this.field_TrackBar1.Maximum = 1;
             this.field_TrackBar1.MoveNextCtrlByEnterKey = true;
@@ -1050,7 +1050,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown3
             // 
-            this.field_NumericUpDown3.Field = Beltevio.CLDll.eField.A0058_0_08_ForBank0;
+            this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.eField.A0058_0_08_ForBank0;
             this.field_NumericUpDown3.Location = new System.Drawing.Point(262, 218);
             this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown3.Name = "field_NumericUpDown3";
@@ -1061,7 +1061,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName3
             // 
             this.field_LabelName3.AutoSize = true;
-            this.field_LabelName3.Field = Beltevio.CLDll.eField.A0058_0_08_ForBank0;
+            this.field_LabelName3.Field = Beltevio.CLCtrl2.eField.A0058_0_08_ForBank0;
             this.field_LabelName3.Location = new System.Drawing.Point(6, 220);
             this.field_LabelName3.Name = "field_LabelName3";
             this.field_LabelName3.Size = new System.Drawing.Size(115, 12);
@@ -1071,7 +1071,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar3
             // 
             this.field_TrackBar3.AutoSize = false;
-            this.field_TrackBar3.Field = Beltevio.CLDll.eField.A0058_0_08_ForBank0;
+            this.field_TrackBar3.Field = Beltevio.CLCtrl2.eField.A0058_0_08_ForBank0;
             this.field_TrackBar3.Location = new System.Drawing.Point(325, 218);
             this.field_TrackBar3.Maximum = 1;
             this.field_TrackBar3.MoveNextCtrlByEnterKey = true;
@@ -1082,7 +1082,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown7
             // 
-            this.field_NumericUpDown7.Field = Beltevio.CLDll.eField.A0057_0_08_ForBank0;
+            this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.eField.A0057_0_08_ForBank0;
             this.field_NumericUpDown7.Location = new System.Drawing.Point(262, 193);
             this.field_NumericUpDown7.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown7.Name = "field_NumericUpDown7";
@@ -1093,7 +1093,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName4
             // 
             this.field_LabelName4.AutoSize = true;
-            this.field_LabelName4.Field = Beltevio.CLDll.eField.A0057_0_08_ForBank0;
+            this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.A0057_0_08_ForBank0;
             this.field_LabelName4.Location = new System.Drawing.Point(6, 195);
             this.field_LabelName4.Name = "field_LabelName4";
             this.field_LabelName4.Size = new System.Drawing.Size(115, 12);
@@ -1103,7 +1103,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar6
             // 
             this.field_TrackBar6.AutoSize = false;
-            this.field_TrackBar6.Field = Beltevio.CLDll.eField.A0057_0_08_ForBank0;
+            this.field_TrackBar6.Field = Beltevio.CLCtrl2.eField.A0057_0_08_ForBank0;
             this.field_TrackBar6.Location = new System.Drawing.Point(325, 193);
             this.field_TrackBar6.Maximum = 1;
             this.field_TrackBar6.MoveNextCtrlByEnterKey = true;
@@ -1114,7 +1114,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown9
             // 
-            this.field_NumericUpDown9.Field = Beltevio.CLDll.eField.A0056_0_08_ForBank0;
+            this.field_NumericUpDown9.Field = Beltevio.CLCtrl2.eField.A0056_0_08_ForBank0;
             this.field_NumericUpDown9.Location = new System.Drawing.Point(262, 168);
             this.field_NumericUpDown9.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown9.Name = "field_NumericUpDown9";
@@ -1125,7 +1125,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName5
             // 
             this.field_LabelName5.AutoSize = true;
-            this.field_LabelName5.Field = Beltevio.CLDll.eField.A0056_0_08_ForBank0;
+            this.field_LabelName5.Field = Beltevio.CLCtrl2.eField.A0056_0_08_ForBank0;
             this.field_LabelName5.Location = new System.Drawing.Point(6, 170);
             this.field_LabelName5.Name = "field_LabelName5";
             this.field_LabelName5.Size = new System.Drawing.Size(115, 12);
@@ -1135,7 +1135,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar9
             // 
             this.field_TrackBar9.AutoSize = false;
-            this.field_TrackBar9.Field = Beltevio.CLDll.eField.A0056_0_08_ForBank0;
+            this.field_TrackBar9.Field = Beltevio.CLCtrl2.eField.A0056_0_08_ForBank0;
             this.field_TrackBar9.Location = new System.Drawing.Point(325, 168);
             this.field_TrackBar9.Maximum = 1;
             this.field_TrackBar9.MoveNextCtrlByEnterKey = true;
@@ -1146,7 +1146,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown10
             // 
-            this.field_NumericUpDown10.Field = Beltevio.CLDll.eField.A0055_0_08_ForBank0;
+            this.field_NumericUpDown10.Field = Beltevio.CLCtrl2.eField.A0055_0_08_ForBank0;
             this.field_NumericUpDown10.Location = new System.Drawing.Point(262, 143);
             this.field_NumericUpDown10.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown10.Name = "field_NumericUpDown10";
@@ -1157,7 +1157,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName6
             // 
             this.field_LabelName6.AutoSize = true;
-            this.field_LabelName6.Field = Beltevio.CLDll.eField.A0055_0_08_ForBank0;
+            this.field_LabelName6.Field = Beltevio.CLCtrl2.eField.A0055_0_08_ForBank0;
             this.field_LabelName6.Location = new System.Drawing.Point(6, 145);
             this.field_LabelName6.Name = "field_LabelName6";
             this.field_LabelName6.Size = new System.Drawing.Size(115, 12);
@@ -1167,7 +1167,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar10
             // 
             this.field_TrackBar10.AutoSize = false;
-            this.field_TrackBar10.Field = Beltevio.CLDll.eField.A0055_0_08_ForBank0;
+            this.field_TrackBar10.Field = Beltevio.CLCtrl2.eField.A0055_0_08_ForBank0;
             this.field_TrackBar10.Location = new System.Drawing.Point(325, 143);
             this.field_TrackBar10.Maximum = 1;
             this.field_TrackBar10.MoveNextCtrlByEnterKey = true;
@@ -1178,7 +1178,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown2
             // 
-            this.field_NumericUpDown2.Field = Beltevio.CLDll.eField.A0054_0_08_ForBank0;
+            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.eField.A0054_0_08_ForBank0;
             this.field_NumericUpDown2.Location = new System.Drawing.Point(262, 118);
             this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown2.Name = "field_NumericUpDown2";
@@ -1189,7 +1189,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName2
             // 
             this.field_LabelName2.AutoSize = true;
-            this.field_LabelName2.Field = Beltevio.CLDll.eField.A0054_0_08_ForBank0;
+            this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.A0054_0_08_ForBank0;
             this.field_LabelName2.Location = new System.Drawing.Point(6, 120);
             this.field_LabelName2.Name = "field_LabelName2";
             this.field_LabelName2.Size = new System.Drawing.Size(115, 12);
@@ -1199,7 +1199,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar4
             // 
             this.field_TrackBar4.AutoSize = false;
-            this.field_TrackBar4.Field = Beltevio.CLDll.eField.A0054_0_08_ForBank0;
+            this.field_TrackBar4.Field = Beltevio.CLCtrl2.eField.A0054_0_08_ForBank0;
             this.field_TrackBar4.Location = new System.Drawing.Point(325, 118);
             this.field_TrackBar4.Maximum = 1;
             this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
@@ -1210,7 +1210,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown4
             // 
-            this.field_NumericUpDown4.Field = Beltevio.CLDll.eField.A0053_0_08_ForBank0;
+            this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.eField.A0053_0_08_ForBank0;
             this.field_NumericUpDown4.Location = new System.Drawing.Point(262, 93);
             this.field_NumericUpDown4.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown4.Name = "field_NumericUpDown4";
@@ -1221,7 +1221,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName9
             // 
             this.field_LabelName9.AutoSize = true;
-            this.field_LabelName9.Field = Beltevio.CLDll.eField.A0053_0_08_ForBank0;
+            this.field_LabelName9.Field = Beltevio.CLCtrl2.eField.A0053_0_08_ForBank0;
             this.field_LabelName9.Location = new System.Drawing.Point(6, 95);
             this.field_LabelName9.Name = "field_LabelName9";
             this.field_LabelName9.Size = new System.Drawing.Size(115, 12);
@@ -1231,7 +1231,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar7
             // 
             this.field_TrackBar7.AutoSize = false;
-            this.field_TrackBar7.Field = Beltevio.CLDll.eField.A0053_0_08_ForBank0;
+            this.field_TrackBar7.Field = Beltevio.CLCtrl2.eField.A0053_0_08_ForBank0;
             this.field_TrackBar7.Location = new System.Drawing.Point(325, 93);
             this.field_TrackBar7.Maximum = 1;
             this.field_TrackBar7.MoveNextCtrlByEnterKey = true;
@@ -1242,7 +1242,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown8
             // 
-            this.field_NumericUpDown8.Field = Beltevio.CLDll.eField.A0052_0_08_ForBank0;
+            this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.eField.A0052_0_08_ForBank0;
             this.field_NumericUpDown8.Location = new System.Drawing.Point(262, 68);
             this.field_NumericUpDown8.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown8.Name = "field_NumericUpDown8";
@@ -1253,7 +1253,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName12
             // 
             this.field_LabelName12.AutoSize = true;
-            this.field_LabelName12.Field = Beltevio.CLDll.eField.A0052_0_08_ForBank0;
+            this.field_LabelName12.Field = Beltevio.CLCtrl2.eField.A0052_0_08_ForBank0;
             this.field_LabelName12.Location = new System.Drawing.Point(6, 70);
             this.field_LabelName12.Name = "field_LabelName12";
             this.field_LabelName12.Size = new System.Drawing.Size(115, 12);
@@ -1263,7 +1263,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar8
             // 
             this.field_TrackBar8.AutoSize = false;
-            this.field_TrackBar8.Field = Beltevio.CLDll.eField.A0052_0_08_ForBank0;
+            this.field_TrackBar8.Field = Beltevio.CLCtrl2.eField.A0052_0_08_ForBank0;
             this.field_TrackBar8.Location = new System.Drawing.Point(325, 68);
             this.field_TrackBar8.Maximum = 1;
             this.field_TrackBar8.MoveNextCtrlByEnterKey = true;
@@ -1274,7 +1274,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown5
             // 
-            this.field_NumericUpDown5.Field = Beltevio.CLDll.eField.A0051_0_08_ForBank0;
+            this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.eField.A0051_0_08_ForBank0;
             this.field_NumericUpDown5.Location = new System.Drawing.Point(262, 43);
             this.field_NumericUpDown5.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown5.Name = "field_NumericUpDown5";
@@ -1285,7 +1285,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName13
             // 
             this.field_LabelName13.AutoSize = true;
-            this.field_LabelName13.Field = Beltevio.CLDll.eField.A0051_0_08_ForBank0;
+            this.field_LabelName13.Field = Beltevio.CLCtrl2.eField.A0051_0_08_ForBank0;
             this.field_LabelName13.Location = new System.Drawing.Point(6, 45);
             this.field_LabelName13.Name = "field_LabelName13";
             this.field_LabelName13.Size = new System.Drawing.Size(115, 12);
@@ -1295,7 +1295,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar2
             // 
             this.field_TrackBar2.AutoSize = false;
-            this.field_TrackBar2.Field = Beltevio.CLDll.eField.A0051_0_08_ForBank0;
+            this.field_TrackBar2.Field = Beltevio.CLCtrl2.eField.A0051_0_08_ForBank0;
             this.field_TrackBar2.Location = new System.Drawing.Point(325, 43);
             this.field_TrackBar2.Maximum = 1;
             this.field_TrackBar2.MoveNextCtrlByEnterKey = true;
@@ -1306,7 +1306,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown6
             // 
-            this.field_NumericUpDown6.Field = Beltevio.CLDll.eField.A0050_0_08_ForBank0;
+            this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.eField.A0050_0_08_ForBank0;
             this.field_NumericUpDown6.Location = new System.Drawing.Point(262, 18);
             this.field_NumericUpDown6.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown6.Name = "field_NumericUpDown6";
@@ -1317,7 +1317,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName14
             // 
             this.field_LabelName14.AutoSize = true;
-            this.field_LabelName14.Field = Beltevio.CLDll.eField.A0050_0_08_ForBank0;
+            this.field_LabelName14.Field = Beltevio.CLCtrl2.eField.A0050_0_08_ForBank0;
             this.field_LabelName14.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName14.Name = "field_LabelName14";
             this.field_LabelName14.Size = new System.Drawing.Size(115, 12);
@@ -1327,7 +1327,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar5
             // 
             this.field_TrackBar5.AutoSize = false;
-            this.field_TrackBar5.Field = Beltevio.CLDll.eField.A0050_0_08_ForBank0;
+            this.field_TrackBar5.Field = Beltevio.CLCtrl2.eField.A0050_0_08_ForBank0;
             this.field_TrackBar5.Location = new System.Drawing.Point(325, 18);
             this.field_TrackBar5.Maximum = 1;
             this.field_TrackBar5.MoveNextCtrlByEnterKey = true;

@@ -96,54 +96,54 @@ namespace Beltevio.CLCtrl2.TabPage
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.field_NumericUpDown18 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName17 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_LabelName8 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_TrackBar14 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-			this.field_NumericUpDown15 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName10 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_TrackBar15 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-			this.field_NumericUpDown12 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName6 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_TrackBar12 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-			this.field_NumericUpDown13 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName7 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_TrackBar13 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-			this.field_NumericUpDown19 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName20 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_TrackBar19 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-			this.field_NumericUpDown16 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName11 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+			this.field_NumericUpDown18 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName17 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_LabelName8 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_TrackBar14 = new Beltevio.CLCtrl2.Field_TrackBar();
+			this.field_NumericUpDown15 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName10 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_TrackBar15 = new Beltevio.CLCtrl2.Field_TrackBar();
+			this.field_NumericUpDown12 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName6 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_TrackBar12 = new Beltevio.CLCtrl2.Field_TrackBar();
+			this.field_NumericUpDown13 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName7 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_TrackBar13 = new Beltevio.CLCtrl2.Field_TrackBar();
+			this.field_NumericUpDown19 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName20 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_TrackBar19 = new Beltevio.CLCtrl2.Field_TrackBar();
+			this.field_NumericUpDown16 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName11 = new Beltevio.CLCtrl2.Field_LabelName();
 			this.groupBox4 = new System.Windows.Forms.GroupBox();
 			this.field_TrackBar18 = new Field_TrackBar();
 			this.field_TrackBar16 = new Field_TrackBar();
-			this.field_NumericUpDown17 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName15 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+			this.field_NumericUpDown17 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName15 = new Beltevio.CLCtrl2.Field_LabelName();
 			this.field_TrackBar17 = new Field_TrackBar();
-			this.field_NumericUpDown14 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_NumericUpDown7 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName3 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+			this.field_NumericUpDown14 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_NumericUpDown7 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName3 = new Beltevio.CLCtrl2.Field_LabelName();
 			this.field_TrackBar6 = new Field_TrackBar();
-			this.field_NumericUpDown11 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName4 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+			this.field_NumericUpDown11 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName4 = new Beltevio.CLCtrl2.Field_LabelName();
 			this.field_TrackBar11 = new Field_TrackBar();
-			this.field_NumericUpDown1 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName1 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+			this.field_NumericUpDown1 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName1 = new Beltevio.CLCtrl2.Field_LabelName();
 			this.field_TrackBar1 = new Field_TrackBar();
-			this.field_NumericUpDown2 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName2 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+			this.field_NumericUpDown2 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName2 = new Beltevio.CLCtrl2.Field_LabelName();
 			this.field_TrackBar4 = new Field_TrackBar();
-			this.field_NumericUpDown4 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName9 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+			this.field_NumericUpDown4 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName9 = new Beltevio.CLCtrl2.Field_LabelName();
 			this.field_TrackBar7 = new Field_TrackBar();
-			this.field_NumericUpDown8 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName12 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+			this.field_NumericUpDown8 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName12 = new Beltevio.CLCtrl2.Field_LabelName();
 			this.field_TrackBar8 = new Field_TrackBar();
-			this.field_NumericUpDown5 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName13 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+			this.field_NumericUpDown5 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName13 = new Beltevio.CLCtrl2.Field_LabelName();
 			this.field_TrackBar2 = new Field_TrackBar();
-			this.field_NumericUpDown6 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName14 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+			this.field_NumericUpDown6 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName14 = new Beltevio.CLCtrl2.Field_LabelName();
 			this.field_TrackBar5 = new Field_TrackBar();
 			((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown18)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.field_TrackBar14)).BeginInit();
@@ -182,7 +182,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown18
 			// 
-			this.field_NumericUpDown18.Field = Beltevio.CLCtrl2.TabPage.eField.A00CE_0_16_For12M;
+			this.field_NumericUpDown18.Field = Beltevio.CLCtrl2.eField.A00CE_0_16_For12M;
 			this.field_NumericUpDown18.Location = new System.Drawing.Point(241, 397);
 			this.field_NumericUpDown18.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown18.Name = "field_NumericUpDown18";
@@ -193,7 +193,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName17
 			// 
 			this.field_LabelName17.AutoSize = true;
-			this.field_LabelName17.Field = Beltevio.CLCtrl2.TabPage.eField.A00CE_0_16_For12M;
+			this.field_LabelName17.Field = Beltevio.CLCtrl2.eField.A00CE_0_16_For12M;
 			this.field_LabelName17.Location = new System.Drawing.Point(6, 399);
 			this.field_LabelName17.Name = "field_LabelName17";
 			this.field_LabelName17.Size = new System.Drawing.Size(226, 12);
@@ -203,7 +203,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName8
 			// 
 			this.field_LabelName8.AutoSize = true;
-			this.field_LabelName8.Field = Beltevio.CLCtrl2.TabPage.eField.A00CA_0_16_For12M;
+			this.field_LabelName8.Field = Beltevio.CLCtrl2.eField.A00CA_0_16_For12M;
 			this.field_LabelName8.Location = new System.Drawing.Point(6, 299);
 			this.field_LabelName8.Name = "field_LabelName8";
 			this.field_LabelName8.Size = new System.Drawing.Size(227, 12);
@@ -213,7 +213,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar14
 			// 
 			this.field_TrackBar14.AutoSize = false;
-			this.field_TrackBar14.Field = Beltevio.CLCtrl2.TabPage.eField.A00CA_0_16_For12M;
+			this.field_TrackBar14.Field = Beltevio.CLCtrl2.eField.A00CA_0_16_For12M;
 			this.field_TrackBar14.Location = new System.Drawing.Point(305, 297);
 			this.field_TrackBar14.Maximum = 1;
 			this.field_TrackBar14.MoveNextCtrlByEnterKey = true;
@@ -224,7 +224,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown15
 			// 
-			this.field_NumericUpDown15.Field = Beltevio.CLCtrl2.TabPage.eField.A00BA_0_16_For12M;
+			this.field_NumericUpDown15.Field = Beltevio.CLCtrl2.eField.A00BA_0_16_For12M;
 			this.field_NumericUpDown15.Location = new System.Drawing.Point(241, 272);
 			this.field_NumericUpDown15.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown15.Name = "field_NumericUpDown15";
@@ -235,7 +235,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName10
 			// 
 			this.field_LabelName10.AutoSize = true;
-			this.field_LabelName10.Field = Beltevio.CLCtrl2.TabPage.eField.A00BA_0_16_For12M;
+			this.field_LabelName10.Field = Beltevio.CLCtrl2.eField.A00BA_0_16_For12M;
 			this.field_LabelName10.Location = new System.Drawing.Point(6, 274);
 			this.field_LabelName10.Name = "field_LabelName10";
 			this.field_LabelName10.Size = new System.Drawing.Size(206, 12);
@@ -245,7 +245,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar15
 			// 
 			this.field_TrackBar15.AutoSize = false;
-			this.field_TrackBar15.Field = Beltevio.CLCtrl2.TabPage.eField.A00BA_0_16_For12M;
+			this.field_TrackBar15.Field = Beltevio.CLCtrl2.eField.A00BA_0_16_For12M;
 			this.field_TrackBar15.Location = new System.Drawing.Point(305, 272);
 			this.field_TrackBar15.Maximum = 1;
 			this.field_TrackBar15.MoveNextCtrlByEnterKey = true;
@@ -256,7 +256,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown12
 			// 
-			this.field_NumericUpDown12.Field = Beltevio.CLCtrl2.TabPage.eField.A00C8_0_16_For12M;
+			this.field_NumericUpDown12.Field = Beltevio.CLCtrl2.eField.A00C8_0_16_For12M;
 			this.field_NumericUpDown12.Location = new System.Drawing.Point(241, 247);
 			this.field_NumericUpDown12.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown12.Name = "field_NumericUpDown12";
@@ -267,7 +267,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName6
 			// 
 			this.field_LabelName6.AutoSize = true;
-			this.field_LabelName6.Field = Beltevio.CLCtrl2.TabPage.eField.A00C8_0_16_For12M;
+			this.field_LabelName6.Field = Beltevio.CLCtrl2.eField.A00C8_0_16_For12M;
 			this.field_LabelName6.Location = new System.Drawing.Point(6, 249);
 			this.field_LabelName6.Name = "field_LabelName6";
 			this.field_LabelName6.Size = new System.Drawing.Size(223, 12);
@@ -277,7 +277,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar12
 			// 
 			this.field_TrackBar12.AutoSize = false;
-			this.field_TrackBar12.Field = Beltevio.CLCtrl2.TabPage.eField.A00C8_0_16_For12M;
+			this.field_TrackBar12.Field = Beltevio.CLCtrl2.eField.A00C8_0_16_For12M;
 			this.field_TrackBar12.Location = new System.Drawing.Point(305, 247);
 			this.field_TrackBar12.Maximum = 1;
 			this.field_TrackBar12.MoveNextCtrlByEnterKey = true;
@@ -288,7 +288,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown13
 			// 
-			this.field_NumericUpDown13.Field = Beltevio.CLCtrl2.TabPage.eField.A00B8_0_16_For12M;
+			this.field_NumericUpDown13.Field = Beltevio.CLCtrl2.eField.A00B8_0_16_For12M;
 			this.field_NumericUpDown13.Location = new System.Drawing.Point(241, 222);
 			this.field_NumericUpDown13.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown13.Name = "field_NumericUpDown13";
@@ -299,7 +299,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName7
 			// 
 			this.field_LabelName7.AutoSize = true;
-			this.field_LabelName7.Field = Beltevio.CLCtrl2.TabPage.eField.A00B8_0_16_For12M;
+			this.field_LabelName7.Field = Beltevio.CLCtrl2.eField.A00B8_0_16_For12M;
 			this.field_LabelName7.Location = new System.Drawing.Point(6, 224);
 			this.field_LabelName7.Name = "field_LabelName7";
 			this.field_LabelName7.Size = new System.Drawing.Size(202, 12);
@@ -309,7 +309,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar13
 			// 
 			this.field_TrackBar13.AutoSize = false;
-			this.field_TrackBar13.Field = Beltevio.CLCtrl2.TabPage.eField.A00B8_0_16_For12M;
+			this.field_TrackBar13.Field = Beltevio.CLCtrl2.eField.A00B8_0_16_For12M;
 			this.field_TrackBar13.Location = new System.Drawing.Point(305, 222);
 			this.field_TrackBar13.Maximum = 1;
 			this.field_TrackBar13.MoveNextCtrlByEnterKey = true;
@@ -320,7 +320,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown19
 			// 
-			this.field_NumericUpDown19.Field = Beltevio.CLCtrl2.TabPage.eField.A00BE_0_16_For12M;
+			this.field_NumericUpDown19.Field = Beltevio.CLCtrl2.eField.A00BE_0_16_For12M;
 			this.field_NumericUpDown19.Location = new System.Drawing.Point(241, 372);
 			this.field_NumericUpDown19.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown19.Name = "field_NumericUpDown19";
@@ -331,7 +331,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName20
 			// 
 			this.field_LabelName20.AutoSize = true;
-			this.field_LabelName20.Field = Beltevio.CLCtrl2.TabPage.eField.A00BE_0_16_For12M;
+			this.field_LabelName20.Field = Beltevio.CLCtrl2.eField.A00BE_0_16_For12M;
 			this.field_LabelName20.Location = new System.Drawing.Point(6, 374);
 			this.field_LabelName20.Name = "field_LabelName20";
 			this.field_LabelName20.Size = new System.Drawing.Size(205, 12);
@@ -341,7 +341,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar19
 			// 
 			this.field_TrackBar19.AutoSize = false;
-			this.field_TrackBar19.Field = Beltevio.CLCtrl2.TabPage.eField.A00BE_0_16_For12M;
+			this.field_TrackBar19.Field = Beltevio.CLCtrl2.eField.A00BE_0_16_For12M;
 			this.field_TrackBar19.Location = new System.Drawing.Point(305, 372);
 			this.field_TrackBar19.Maximum = 1;
 			this.field_TrackBar19.MoveNextCtrlByEnterKey = true;
@@ -352,7 +352,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown16
 			// 
-			this.field_NumericUpDown16.Field = Beltevio.CLCtrl2.TabPage.eField.A00CC_0_16_For12M;
+			this.field_NumericUpDown16.Field = Beltevio.CLCtrl2.eField.A00CC_0_16_For12M;
 			this.field_NumericUpDown16.Location = new System.Drawing.Point(241, 347);
 			this.field_NumericUpDown16.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown16.Name = "field_NumericUpDown16";
@@ -363,7 +363,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName11
 			// 
 			this.field_LabelName11.AutoSize = true;
-			this.field_LabelName11.Field = Beltevio.CLCtrl2.TabPage.eField.A00CC_0_16_For12M;
+			this.field_LabelName11.Field = Beltevio.CLCtrl2.eField.A00CC_0_16_For12M;
 			this.field_LabelName11.Location = new System.Drawing.Point(6, 349);
 			this.field_LabelName11.Name = "field_LabelName11";
 			this.field_LabelName11.Size = new System.Drawing.Size(228, 12);
@@ -430,7 +430,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar18
 			// 
 			this.field_TrackBar18.AutoSize = false;
-			this.field_TrackBar18.Field = Beltevio.CLCtrl2.TabPage.eField.A00CE_0_16_For12M;
+			this.field_TrackBar18.Field = Beltevio.CLCtrl2.eField.A00CE_0_16_For12M;
 			this.field_TrackBar18.Location = new System.Drawing.Point(305, 397);
 			this.field_TrackBar18.Maximum = 1;
 			this.field_TrackBar18.MoveNextCtrlByEnterKey = true;
@@ -442,7 +442,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar16
 			// 
 			this.field_TrackBar16.AutoSize = false;
-			this.field_TrackBar16.Field = Beltevio.CLCtrl2.TabPage.eField.A00CC_0_16_For12M;
+			this.field_TrackBar16.Field = Beltevio.CLCtrl2.eField.A00CC_0_16_For12M;
 			this.field_TrackBar16.Location = new System.Drawing.Point(305, 347);
 			this.field_TrackBar16.Maximum = 1;
 			this.field_TrackBar16.MoveNextCtrlByEnterKey = true;
@@ -453,7 +453,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown17
 			// 
-			this.field_NumericUpDown17.Field = Beltevio.CLCtrl2.TabPage.eField.A00BC_0_16_For12M;
+			this.field_NumericUpDown17.Field = Beltevio.CLCtrl2.eField.A00BC_0_16_For12M;
 			this.field_NumericUpDown17.Location = new System.Drawing.Point(241, 322);
 			this.field_NumericUpDown17.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown17.Name = "field_NumericUpDown17";
@@ -464,7 +464,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName15
 			// 
 			this.field_LabelName15.AutoSize = true;
-			this.field_LabelName15.Field = Beltevio.CLCtrl2.TabPage.eField.A00BC_0_16_For12M;
+			this.field_LabelName15.Field = Beltevio.CLCtrl2.eField.A00BC_0_16_For12M;
 			this.field_LabelName15.Location = new System.Drawing.Point(6, 324);
 			this.field_LabelName15.Name = "field_LabelName15";
 			this.field_LabelName15.Size = new System.Drawing.Size(207, 12);
@@ -474,7 +474,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar17
 			// 
 			this.field_TrackBar17.AutoSize = false;
-			this.field_TrackBar17.Field = Beltevio.CLCtrl2.TabPage.eField.A00BC_0_16_For12M;
+			this.field_TrackBar17.Field = Beltevio.CLCtrl2.eField.A00BC_0_16_For12M;
 			this.field_TrackBar17.Location = new System.Drawing.Point(305, 322);
 			this.field_TrackBar17.Maximum = 1;
 			this.field_TrackBar17.MoveNextCtrlByEnterKey = true;
@@ -485,7 +485,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown14
 			// 
-			this.field_NumericUpDown14.Field = Beltevio.CLCtrl2.TabPage.eField.A00CA_0_16_For12M;
+			this.field_NumericUpDown14.Field = Beltevio.CLCtrl2.eField.A00CA_0_16_For12M;
 			this.field_NumericUpDown14.Location = new System.Drawing.Point(241, 297);
 			this.field_NumericUpDown14.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown14.Name = "field_NumericUpDown14";
@@ -495,7 +495,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown7
 			// 
-			this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.TabPage.eField.A00C6_0_16_For12M;
+			this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.eField.A00C6_0_16_For12M;
 			this.field_NumericUpDown7.Location = new System.Drawing.Point(241, 197);
 			this.field_NumericUpDown7.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown7.Name = "field_NumericUpDown7";
@@ -506,7 +506,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName3
 			// 
 			this.field_LabelName3.AutoSize = true;
-			this.field_LabelName3.Field = Beltevio.CLCtrl2.TabPage.eField.A00C6_0_16_For12M;
+			this.field_LabelName3.Field = Beltevio.CLCtrl2.eField.A00C6_0_16_For12M;
 			this.field_LabelName3.Location = new System.Drawing.Point(6, 199);
 			this.field_LabelName3.Name = "field_LabelName3";
 			this.field_LabelName3.Size = new System.Drawing.Size(224, 12);
@@ -516,7 +516,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar6
 			// 
 			this.field_TrackBar6.AutoSize = false;
-			this.field_TrackBar6.Field = Beltevio.CLCtrl2.TabPage.eField.A00C6_0_16_For12M;
+			this.field_TrackBar6.Field = Beltevio.CLCtrl2.eField.A00C6_0_16_For12M;
 			this.field_TrackBar6.Location = new System.Drawing.Point(305, 197);
 			this.field_TrackBar6.Maximum = 1;
 			this.field_TrackBar6.MoveNextCtrlByEnterKey = true;
@@ -527,7 +527,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown11
 			// 
-			this.field_NumericUpDown11.Field = Beltevio.CLCtrl2.TabPage.eField.A00B6_0_16_For12M;
+			this.field_NumericUpDown11.Field = Beltevio.CLCtrl2.eField.A00B6_0_16_For12M;
 			this.field_NumericUpDown11.Location = new System.Drawing.Point(241, 172);
 			this.field_NumericUpDown11.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown11.Name = "field_NumericUpDown11";
@@ -538,7 +538,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName4
 			// 
 			this.field_LabelName4.AutoSize = true;
-			this.field_LabelName4.Field = Beltevio.CLCtrl2.TabPage.eField.A00B6_0_16_For12M;
+			this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.A00B6_0_16_For12M;
 			this.field_LabelName4.Location = new System.Drawing.Point(6, 174);
 			this.field_LabelName4.Name = "field_LabelName4";
 			this.field_LabelName4.Size = new System.Drawing.Size(203, 12);
@@ -548,7 +548,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar11
 			// 
 			this.field_TrackBar11.AutoSize = false;
-			this.field_TrackBar11.Field = Beltevio.CLCtrl2.TabPage.eField.A00B6_0_16_For12M;
+			this.field_TrackBar11.Field = Beltevio.CLCtrl2.eField.A00B6_0_16_For12M;
 			this.field_TrackBar11.Location = new System.Drawing.Point(305, 172);
 			this.field_TrackBar11.Maximum = 1;
 			this.field_TrackBar11.MoveNextCtrlByEnterKey = true;
@@ -559,7 +559,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown1
 			// 
-			this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.TabPage.eField.A00C4_0_16_For12M;
+			this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.eField.A00C4_0_16_For12M;
 			this.field_NumericUpDown1.Location = new System.Drawing.Point(241, 147);
 			this.field_NumericUpDown1.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown1.Name = "field_NumericUpDown1";
@@ -570,7 +570,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName1
 			// 
 			this.field_LabelName1.AutoSize = true;
-			this.field_LabelName1.Field = Beltevio.CLCtrl2.TabPage.eField.A00C4_0_16_For12M;
+			this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A00C4_0_16_For12M;
 			this.field_LabelName1.Location = new System.Drawing.Point(6, 149);
 			this.field_LabelName1.Name = "field_LabelName1";
 			this.field_LabelName1.Size = new System.Drawing.Size(224, 12);
@@ -580,7 +580,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar1
 			// 
 			this.field_TrackBar1.AutoSize = false;
-			this.field_TrackBar1.Field = Beltevio.CLCtrl2.TabPage.eField.A00C4_0_16_For12M;
+			this.field_TrackBar1.Field = Beltevio.CLCtrl2.eField.A00C4_0_16_For12M;
 			this.field_TrackBar1.Location = new System.Drawing.Point(305, 147);
 			this.field_TrackBar1.Maximum = 1;
 			this.field_TrackBar1.MoveNextCtrlByEnterKey = true;
@@ -591,7 +591,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown2
 			// 
-			this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.TabPage.eField.A00B4_0_16_For12M;
+			this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.eField.A00B4_0_16_For12M;
 			this.field_NumericUpDown2.Location = new System.Drawing.Point(241, 122);
 			this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown2.Name = "field_NumericUpDown2";
@@ -602,7 +602,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName2
 			// 
 			this.field_LabelName2.AutoSize = true;
-			this.field_LabelName2.Field = Beltevio.CLCtrl2.TabPage.eField.A00B4_0_16_For12M;
+			this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.A00B4_0_16_For12M;
 			this.field_LabelName2.Location = new System.Drawing.Point(6, 124);
 			this.field_LabelName2.Name = "field_LabelName2";
 			this.field_LabelName2.Size = new System.Drawing.Size(203, 12);
@@ -612,7 +612,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar4
 			// 
 			this.field_TrackBar4.AutoSize = false;
-			this.field_TrackBar4.Field = Beltevio.CLCtrl2.TabPage.eField.A00B4_0_16_For12M;
+			this.field_TrackBar4.Field = Beltevio.CLCtrl2.eField.A00B4_0_16_For12M;
 			this.field_TrackBar4.Location = new System.Drawing.Point(305, 122);
 			this.field_TrackBar4.Maximum = 1;
 			this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
@@ -623,7 +623,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown4
 			// 
-			this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.TabPage.eField.A00C2_0_16_For12M;
+			this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.eField.A00C2_0_16_For12M;
 			this.field_NumericUpDown4.Location = new System.Drawing.Point(241, 97);
 			this.field_NumericUpDown4.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown4.Name = "field_NumericUpDown4";
@@ -634,7 +634,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName9
 			// 
 			this.field_LabelName9.AutoSize = true;
-			this.field_LabelName9.Field = Beltevio.CLCtrl2.TabPage.eField.A00C2_0_16_For12M;
+			this.field_LabelName9.Field = Beltevio.CLCtrl2.eField.A00C2_0_16_For12M;
 			this.field_LabelName9.Location = new System.Drawing.Point(6, 99);
 			this.field_LabelName9.Name = "field_LabelName9";
 			this.field_LabelName9.Size = new System.Drawing.Size(224, 12);
@@ -644,7 +644,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar7
 			// 
 			this.field_TrackBar7.AutoSize = false;
-			this.field_TrackBar7.Field = Beltevio.CLCtrl2.TabPage.eField.A00C2_0_16_For12M;
+			this.field_TrackBar7.Field = Beltevio.CLCtrl2.eField.A00C2_0_16_For12M;
 			this.field_TrackBar7.Location = new System.Drawing.Point(305, 97);
 			this.field_TrackBar7.Maximum = 1;
 			this.field_TrackBar7.MoveNextCtrlByEnterKey = true;
@@ -655,7 +655,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown8
 			// 
-			this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.TabPage.eField.A00B2_0_16_For12M;
+			this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.eField.A00B2_0_16_For12M;
 			this.field_NumericUpDown8.Location = new System.Drawing.Point(241, 72);
 			this.field_NumericUpDown8.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown8.Name = "field_NumericUpDown8";
@@ -666,7 +666,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName12
 			// 
 			this.field_LabelName12.AutoSize = true;
-			this.field_LabelName12.Field = Beltevio.CLCtrl2.TabPage.eField.A00B2_0_16_For12M;
+			this.field_LabelName12.Field = Beltevio.CLCtrl2.eField.A00B2_0_16_For12M;
 			this.field_LabelName12.Location = new System.Drawing.Point(6, 74);
 			this.field_LabelName12.Name = "field_LabelName12";
 			this.field_LabelName12.Size = new System.Drawing.Size(203, 12);
@@ -676,7 +676,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar8
 			// 
 			this.field_TrackBar8.AutoSize = false;
-			this.field_TrackBar8.Field = Beltevio.CLCtrl2.TabPage.eField.A00B2_0_16_For12M;
+			this.field_TrackBar8.Field = Beltevio.CLCtrl2.eField.A00B2_0_16_For12M;
 			this.field_TrackBar8.Location = new System.Drawing.Point(305, 72);
 			this.field_TrackBar8.Maximum = 1;
 			this.field_TrackBar8.MoveNextCtrlByEnterKey = true;
@@ -687,7 +687,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown5
 			// 
-			this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.TabPage.eField.A00C0_0_16_For12M;
+			this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.eField.A00C0_0_16_For12M;
 			this.field_NumericUpDown5.Location = new System.Drawing.Point(241, 47);
 			this.field_NumericUpDown5.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown5.Name = "field_NumericUpDown5";
@@ -698,7 +698,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName13
 			// 
 			this.field_LabelName13.AutoSize = true;
-			this.field_LabelName13.Field = Beltevio.CLCtrl2.TabPage.eField.A00C0_0_16_For12M;
+			this.field_LabelName13.Field = Beltevio.CLCtrl2.eField.A00C0_0_16_For12M;
 			this.field_LabelName13.Location = new System.Drawing.Point(6, 49);
 			this.field_LabelName13.Name = "field_LabelName13";
 			this.field_LabelName13.Size = new System.Drawing.Size(224, 12);
@@ -708,7 +708,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar2
 			// 
 			this.field_TrackBar2.AutoSize = false;
-			this.field_TrackBar2.Field = Beltevio.CLCtrl2.TabPage.eField.A00C0_0_16_For12M;
+			this.field_TrackBar2.Field = Beltevio.CLCtrl2.eField.A00C0_0_16_For12M;
 			this.field_TrackBar2.Location = new System.Drawing.Point(305, 47);
 			this.field_TrackBar2.Maximum = 1;
 			this.field_TrackBar2.MoveNextCtrlByEnterKey = true;
@@ -719,7 +719,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown6
 			// 
-			this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.TabPage.eField.A00B0_0_16_For12M;
+			this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.eField.A00B0_0_16_For12M;
 			this.field_NumericUpDown6.Location = new System.Drawing.Point(241, 22);
 			this.field_NumericUpDown6.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown6.Name = "field_NumericUpDown6";
@@ -730,7 +730,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName14
 			// 
 			this.field_LabelName14.AutoSize = true;
-			this.field_LabelName14.Field = Beltevio.CLCtrl2.TabPage.eField.A00B0_0_16_For12M;
+			this.field_LabelName14.Field = Beltevio.CLCtrl2.eField.A00B0_0_16_For12M;
 			this.field_LabelName14.Location = new System.Drawing.Point(6, 24);
 			this.field_LabelName14.Name = "field_LabelName14";
 			this.field_LabelName14.Size = new System.Drawing.Size(203, 12);
@@ -740,7 +740,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar5
 			// 
 			this.field_TrackBar5.AutoSize = false;
-			this.field_TrackBar5.Field = Beltevio.CLCtrl2.TabPage.eField.A00B0_0_16_For12M;
+			this.field_TrackBar5.Field = Beltevio.CLCtrl2.eField.A00B0_0_16_For12M;
 			this.field_TrackBar5.Location = new System.Drawing.Point(305, 22);
 			this.field_TrackBar5.Maximum = 1;
 			this.field_TrackBar5.MoveNextCtrlByEnterKey = true;

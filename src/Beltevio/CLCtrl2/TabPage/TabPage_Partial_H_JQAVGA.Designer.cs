@@ -29,48 +29,48 @@ namespace Beltevio.CLCtrl2.TabPage
         private void InitializeComponent()
         {
             this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown16 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName11 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar16 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown17 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName15 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar17 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown14 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName8 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar14 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown15 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName10 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar15 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown12 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName6 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar12 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown13 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName7 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar13 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown7 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName3 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar6 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown11 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName4 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar11 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown1 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName1 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar1 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown2 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName2 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar4 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown4 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName9 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar7 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown8 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName12 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar8 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown5 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName13 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar2 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown6 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName14 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar5 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+            this.field_NumericUpDown16 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName11 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar16 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown17 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName15 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar17 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown14 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName8 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar14 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown15 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName10 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar15 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown12 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName6 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar12 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown13 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName7 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar13 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown7 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName3 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar6 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown11 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName4 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar11 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown1 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName1 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar1 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown2 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName2 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar4 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown4 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName9 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar7 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown8 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName12 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar8 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown5 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName13 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar2 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown6 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName14 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar5 = new Beltevio.CLCtrl2.Field_TrackBar();
             this.groupBox4.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown16)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar16)).BeginInit();
@@ -155,7 +155,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown16
             // 
-            this.field_NumericUpDown16.Field = Beltevio.CLCtrl2.TabPage.eField.A00CC_0_16_ForJQAVGA;
+            this.field_NumericUpDown16.Field = Beltevio.CLCtrl2.eField.A00CC_0_16_ForJQAVGA;
             this.field_NumericUpDown16.Location = new System.Drawing.Point(241, 347);
             this.field_NumericUpDown16.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown16.Name = "field_NumericUpDown16";
@@ -166,7 +166,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName11
             // 
             this.field_LabelName11.AutoSize = true;
-            this.field_LabelName11.Field = Beltevio.CLCtrl2.TabPage.eField.A00CC_0_16_ForJQAVGA;
+            this.field_LabelName11.Field = Beltevio.CLCtrl2.eField.A00CC_0_16_ForJQAVGA;
             this.field_LabelName11.Location = new System.Drawing.Point(6, 349);
             this.field_LabelName11.Name = "field_LabelName11";
             this.field_LabelName11.Size = new System.Drawing.Size(228, 12);
@@ -176,7 +176,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar16
             // 
             this.field_TrackBar16.AutoSize = false;
-            this.field_TrackBar16.Field = Beltevio.CLCtrl2.TabPage.eField.A00CC_0_16_ForJQAVGA;
+            this.field_TrackBar16.Field = Beltevio.CLCtrl2.eField.A00CC_0_16_ForJQAVGA;
             this.field_TrackBar16.Location = new System.Drawing.Point(305, 347);
             this.field_TrackBar16.Maximum = 1;
             this.field_TrackBar16.MoveNextCtrlByEnterKey = true;
@@ -187,7 +187,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown17
             // 
-            this.field_NumericUpDown17.Field = Beltevio.CLCtrl2.TabPage.eField.A00BC_0_16_ForJQAVGA;
+            this.field_NumericUpDown17.Field = Beltevio.CLCtrl2.eField.A00BC_0_16_ForJQAVGA;
             this.field_NumericUpDown17.Location = new System.Drawing.Point(241, 322);
             this.field_NumericUpDown17.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown17.Name = "field_NumericUpDown17";
@@ -198,7 +198,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName15
             // 
             this.field_LabelName15.AutoSize = true;
-            this.field_LabelName15.Field = Beltevio.CLCtrl2.TabPage.eField.A00BC_0_16_ForJQAVGA;
+            this.field_LabelName15.Field = Beltevio.CLCtrl2.eField.A00BC_0_16_ForJQAVGA;
             this.field_LabelName15.Location = new System.Drawing.Point(6, 324);
             this.field_LabelName15.Name = "field_LabelName15";
             this.field_LabelName15.Size = new System.Drawing.Size(207, 12);
@@ -208,7 +208,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar17
             // 
             this.field_TrackBar17.AutoSize = false;
-            this.field_TrackBar17.Field = Beltevio.CLCtrl2.TabPage.eField.A00BC_0_16_ForJQAVGA;
+            this.field_TrackBar17.Field = Beltevio.CLCtrl2.eField.A00BC_0_16_ForJQAVGA;
             this.field_TrackBar17.Location = new System.Drawing.Point(305, 322);
             this.field_TrackBar17.Maximum = 1;
             this.field_TrackBar17.MoveNextCtrlByEnterKey = true;
@@ -219,7 +219,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown14
             // 
-            this.field_NumericUpDown14.Field = Beltevio.CLCtrl2.TabPage.eField.A00CA_0_16_ForJQAVGA;
+            this.field_NumericUpDown14.Field = Beltevio.CLCtrl2.eField.A00CA_0_16_ForJQAVGA;
             this.field_NumericUpDown14.Location = new System.Drawing.Point(241, 297);
             this.field_NumericUpDown14.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown14.Name = "field_NumericUpDown14";
@@ -230,7 +230,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName8
             // 
             this.field_LabelName8.AutoSize = true;
-            this.field_LabelName8.Field = Beltevio.CLCtrl2.TabPage.eField.A00CA_0_16_ForJQAVGA;
+            this.field_LabelName8.Field = Beltevio.CLCtrl2.eField.A00CA_0_16_ForJQAVGA;
             this.field_LabelName8.Location = new System.Drawing.Point(6, 299);
             this.field_LabelName8.Name = "field_LabelName8";
             this.field_LabelName8.Size = new System.Drawing.Size(227, 12);
@@ -240,7 +240,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar14
             // 
             this.field_TrackBar14.AutoSize = false;
-            this.field_TrackBar14.Field = Beltevio.CLCtrl2.TabPage.eField.A00CA_0_16_ForJQAVGA;
+            this.field_TrackBar14.Field = Beltevio.CLCtrl2.eField.A00CA_0_16_ForJQAVGA;
             this.field_TrackBar14.Location = new System.Drawing.Point(305, 297);
             this.field_TrackBar14.Maximum = 1;
             this.field_TrackBar14.MoveNextCtrlByEnterKey = true;
@@ -251,7 +251,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown15
             // 
-            this.field_NumericUpDown15.Field = Beltevio.CLCtrl2.TabPage.eField.A00BA_0_16_ForJQAVGA;
+            this.field_NumericUpDown15.Field = Beltevio.CLCtrl2.eField.A00BA_0_16_ForJQAVGA;
             this.field_NumericUpDown15.Location = new System.Drawing.Point(241, 272);
             this.field_NumericUpDown15.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown15.Name = "field_NumericUpDown15";
@@ -262,7 +262,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName10
             // 
             this.field_LabelName10.AutoSize = true;
-            this.field_LabelName10.Field = Beltevio.CLCtrl2.TabPage.eField.A00BA_0_16_ForJQAVGA;
+            this.field_LabelName10.Field = Beltevio.CLCtrl2.eField.A00BA_0_16_ForJQAVGA;
             this.field_LabelName10.Location = new System.Drawing.Point(6, 274);
             this.field_LabelName10.Name = "field_LabelName10";
             this.field_LabelName10.Size = new System.Drawing.Size(206, 12);
@@ -272,7 +272,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar15
             // 
             this.field_TrackBar15.AutoSize = false;
-            this.field_TrackBar15.Field = Beltevio.CLCtrl2.TabPage.eField.A00BA_0_16_ForJQAVGA;
+            this.field_TrackBar15.Field = Beltevio.CLCtrl2.eField.A00BA_0_16_ForJQAVGA;
             this.field_TrackBar15.Location = new System.Drawing.Point(305, 272);
             this.field_TrackBar15.Maximum = 1;
             this.field_TrackBar15.MoveNextCtrlByEnterKey = true;
@@ -283,7 +283,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown12
             // 
-            this.field_NumericUpDown12.Field = Beltevio.CLCtrl2.TabPage.eField.A00C8_0_16_ForJQAVGA;
+            this.field_NumericUpDown12.Field = Beltevio.CLCtrl2.eField.A00C8_0_16_ForJQAVGA;
             this.field_NumericUpDown12.Location = new System.Drawing.Point(241, 247);
             this.field_NumericUpDown12.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown12.Name = "field_NumericUpDown12";
@@ -294,7 +294,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName6
             // 
             this.field_LabelName6.AutoSize = true;
-            this.field_LabelName6.Field = Beltevio.CLCtrl2.TabPage.eField.A00C8_0_16_ForJQAVGA;
+            this.field_LabelName6.Field = Beltevio.CLCtrl2.eField.A00C8_0_16_ForJQAVGA;
             this.field_LabelName6.Location = new System.Drawing.Point(6, 249);
             this.field_LabelName6.Name = "field_LabelName6";
             this.field_LabelName6.Size = new System.Drawing.Size(223, 12);
@@ -304,7 +304,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar12
             // 
             this.field_TrackBar12.AutoSize = false;
-            this.field_TrackBar12.Field = Beltevio.CLCtrl2.TabPage.eField.A00C8_0_16_ForJQAVGA;
+            this.field_TrackBar12.Field = Beltevio.CLCtrl2.eField.A00C8_0_16_ForJQAVGA;
             this.field_TrackBar12.Location = new System.Drawing.Point(305, 247);
             this.field_TrackBar12.Maximum = 1;
             this.field_TrackBar12.MoveNextCtrlByEnterKey = true;
@@ -315,7 +315,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown13
             // 
-            this.field_NumericUpDown13.Field = Beltevio.CLCtrl2.TabPage.eField.A00B8_0_16_ForJQAVGA;
+            this.field_NumericUpDown13.Field = Beltevio.CLCtrl2.eField.A00B8_0_16_ForJQAVGA;
             this.field_NumericUpDown13.Location = new System.Drawing.Point(241, 222);
             this.field_NumericUpDown13.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown13.Name = "field_NumericUpDown13";
@@ -326,7 +326,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName7
             // 
             this.field_LabelName7.AutoSize = true;
-            this.field_LabelName7.Field = Beltevio.CLCtrl2.TabPage.eField.A00B8_0_16_ForJQAVGA;
+            this.field_LabelName7.Field = Beltevio.CLCtrl2.eField.A00B8_0_16_ForJQAVGA;
             this.field_LabelName7.Location = new System.Drawing.Point(6, 224);
             this.field_LabelName7.Name = "field_LabelName7";
             this.field_LabelName7.Size = new System.Drawing.Size(202, 12);
@@ -336,7 +336,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar13
             // 
             this.field_TrackBar13.AutoSize = false;
-            this.field_TrackBar13.Field = Beltevio.CLCtrl2.TabPage.eField.A00B8_0_16_ForJQAVGA;
+            this.field_TrackBar13.Field = Beltevio.CLCtrl2.eField.A00B8_0_16_ForJQAVGA;
             this.field_TrackBar13.Location = new System.Drawing.Point(305, 222);
             this.field_TrackBar13.Maximum = 1;
             this.field_TrackBar13.MoveNextCtrlByEnterKey = true;
@@ -347,7 +347,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown7
             // 
-            this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.TabPage.eField.A00C6_0_16_ForJQAVGA;
+            this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.eField.A00C6_0_16_ForJQAVGA;
             this.field_NumericUpDown7.Location = new System.Drawing.Point(241, 197);
             this.field_NumericUpDown7.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown7.Name = "field_NumericUpDown7";
@@ -358,7 +358,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName3
             // 
             this.field_LabelName3.AutoSize = true;
-            this.field_LabelName3.Field = Beltevio.CLCtrl2.TabPage.eField.A00C6_0_16_ForJQAVGA;
+            this.field_LabelName3.Field = Beltevio.CLCtrl2.eField.A00C6_0_16_ForJQAVGA;
             this.field_LabelName3.Location = new System.Drawing.Point(6, 199);
             this.field_LabelName3.Name = "field_LabelName3";
             this.field_LabelName3.Size = new System.Drawing.Size(224, 12);
@@ -368,7 +368,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar6
             // 
             this.field_TrackBar6.AutoSize = false;
-            this.field_TrackBar6.Field = Beltevio.CLCtrl2.TabPage.eField.A00C6_0_16_ForJQAVGA;
+            this.field_TrackBar6.Field = Beltevio.CLCtrl2.eField.A00C6_0_16_ForJQAVGA;
             this.field_TrackBar6.Location = new System.Drawing.Point(305, 197);
             this.field_TrackBar6.Maximum = 1;
             this.field_TrackBar6.MoveNextCtrlByEnterKey = true;
@@ -379,7 +379,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown11
             // 
-            this.field_NumericUpDown11.Field = Beltevio.CLCtrl2.TabPage.eField.A00B6_0_16_ForJQAVGA;
+            this.field_NumericUpDown11.Field = Beltevio.CLCtrl2.eField.A00B6_0_16_ForJQAVGA;
             this.field_NumericUpDown11.Location = new System.Drawing.Point(241, 172);
             this.field_NumericUpDown11.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown11.Name = "field_NumericUpDown11";
@@ -390,7 +390,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName4
             // 
             this.field_LabelName4.AutoSize = true;
-            this.field_LabelName4.Field = Beltevio.CLCtrl2.TabPage.eField.A00B6_0_16_ForJQAVGA;
+            this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.A00B6_0_16_ForJQAVGA;
             this.field_LabelName4.Location = new System.Drawing.Point(6, 174);
             this.field_LabelName4.Name = "field_LabelName4";
             this.field_LabelName4.Size = new System.Drawing.Size(203, 12);
@@ -400,7 +400,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar11
             // 
             this.field_TrackBar11.AutoSize = false;
-            this.field_TrackBar11.Field = Beltevio.CLCtrl2.TabPage.eField.A00B6_0_16_ForJQAVGA;
+            this.field_TrackBar11.Field = Beltevio.CLCtrl2.eField.A00B6_0_16_ForJQAVGA;
             this.field_TrackBar11.Location = new System.Drawing.Point(305, 172);
             this.field_TrackBar11.Maximum = 1;
             this.field_TrackBar11.MoveNextCtrlByEnterKey = true;
@@ -411,7 +411,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown1
             // 
-            this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.TabPage.eField.A00C4_0_16_ForJQAVGA;
+            this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.eField.A00C4_0_16_ForJQAVGA;
             this.field_NumericUpDown1.Location = new System.Drawing.Point(241, 147);
             this.field_NumericUpDown1.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown1.Name = "field_NumericUpDown1";
@@ -422,7 +422,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName1
             // 
             this.field_LabelName1.AutoSize = true;
-            this.field_LabelName1.Field = Beltevio.CLCtrl2.TabPage.eField.A00C4_0_16_ForJQAVGA;
+            this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A00C4_0_16_ForJQAVGA;
             this.field_LabelName1.Location = new System.Drawing.Point(6, 149);
             this.field_LabelName1.Name = "field_LabelName1";
             this.field_LabelName1.Size = new System.Drawing.Size(224, 12);
@@ -432,7 +432,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar1
             // 
             this.field_TrackBar1.AutoSize = false;
-            this.field_TrackBar1.Field = Beltevio.CLCtrl2.TabPage.eField.A00C4_0_16_ForJQAVGA;
+            this.field_TrackBar1.Field = Beltevio.CLCtrl2.eField.A00C4_0_16_ForJQAVGA;
             this.field_TrackBar1.Location = new System.Drawing.Point(305, 147);
             this.field_TrackBar1.Maximum = 1;
             this.field_TrackBar1.MoveNextCtrlByEnterKey = true;
@@ -443,7 +443,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown2
             // 
-            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.TabPage.eField.A00B4_0_16_ForJQAVGA;
+            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.eField.A00B4_0_16_ForJQAVGA;
             this.field_NumericUpDown2.Location = new System.Drawing.Point(241, 122);
             this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown2.Name = "field_NumericUpDown2";
@@ -454,7 +454,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName2
             // 
             this.field_LabelName2.AutoSize = true;
-            this.field_LabelName2.Field = Beltevio.CLCtrl2.TabPage.eField.A00B4_0_16_ForJQAVGA;
+            this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.A00B4_0_16_ForJQAVGA;
             this.field_LabelName2.Location = new System.Drawing.Point(6, 124);
             this.field_LabelName2.Name = "field_LabelName2";
             this.field_LabelName2.Size = new System.Drawing.Size(203, 12);
@@ -464,7 +464,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar4
             // 
             this.field_TrackBar4.AutoSize = false;
-            this.field_TrackBar4.Field = Beltevio.CLCtrl2.TabPage.eField.A00B4_0_16_ForJQAVGA;
+            this.field_TrackBar4.Field = Beltevio.CLCtrl2.eField.A00B4_0_16_ForJQAVGA;
             this.field_TrackBar4.Location = new System.Drawing.Point(305, 122);
             this.field_TrackBar4.Maximum = 1;
             this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
@@ -475,7 +475,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown4
             // 
-            this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.TabPage.eField.A00C2_0_16_ForJQAVGA;
+            this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.eField.A00C2_0_16_ForJQAVGA;
             this.field_NumericUpDown4.Location = new System.Drawing.Point(241, 97);
             this.field_NumericUpDown4.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown4.Name = "field_NumericUpDown4";
@@ -486,7 +486,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName9
             // 
             this.field_LabelName9.AutoSize = true;
-            this.field_LabelName9.Field = Beltevio.CLCtrl2.TabPage.eField.A00C2_0_16_ForJQAVGA;
+            this.field_LabelName9.Field = Beltevio.CLCtrl2.eField.A00C2_0_16_ForJQAVGA;
             this.field_LabelName9.Location = new System.Drawing.Point(6, 99);
             this.field_LabelName9.Name = "field_LabelName9";
             this.field_LabelName9.Size = new System.Drawing.Size(224, 12);
@@ -496,7 +496,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar7
             // 
             this.field_TrackBar7.AutoSize = false;
-            this.field_TrackBar7.Field = Beltevio.CLCtrl2.TabPage.eField.A00C2_0_16_ForJQAVGA;
+            this.field_TrackBar7.Field = Beltevio.CLCtrl2.eField.A00C2_0_16_ForJQAVGA;
             this.field_TrackBar7.Location = new System.Drawing.Point(305, 97);
             this.field_TrackBar7.Maximum = 1;
             this.field_TrackBar7.MoveNextCtrlByEnterKey = true;
@@ -507,7 +507,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown8
             // 
-            this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.TabPage.eField.A00B2_0_16_ForJQAVGA;
+            this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.eField.A00B2_0_16_ForJQAVGA;
             this.field_NumericUpDown8.Location = new System.Drawing.Point(241, 72);
             this.field_NumericUpDown8.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown8.Name = "field_NumericUpDown8";
@@ -518,7 +518,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName12
             // 
             this.field_LabelName12.AutoSize = true;
-            this.field_LabelName12.Field = Beltevio.CLCtrl2.TabPage.eField.A00B2_0_16_ForJQAVGA;
+            this.field_LabelName12.Field = Beltevio.CLCtrl2.eField.A00B2_0_16_ForJQAVGA;
             this.field_LabelName12.Location = new System.Drawing.Point(6, 74);
             this.field_LabelName12.Name = "field_LabelName12";
             this.field_LabelName12.Size = new System.Drawing.Size(203, 12);
@@ -528,7 +528,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar8
             // 
             this.field_TrackBar8.AutoSize = false;
-            this.field_TrackBar8.Field = Beltevio.CLCtrl2.TabPage.eField.A00B2_0_16_ForJQAVGA;
+            this.field_TrackBar8.Field = Beltevio.CLCtrl2.eField.A00B2_0_16_ForJQAVGA;
             this.field_TrackBar8.Location = new System.Drawing.Point(305, 72);
             this.field_TrackBar8.Maximum = 1;
             this.field_TrackBar8.MoveNextCtrlByEnterKey = true;
@@ -539,7 +539,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown5
             // 
-            this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.TabPage.eField.A00C0_0_16_ForJQAVGA;
+            this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.eField.A00C0_0_16_ForJQAVGA;
             this.field_NumericUpDown5.Location = new System.Drawing.Point(241, 47);
             this.field_NumericUpDown5.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown5.Name = "field_NumericUpDown5";
@@ -550,7 +550,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName13
             // 
             this.field_LabelName13.AutoSize = true;
-            this.field_LabelName13.Field = Beltevio.CLCtrl2.TabPage.eField.A00C0_0_16_ForJQAVGA;
+            this.field_LabelName13.Field = Beltevio.CLCtrl2.eField.A00C0_0_16_ForJQAVGA;
             this.field_LabelName13.Location = new System.Drawing.Point(6, 49);
             this.field_LabelName13.Name = "field_LabelName13";
             this.field_LabelName13.Size = new System.Drawing.Size(224, 12);
@@ -560,7 +560,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar2
             // 
             this.field_TrackBar2.AutoSize = false;
-            this.field_TrackBar2.Field = Beltevio.CLCtrl2.TabPage.eField.A00C0_0_16_ForJQAVGA;
+            this.field_TrackBar2.Field = Beltevio.CLCtrl2.eField.A00C0_0_16_ForJQAVGA;
             this.field_TrackBar2.Location = new System.Drawing.Point(305, 47);
             this.field_TrackBar2.Maximum = 1;
             this.field_TrackBar2.MoveNextCtrlByEnterKey = true;
@@ -571,7 +571,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown6
             // 
-            this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.TabPage.eField.A00B0_0_16_ForJQAVGA;
+            this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.eField.A00B0_0_16_ForJQAVGA;
             this.field_NumericUpDown6.Location = new System.Drawing.Point(241, 22);
             this.field_NumericUpDown6.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown6.Name = "field_NumericUpDown6";
@@ -582,7 +582,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName14
             // 
             this.field_LabelName14.AutoSize = true;
-            this.field_LabelName14.Field = Beltevio.CLCtrl2.TabPage.eField.A00B0_0_16_ForJQAVGA;
+            this.field_LabelName14.Field = Beltevio.CLCtrl2.eField.A00B0_0_16_ForJQAVGA;
             this.field_LabelName14.Location = new System.Drawing.Point(6, 24);
             this.field_LabelName14.Name = "field_LabelName14";
             this.field_LabelName14.Size = new System.Drawing.Size(203, 12);
@@ -592,7 +592,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar5
             // 
             this.field_TrackBar5.AutoSize = false;
-            this.field_TrackBar5.Field = Beltevio.CLCtrl2.TabPage.eField.A00B0_0_16_ForJQAVGA;
+            this.field_TrackBar5.Field = Beltevio.CLCtrl2.eField.A00B0_0_16_ForJQAVGA;
             this.field_TrackBar5.Location = new System.Drawing.Point(305, 22);
             this.field_TrackBar5.Maximum = 1;
             this.field_TrackBar5.MoveNextCtrlByEnterKey = true;
@@ -646,47 +646,47 @@ namespace Beltevio.CLCtrl2.TabPage
         #endregion
 
         private System.Windows.Forms.GroupBox groupBox4;
-        private Beltevio.CLCtrl2.TabPage.Field_NumericUpDown field_NumericUpDown16;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName11;
-        private Beltevio.CLCtrl2.TabPage.Field_TrackBar field_TrackBar16;
-        private Beltevio.CLCtrl2.TabPage.Field_NumericUpDown field_NumericUpDown17;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName15;
-        private Beltevio.CLCtrl2.TabPage.Field_TrackBar field_TrackBar17;
-        private Beltevio.CLCtrl2.TabPage.Field_NumericUpDown field_NumericUpDown14;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName8;
-        private Beltevio.CLCtrl2.TabPage.Field_TrackBar field_TrackBar14;
-        private Beltevio.CLCtrl2.TabPage.Field_NumericUpDown field_NumericUpDown15;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName10;
-        private Beltevio.CLCtrl2.TabPage.Field_TrackBar field_TrackBar15;
-        private Beltevio.CLCtrl2.TabPage.Field_NumericUpDown field_NumericUpDown12;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName6;
-        private Beltevio.CLCtrl2.TabPage.Field_TrackBar field_TrackBar12;
-        private Beltevio.CLCtrl2.TabPage.Field_NumericUpDown field_NumericUpDown13;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName7;
-        private Beltevio.CLCtrl2.TabPage.Field_TrackBar field_TrackBar13;
-        private Beltevio.CLCtrl2.TabPage.Field_NumericUpDown field_NumericUpDown7;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName3;
-        private Beltevio.CLCtrl2.TabPage.Field_TrackBar field_TrackBar6;
-        private Beltevio.CLCtrl2.TabPage.Field_NumericUpDown field_NumericUpDown11;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName4;
-        private Beltevio.CLCtrl2.TabPage.Field_TrackBar field_TrackBar11;
-        private Beltevio.CLCtrl2.TabPage.Field_NumericUpDown field_NumericUpDown1;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName1;
-        private Beltevio.CLCtrl2.TabPage.Field_TrackBar field_TrackBar1;
-        private Beltevio.CLCtrl2.TabPage.Field_NumericUpDown field_NumericUpDown2;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName2;
-        private Beltevio.CLCtrl2.TabPage.Field_TrackBar field_TrackBar4;
-        private Beltevio.CLCtrl2.TabPage.Field_NumericUpDown field_NumericUpDown4;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName9;
-        private Beltevio.CLCtrl2.TabPage.Field_TrackBar field_TrackBar7;
-        private Beltevio.CLCtrl2.TabPage.Field_NumericUpDown field_NumericUpDown8;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName12;
-        private Beltevio.CLCtrl2.TabPage.Field_TrackBar field_TrackBar8;
-        private Beltevio.CLCtrl2.TabPage.Field_NumericUpDown field_NumericUpDown5;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName13;
-        private Beltevio.CLCtrl2.TabPage.Field_TrackBar field_TrackBar2;
-        private Beltevio.CLCtrl2.TabPage.Field_NumericUpDown field_NumericUpDown6;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName14;
-        private Beltevio.CLCtrl2.TabPage.Field_TrackBar field_TrackBar5;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown16;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName11;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar16;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown17;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName15;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar17;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown14;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName8;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar14;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown15;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName10;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar15;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown12;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName6;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar12;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown13;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName7;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar13;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown7;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName3;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar6;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown11;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName4;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar11;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown1;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName1;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar1;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown2;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName2;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar4;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown4;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName9;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar7;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown8;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName12;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar8;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown5;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName13;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar2;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown6;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName14;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar5;
     }
 }

@@ -29,10 +29,10 @@ namespace Beltevio.CLCtrl2.TabPage
         private void InitializeComponent()
         {
             this.groupBox6 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName10 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox10 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName1 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox1 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+            this.field_LabelName10 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox10 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName1 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox1 = new Beltevio.CLCtrl2.Field_ComboBox();
             this.groupBox6.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -9,7 +9,7 @@ using SyleTec.Common;
 
 namespace Beltevio.CLCtrl2.TabPage
 {
-    public class TabPage_PixelDefectList2 : Beltevio.CLCtrl2.TabPage.TabPage_Base, Beltevio.CommonCtrl.IDisplay, Beltevio.CommonCtrl.IUpdateSetting
+    public class TabPage_PixelDefectList2 : Beltevio.CLCtrl2.TabPage.TabPage_Base, Beltevio.CLCtrl2.IDisplay, Beltevio.CLCtrl2.IUpdateSetting
     {
         protected const int COL_ADD_HEX = 0;
         protected const int COL_ADD_DEC = 1;
@@ -57,8 +57,8 @@ namespace Beltevio.CLCtrl2.TabPage
             //---------------------------
             // Backup EEPROM 
             bBackupVisible = (
-                SyleTec.Common.CCameraInfo.HasBackupEEPROM(setting.Register) &&
-                (setting.UserRight >= eCameraRight.ADVANCED));
+                Beltevio.CLCtrl2.CCameraInfo.HasBackupEEPROM(setting.Register) &&
+                (setting.UserRight >= eUserRight.DevelopUser));
             // The backup columns are collapsed to zero width unless the camera has a backup EEPROM
             // and the user right is at least ADVANCED. Nothing here widens them again.
             if (bBackupVisible == false)

@@ -1,6 +1,5 @@
 using System;
 using Beltevio.CommonCtrl;
-using Beltevio.GenApiDotNETWrapper;
 
 namespace Beltevio.CLCtrl2.TabPage
 {

@@ -1,5 +1,4 @@
 using Beltevio.CommonCtrl;
-using Beltevio.GenApiDotNETWrapper;
 
 namespace Beltevio.CLCtrl2.TabPage
 {

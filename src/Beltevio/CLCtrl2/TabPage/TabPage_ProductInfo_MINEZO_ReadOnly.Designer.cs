@@ -1,4 +1,3 @@
-using Beltevio.CLCtrl2.Functional;
 
 namespace Beltevio.CLCtrl2.TabPage
 {
@@ -30,35 +29,35 @@ namespace Beltevio.CLCtrl2.TabPage
         /// </summary>
         private void InitializeComponent()
         {
-            this.field_ReadOnly11 = new Beltevio.CLCtrl2.Functional.Field_ReadOnly();
-            this.field_ReadOnly12 = new Beltevio.CLCtrl2.Functional.Field_ReadOnly();
-            this.field_ReadOnly13 = new Beltevio.CLCtrl2.Functional.Field_ReadOnly();
-            this.field_ReadOnly14 = new Beltevio.CLCtrl2.Functional.Field_ReadOnly();
-            this.field_ReadOnly7 = new Beltevio.CLCtrl2.Functional.Field_ReadOnly();
-            this.field_ReadOnly8 = new Beltevio.CLCtrl2.Functional.Field_ReadOnly();
-            this.field_ReadOnly9 = new Beltevio.CLCtrl2.Functional.Field_ReadOnly();
-            this.field_ReadOnly10 = new Beltevio.CLCtrl2.Functional.Field_ReadOnly();
-            this.field_ReadOnly6 = new Beltevio.CLCtrl2.Functional.Field_ReadOnly();
-            this.field_ReadOnly5 = new Beltevio.CLCtrl2.Functional.Field_ReadOnly();
-            this.field_ReadOnly4 = new Beltevio.CLCtrl2.Functional.Field_ReadOnly();
-            this.field_ReadOnly3 = new Beltevio.CLCtrl2.Functional.Field_ReadOnly();
-            this.field_ReadOnly2 = new Beltevio.CLCtrl2.Functional.Field_ReadOnly();
-            this.field_ReadOnly1 = new Beltevio.CLCtrl2.Functional.Field_ReadOnly();
-            this.field_LabelName19 = new Beltevio.CLCtrl2.Functional.Field_LabelName();
-            this.field_LabelName20 = new Beltevio.CLCtrl2.Functional.Field_LabelName();
-            this.field_LabelName21 = new Beltevio.CLCtrl2.Functional.Field_LabelName();
-            this.field_LabelName22 = new Beltevio.CLCtrl2.Functional.Field_LabelName();
-            this.field_LabelName4 = new Beltevio.CLCtrl2.Functional.Field_LabelName();
-            this.field_LabelName18 = new Functional.Field_LabelName();
-            this.field_LabelName1 = new Functional.Field_LabelName();
-            this.field_LabelName17 = new Functional.Field_LabelName();
-            this.field_LabelName16 = new Functional.Field_LabelName();
-            this.field_LabelName15 = new Functional.Field_LabelName();
-            this.field_LabelName14 = new Functional.Field_LabelName();
-            this.field_LabelName13 = new Functional.Field_LabelName();
+            this.field_ReadOnly11 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly12 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly13 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly14 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly7 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly8 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly9 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly10 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly6 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly5 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly4 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly3 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly2 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly1 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_LabelName19 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName20 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName21 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName22 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName4 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName18 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName1 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName17 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName16 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName15 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName14 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName13 = new Beltevio.CLCtrl2.Field_LabelName();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName12 = new Functional.Field_LabelName();
-            this.field_LabelName11 = new Functional.Field_LabelName();
+            this.field_LabelName12 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName11 = new Beltevio.CLCtrl2.Field_LabelName();
             System.Windows.Forms.Label label6 = new System.Windows.Forms.Label();
             System.Windows.Forms.Label label5 = new System.Windows.Forms.Label();
             System.Windows.Forms.Label label3 = new System.Windows.Forms.Label();
@@ -100,7 +99,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly11
             // 
-            this.field_ReadOnly11.Field = Beltevio.CLCtrl2.Functional.eField.A0000_0_08_ForReadOnly;
+            this.field_ReadOnly11.Field = Beltevio.CLCtrl2.eField.A0000_0_08_ForReadOnly;
             this.field_ReadOnly11.Location = new System.Drawing.Point(226, 27);
             this.field_ReadOnly11.Name = "field_ReadOnly11";
             this.field_ReadOnly11.ReadOnly = true;
@@ -109,7 +108,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly12
             // 
-            this.field_ReadOnly12.Field = Beltevio.CLCtrl2.Functional.eField.A0006_4_04_ForReadOnly;
+            this.field_ReadOnly12.Field = Beltevio.CLCtrl2.eField.A0006_4_04_ForReadOnly;
             this.field_ReadOnly12.Location = new System.Drawing.Point(226, 284);
             this.field_ReadOnly12.Name = "field_ReadOnly12";
             this.field_ReadOnly12.ReadOnly = true;
@@ -118,7 +117,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly13
             // 
-            this.field_ReadOnly13.Field = Beltevio.CLCtrl2.Functional.eField.A0005_0_04_ForReadOnly;
+            this.field_ReadOnly13.Field = Beltevio.CLCtrl2.eField.A0005_0_04_ForReadOnly;
             this.field_ReadOnly13.Location = new System.Drawing.Point(226, 257);
             this.field_ReadOnly13.Name = "field_ReadOnly13";
             this.field_ReadOnly13.ReadOnly = true;
@@ -127,7 +126,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly14
             // 
-            this.field_ReadOnly14.Field = Beltevio.CLCtrl2.Functional.eField.A0005_4_04_ForReadOnly;
+            this.field_ReadOnly14.Field = Beltevio.CLCtrl2.eField.A0005_4_04_ForReadOnly;
             this.field_ReadOnly14.Location = new System.Drawing.Point(226, 232);
             this.field_ReadOnly14.Name = "field_ReadOnly14";
             this.field_ReadOnly14.ReadOnly = true;
@@ -136,7 +135,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly7
             // 
-            this.field_ReadOnly7.Field = Beltevio.CLCtrl2.Functional.eField.A0004_0_04_ForReadOnly;
+            this.field_ReadOnly7.Field = Beltevio.CLCtrl2.eField.A0004_0_04_ForReadOnly;
             this.field_ReadOnly7.Location = new System.Drawing.Point(226, 205);
             this.field_ReadOnly7.Name = "field_ReadOnly7";
             this.field_ReadOnly7.ReadOnly = true;
@@ -145,7 +144,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly8
             // 
-            this.field_ReadOnly8.Field = Beltevio.CLCtrl2.Functional.eField.A0004_4_04_ForReadOnly;
+            this.field_ReadOnly8.Field = Beltevio.CLCtrl2.eField.A0004_4_04_ForReadOnly;
             this.field_ReadOnly8.Location = new System.Drawing.Point(226, 180);
             this.field_ReadOnly8.Name = "field_ReadOnly8";
             this.field_ReadOnly8.ReadOnly = true;
@@ -154,7 +153,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly9
             // 
-            this.field_ReadOnly9.Field = Beltevio.CLCtrl2.Functional.eField.A0006_0_04_ForReadOnly;
+            this.field_ReadOnly9.Field = Beltevio.CLCtrl2.eField.A0006_0_04_ForReadOnly;
             this.field_ReadOnly9.Location = new System.Drawing.Point(226, 153);
             this.field_ReadOnly9.Name = "field_ReadOnly9";
             this.field_ReadOnly9.ReadOnly = true;
@@ -163,7 +162,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly10
             // 
-            this.field_ReadOnly10.Field = Beltevio.CLCtrl2.Functional.eField.A0007_0_08_ForReadOnly;
+            this.field_ReadOnly10.Field = Beltevio.CLCtrl2.eField.A0007_0_08_ForReadOnly;
             this.field_ReadOnly10.Location = new System.Drawing.Point(226, 128);
             this.field_ReadOnly10.Name = "field_ReadOnly10";
             this.field_ReadOnly10.ReadOnly = true;
@@ -172,7 +171,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly6
             // 
-            this.field_ReadOnly6.Field = Beltevio.CLCtrl2.Functional.eField.A0003_0_04_ForR8;
+            this.field_ReadOnly6.Field = Beltevio.CLCtrl2.eField.A0003_0_04_ForR8;
             this.field_ReadOnly6.Location = new System.Drawing.Point(226, 449);
             this.field_ReadOnly6.Name = "field_ReadOnly6";
             this.field_ReadOnly6.ReadOnly = true;
@@ -181,7 +180,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly5
             // 
-            this.field_ReadOnly5.Field = Beltevio.CLCtrl2.Functional.eField.A0003_4_04_ForR8;
+            this.field_ReadOnly5.Field = Beltevio.CLCtrl2.eField.A0003_4_04_ForR8;
             this.field_ReadOnly5.Location = new System.Drawing.Point(226, 424);
             this.field_ReadOnly5.Name = "field_ReadOnly5";
             this.field_ReadOnly5.ReadOnly = true;
@@ -190,7 +189,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly4
             // 
-            this.field_ReadOnly4.Field = Beltevio.CLCtrl2.Functional.eField.A0002_0_04_ForR8;
+            this.field_ReadOnly4.Field = Beltevio.CLCtrl2.eField.A0002_0_04_ForR8;
             this.field_ReadOnly4.Location = new System.Drawing.Point(226, 397);
             this.field_ReadOnly4.Name = "field_ReadOnly4";
             this.field_ReadOnly4.ReadOnly = true;
@@ -199,7 +198,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly3
             // 
-            this.field_ReadOnly3.Field = Beltevio.CLCtrl2.Functional.eField.A0002_4_04_ForR8;
+            this.field_ReadOnly3.Field = Beltevio.CLCtrl2.eField.A0002_4_04_ForR8;
             this.field_ReadOnly3.Location = new System.Drawing.Point(226, 372);
             this.field_ReadOnly3.Name = "field_ReadOnly3";
             this.field_ReadOnly3.ReadOnly = true;
@@ -208,7 +207,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly2
             // 
-            this.field_ReadOnly2.Field = Beltevio.CLCtrl2.Functional.eField.A0008_0_08_ForR8;
+            this.field_ReadOnly2.Field = Beltevio.CLCtrl2.eField.A0008_0_08_ForR8;
             this.field_ReadOnly2.Location = new System.Drawing.Point(226, 328);
             this.field_ReadOnly2.Name = "field_ReadOnly2";
             this.field_ReadOnly2.ReadOnly = true;
@@ -217,7 +216,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly1
             // 
-            this.field_ReadOnly1.Field = Beltevio.CLCtrl2.Functional.eField.A0001_0_08_ForR8;
+            this.field_ReadOnly1.Field = Beltevio.CLCtrl2.eField.A0001_0_08_ForR8;
             this.field_ReadOnly1.Location = new System.Drawing.Point(226, 86);
             this.field_ReadOnly1.Name = "field_ReadOnly1";
             this.field_ReadOnly1.ReadOnly = true;
@@ -227,7 +226,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName19
             // 
             this.field_LabelName19.AutoSize = true;
-            this.field_LabelName19.Field = Beltevio.CLCtrl2.Functional.eField.A0002_4_04_ForR8;
+            this.field_LabelName19.Field = Beltevio.CLCtrl2.eField.A0002_4_04_ForR8;
             this.field_LabelName19.Location = new System.Drawing.Point(6, 374);
             this.field_LabelName19.Name = "field_LabelName19";
             this.field_LabelName19.Size = new System.Drawing.Size(136, 12);
@@ -237,7 +236,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName20
             // 
             this.field_LabelName20.AutoSize = true;
-            this.field_LabelName20.Field = Beltevio.CLCtrl2.Functional.eField.A0002_0_04_ForR8;
+            this.field_LabelName20.Field = Beltevio.CLCtrl2.eField.A0002_0_04_ForR8;
             this.field_LabelName20.Location = new System.Drawing.Point(6, 400);
             this.field_LabelName20.Name = "field_LabelName20";
             this.field_LabelName20.Size = new System.Drawing.Size(136, 12);
@@ -247,7 +246,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName21
             // 
             this.field_LabelName21.AutoSize = true;
-            this.field_LabelName21.Field = Beltevio.CLCtrl2.Functional.eField.A0003_4_04_ForR8;
+            this.field_LabelName21.Field = Beltevio.CLCtrl2.eField.A0003_4_04_ForR8;
             this.field_LabelName21.Location = new System.Drawing.Point(6, 426);
             this.field_LabelName21.Name = "field_LabelName21";
             this.field_LabelName21.Size = new System.Drawing.Size(136, 12);
@@ -257,7 +256,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName22
             // 
             this.field_LabelName22.AutoSize = true;
-            this.field_LabelName22.Field = Beltevio.CLCtrl2.Functional.eField.A0003_0_04_ForR8;
+            this.field_LabelName22.Field = Beltevio.CLCtrl2.eField.A0003_0_04_ForR8;
             this.field_LabelName22.Location = new System.Drawing.Point(6, 452);
             this.field_LabelName22.Name = "field_LabelName22";
             this.field_LabelName22.Size = new System.Drawing.Size(136, 12);
@@ -267,7 +266,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName4
             // 
             this.field_LabelName4.AutoSize = true;
-            this.field_LabelName4.Field = Beltevio.CLCtrl2.Functional.eField.A0000_0_08_ForReadOnly;
+            this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.A0000_0_08_ForReadOnly;
             this.field_LabelName4.Location = new System.Drawing.Point(6, 30);
             this.field_LabelName4.Name = "field_LabelName4";
             this.field_LabelName4.Size = new System.Drawing.Size(102, 12);
@@ -277,7 +276,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName18
             // 
             this.field_LabelName18.AutoSize = true;
-            this.field_LabelName18.Field = Beltevio.CLCtrl2.Functional.eField.A0008_0_08_ForR8;
+            this.field_LabelName18.Field = Beltevio.CLCtrl2.eField.A0008_0_08_ForR8;
             this.field_LabelName18.Location = new System.Drawing.Point(6, 331);
             this.field_LabelName18.Name = "field_LabelName18";
             this.field_LabelName18.Size = new System.Drawing.Size(112, 12);
@@ -287,7 +286,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName1
             // 
             this.field_LabelName1.AutoSize = true;
-            this.field_LabelName1.Field = Beltevio.CLCtrl2.Functional.eField.A0001_0_08_ForR8;
+            this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A0001_0_08_ForR8;
             this.field_LabelName1.Location = new System.Drawing.Point(6, 89);
             this.field_LabelName1.Name = "field_LabelName1";
             this.field_LabelName1.Size = new System.Drawing.Size(124, 12);
@@ -297,7 +296,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName17
             // 
             this.field_LabelName17.AutoSize = true;
-            this.field_LabelName17.Field = Beltevio.CLCtrl2.Functional.eField.A0006_4_04_ForReadOnly;
+            this.field_LabelName17.Field = Beltevio.CLCtrl2.eField.A0006_4_04_ForReadOnly;
             this.field_LabelName17.Location = new System.Drawing.Point(6, 287);
             this.field_LabelName17.Name = "field_LabelName17";
             this.field_LabelName17.Size = new System.Drawing.Size(135, 12);
@@ -307,7 +306,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName16
             // 
             this.field_LabelName16.AutoSize = true;
-            this.field_LabelName16.Field = Beltevio.CLCtrl2.Functional.eField.A0005_0_04_ForReadOnly;
+            this.field_LabelName16.Field = Beltevio.CLCtrl2.eField.A0005_0_04_ForReadOnly;
             this.field_LabelName16.Location = new System.Drawing.Point(6, 261);
             this.field_LabelName16.Name = "field_LabelName16";
             this.field_LabelName16.Size = new System.Drawing.Size(135, 12);
@@ -317,7 +316,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName15
             // 
             this.field_LabelName15.AutoSize = true;
-            this.field_LabelName15.Field = Beltevio.CLCtrl2.Functional.eField.A0005_4_04_ForReadOnly;
+            this.field_LabelName15.Field = Beltevio.CLCtrl2.eField.A0005_4_04_ForReadOnly;
             this.field_LabelName15.Location = new System.Drawing.Point(6, 235);
             this.field_LabelName15.Name = "field_LabelName15";
             this.field_LabelName15.Size = new System.Drawing.Size(135, 12);
@@ -327,7 +326,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName14
             // 
             this.field_LabelName14.AutoSize = true;
-            this.field_LabelName14.Field = Beltevio.CLCtrl2.Functional.eField.A0004_0_04_ForReadOnly;
+            this.field_LabelName14.Field = Beltevio.CLCtrl2.eField.A0004_0_04_ForReadOnly;
             this.field_LabelName14.Location = new System.Drawing.Point(6, 209);
             this.field_LabelName14.Name = "field_LabelName14";
             this.field_LabelName14.Size = new System.Drawing.Size(135, 12);
@@ -337,7 +336,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName13
             // 
             this.field_LabelName13.AutoSize = true;
-            this.field_LabelName13.Field = Beltevio.CLCtrl2.Functional.eField.A0004_4_04_ForReadOnly;
+            this.field_LabelName13.Field = Beltevio.CLCtrl2.eField.A0004_4_04_ForReadOnly;
             this.field_LabelName13.Location = new System.Drawing.Point(6, 183);
             this.field_LabelName13.Name = "field_LabelName13";
             this.field_LabelName13.Size = new System.Drawing.Size(135, 12);
@@ -388,7 +387,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName12
             // 
             this.field_LabelName12.AutoSize = true;
-            this.field_LabelName12.Field = Beltevio.CLCtrl2.Functional.eField.A0006_0_04_ForReadOnly;
+            this.field_LabelName12.Field = Beltevio.CLCtrl2.eField.A0006_0_04_ForReadOnly;
             this.field_LabelName12.Location = new System.Drawing.Point(6, 157);
             this.field_LabelName12.Name = "field_LabelName12";
             this.field_LabelName12.Size = new System.Drawing.Size(127, 12);
@@ -398,7 +397,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName11
             // 
             this.field_LabelName11.AutoSize = true;
-            this.field_LabelName11.Field = Beltevio.CLCtrl2.Functional.eField.A0007_0_08_ForReadOnly;
+            this.field_LabelName11.Field = Beltevio.CLCtrl2.eField.A0007_0_08_ForReadOnly;
             this.field_LabelName11.Location = new System.Drawing.Point(6, 131);
             this.field_LabelName11.Name = "field_LabelName11";
             this.field_LabelName11.Size = new System.Drawing.Size(99, 12);

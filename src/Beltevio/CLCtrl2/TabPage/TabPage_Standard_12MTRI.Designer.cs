@@ -81,60 +81,60 @@ namespace Beltevio.CLCtrl2.TabPage
         /// </summary>
         private void InitializeComponent()
         {
-            this.field_LabelName6 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox7 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+            this.field_LabelName6 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox7 = new Beltevio.CLCtrl2.Field_ComboBox();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.field_DispInfo1 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-            this.field_NumericUpDown1 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName4 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox1 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName1 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar1 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_ComboBox2 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+            this.field_DispInfo1 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_NumericUpDown1 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName4 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox1 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName1 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar1 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_ComboBox2 = new Beltevio.CLCtrl2.Field_ComboBox();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
-            this.field_DispInfo2 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-            this.field_NumericUpDown7 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName15 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar6 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_LabelName5 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox6 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_ComboBox4 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName22 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox14 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName7 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_LabelName11 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown3 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName14 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+            this.field_DispInfo2 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_NumericUpDown7 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName15 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar6 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName5 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox6 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_ComboBox4 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName22 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox14 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName7 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName11 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown3 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName14 = new Beltevio.CLCtrl2.Field_LabelName();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.field_TrackBar2 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_LabelName19 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+            this.field_TrackBar2 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName19 = new Beltevio.CLCtrl2.Field_LabelName();
             this.groupBox7 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName23 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox15 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName17 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox10 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName2 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox9 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_ComboBox5 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+            this.field_LabelName23 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox15 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName17 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox10 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName2 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox9 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_ComboBox5 = new Beltevio.CLCtrl2.Field_ComboBox();
             this.groupBox8 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown2 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName3 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar4 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_ComboBox3 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_ComboBox11 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName9 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+            this.field_NumericUpDown2 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName3 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar4 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_ComboBox3 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_ComboBox11 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName9 = new Beltevio.CLCtrl2.Field_LabelName();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown12 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName20 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+            this.field_NumericUpDown12 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName20 = new Beltevio.CLCtrl2.Field_LabelName();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName12 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox12 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName8 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+            this.field_LabelName12 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox12 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName8 = new Beltevio.CLCtrl2.Field_LabelName();
             this.groupBox9 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown4 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName13 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar3 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+            this.field_NumericUpDown4 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName13 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar3 = new Beltevio.CLCtrl2.Field_TrackBar();
             System.Windows.Forms.Label label1 = new System.Windows.Forms.Label();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown1)).BeginInit();
@@ -169,7 +169,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName6
             // 
             this.field_LabelName6.AutoSize = true;
-            this.field_LabelName6.Field = Beltevio.CLCtrl2.TabPage.eField.A0068_5_01;
+            this.field_LabelName6.Field = Beltevio.CLCtrl2.eField.A0068_5_01;
             this.field_LabelName6.Location = new System.Drawing.Point(6, 47);
             this.field_LabelName6.Name = "field_LabelName6";
             this.field_LabelName6.Size = new System.Drawing.Size(101, 12);
@@ -180,7 +180,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox7.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox7.Field = Beltevio.CLCtrl2.TabPage.eField.A0011_5_02_For12M;
+            this.field_ComboBox7.Field = Beltevio.CLCtrl2.eField.A0011_5_02_For12M;
             this.field_ComboBox7.FormattingEnabled = true;
             this.field_ComboBox7.Location = new System.Drawing.Point(228, 44);
             this.field_ComboBox7.Maximum = 0;
@@ -207,7 +207,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo1
             // 
-            this.field_DispInfo1.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.Shutter;
+            this.field_DispInfo1.DispInfo = Beltevio.CLCtrl2.eDispInfo.Shutter;
             this.field_DispInfo1.Location = new System.Drawing.Point(226, 92);
             this.field_DispInfo1.Name = "field_DispInfo1";
             this.field_DispInfo1.ReadOnly = true;
@@ -217,7 +217,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown1
             // 
-            this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.TabPage.eField.A0020_0_24_ForCM;
+            this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
             this.field_NumericUpDown1.Location = new System.Drawing.Point(226, 67);
             this.field_NumericUpDown1.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown1.Name = "field_NumericUpDown1";
@@ -228,7 +228,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName4
             // 
             this.field_LabelName4.AutoSize = true;
-            this.field_LabelName4.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerMode;
+            this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.TriggerMode;
             this.field_LabelName4.Location = new System.Drawing.Point(6, 24);
             this.field_LabelName4.Name = "field_LabelName4";
             this.field_LabelName4.Size = new System.Drawing.Size(108, 12);
@@ -239,7 +239,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox1.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerMode;
+            this.field_ComboBox1.Field = Beltevio.CLCtrl2.eField.TriggerMode;
             this.field_ComboBox1.FormattingEnabled = true;
             this.field_ComboBox1.Location = new System.Drawing.Point(226, 21);
             this.field_ComboBox1.Maximum = 0;
@@ -252,7 +252,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName1
             // 
             this.field_LabelName1.AutoSize = true;
-            this.field_LabelName1.Field = Beltevio.CLCtrl2.TabPage.eField.A0020_0_24_ForCM;
+            this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
             this.field_LabelName1.Location = new System.Drawing.Point(6, 48);
             this.field_LabelName1.Name = "field_LabelName1";
             this.field_LabelName1.Size = new System.Drawing.Size(232, 12);
@@ -262,7 +262,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar1
             // 
             this.field_TrackBar1.AutoSize = false;
-            this.field_TrackBar1.Field = Beltevio.CLCtrl2.TabPage.eField.A0020_0_24_ForCM;
+            this.field_TrackBar1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
             this.field_TrackBar1.Location = new System.Drawing.Point(321, 67);
             this.field_TrackBar1.Maximum = 1;
             this.field_TrackBar1.MoveNextCtrlByEnterKey = true;
@@ -275,7 +275,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox2.Field = Beltevio.CLCtrl2.TabPage.eField.A0068_5_01;
+            this.field_ComboBox2.Field = Beltevio.CLCtrl2.eField.A0068_5_01;
             this.field_ComboBox2.FormattingEnabled = true;
             this.field_ComboBox2.Location = new System.Drawing.Point(226, 44);
             this.field_ComboBox2.Maximum = 0;
@@ -300,7 +300,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo2
             // 
-            this.field_DispInfo2.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.TriggerDelay;
+            this.field_DispInfo2.DispInfo = Beltevio.CLCtrl2.eDispInfo.TriggerDelay;
             this.field_DispInfo2.Location = new System.Drawing.Point(226, 44);
             this.field_DispInfo2.Name = "field_DispInfo2";
             this.field_DispInfo2.ReadOnly = true;
@@ -310,7 +310,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown7
             // 
-            this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerDelay;
+            this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_NumericUpDown7.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown7.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown7.Name = "field_NumericUpDown7";
@@ -321,7 +321,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName15
             // 
             this.field_LabelName15.AutoSize = true;
-            this.field_LabelName15.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerDelay;
+            this.field_LabelName15.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_LabelName15.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName15.Name = "field_LabelName15";
             this.field_LabelName15.Size = new System.Drawing.Size(102, 12);
@@ -331,7 +331,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar6
             // 
             this.field_TrackBar6.AutoSize = false;
-            this.field_TrackBar6.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerDelay;
+            this.field_TrackBar6.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_TrackBar6.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar6.Maximum = 1;
             this.field_TrackBar6.MoveNextCtrlByEnterKey = true;
@@ -343,7 +343,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName5
             // 
             this.field_LabelName5.AutoSize = true;
-            this.field_LabelName5.Field = Beltevio.CLCtrl2.TabPage.eField.A00EE_0_08_For12M;
+            this.field_LabelName5.Field = Beltevio.CLCtrl2.eField.A00EE_0_08_For12M;
             this.field_LabelName5.Location = new System.Drawing.Point(8, 21);
             this.field_LabelName5.Name = "field_LabelName5";
             this.field_LabelName5.Size = new System.Drawing.Size(140, 12);
@@ -354,7 +354,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox6.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox6.Field = Beltevio.CLCtrl2.TabPage.eField.A0012_4_01_ForCM2M4M;
+            this.field_ComboBox6.Field = Beltevio.CLCtrl2.eField.A0012_4_01_ForCM2M4M;
             this.field_ComboBox6.FormattingEnabled = true;
             this.field_ComboBox6.Location = new System.Drawing.Point(226, 117);
             this.field_ComboBox6.Maximum = 0;
@@ -368,7 +368,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox4.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox4.Field = Beltevio.CLCtrl2.TabPage.eField.A00EE_0_08_For12M;
+            this.field_ComboBox4.Field = Beltevio.CLCtrl2.eField.A00EE_0_08_For12M;
             this.field_ComboBox4.FormattingEnabled = true;
             this.field_ComboBox4.Location = new System.Drawing.Point(228, 18);
             this.field_ComboBox4.Maximum = 0;
@@ -381,7 +381,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName22
             // 
             this.field_LabelName22.AutoSize = true;
-            this.field_LabelName22.Field = Beltevio.CLCtrl2.TabPage.eField.OutputFormatSelection;
+            this.field_LabelName22.Field = Beltevio.CLCtrl2.eField.OutputFormatSelection;
             this.field_LabelName22.Location = new System.Drawing.Point(6, 146);
             this.field_LabelName22.Name = "field_LabelName22";
             this.field_LabelName22.Size = new System.Drawing.Size(178, 12);
@@ -392,7 +392,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox14.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox14.Field = Beltevio.CLCtrl2.TabPage.eField.OutputFormatSelection;
+            this.field_ComboBox14.Field = Beltevio.CLCtrl2.eField.OutputFormatSelection;
             this.field_ComboBox14.FormattingEnabled = true;
             this.field_ComboBox14.Location = new System.Drawing.Point(226, 143);
             this.field_ComboBox14.Maximum = 0;
@@ -405,7 +405,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName7
             // 
             this.field_LabelName7.AutoSize = true;
-            this.field_LabelName7.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerPolarity;
+            this.field_LabelName7.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
             this.field_LabelName7.Location = new System.Drawing.Point(6, 15);
             this.field_LabelName7.Name = "field_LabelName7";
             this.field_LabelName7.Size = new System.Drawing.Size(120, 12);
@@ -415,7 +415,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName11
             // 
             this.field_LabelName11.AutoSize = true;
-            this.field_LabelName11.Field = Beltevio.CLCtrl2.TabPage.eField.A0068_4_01;
+            this.field_LabelName11.Field = Beltevio.CLCtrl2.eField.A0068_4_01;
             this.field_LabelName11.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName11.Name = "field_LabelName11";
             this.field_LabelName11.Size = new System.Drawing.Size(112, 12);
@@ -424,7 +424,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown3
             // 
-            this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.TabPage.eField.A0038_0_08_ForCM;
+            this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
             this.field_NumericUpDown3.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown3.Name = "field_NumericUpDown3";
@@ -435,7 +435,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName14
             // 
             this.field_LabelName14.AutoSize = true;
-            this.field_LabelName14.Field = Beltevio.CLCtrl2.TabPage.eField.A0038_0_08_ForCM;
+            this.field_LabelName14.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
             this.field_LabelName14.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName14.Name = "field_LabelName14";
             this.field_LabelName14.Size = new System.Drawing.Size(96, 12);
@@ -457,7 +457,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar2
             // 
             this.field_TrackBar2.AutoSize = false;
-            this.field_TrackBar2.Field = Beltevio.CLCtrl2.TabPage.eField.A0038_0_08_ForCM;
+            this.field_TrackBar2.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
             this.field_TrackBar2.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar2.Maximum = 1;
             this.field_TrackBar2.MoveNextCtrlByEnterKey = true;
@@ -469,7 +469,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName19
             // 
             this.field_LabelName19.AutoSize = true;
-            this.field_LabelName19.Field = Beltevio.CLCtrl2.TabPage.eField.A0011_5_02_For12M;
+            this.field_LabelName19.Field = Beltevio.CLCtrl2.eField.A0011_5_02_For12M;
             this.field_LabelName19.Location = new System.Drawing.Point(8, 47);
             this.field_LabelName19.Name = "field_LabelName19";
             this.field_LabelName19.Size = new System.Drawing.Size(100, 12);
@@ -490,7 +490,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName23
             // 
             this.field_LabelName23.AutoSize = true;
-            this.field_LabelName23.Field = Beltevio.CLCtrl2.TabPage.eField.SerialBaudRate;
+            this.field_LabelName23.Field = Beltevio.CLCtrl2.eField.SerialBaudRate;
             this.field_LabelName23.Location = new System.Drawing.Point(6, 16);
             this.field_LabelName23.Name = "field_LabelName23";
             this.field_LabelName23.Size = new System.Drawing.Size(222, 12);
@@ -501,7 +501,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox15.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox15.Field = Beltevio.CLCtrl2.TabPage.eField.SerialBaudRate;
+            this.field_ComboBox15.Field = Beltevio.CLCtrl2.eField.SerialBaudRate;
             this.field_ComboBox15.FormattingEnabled = true;
             this.field_ComboBox15.Location = new System.Drawing.Point(226, 38);
             this.field_ComboBox15.Maximum = 0;
@@ -514,7 +514,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName17
             // 
             this.field_LabelName17.AutoSize = true;
-            this.field_LabelName17.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerInputSelection;
+            this.field_LabelName17.Field = Beltevio.CLCtrl2.eField.TriggerInputSelection;
             this.field_LabelName17.Location = new System.Drawing.Point(6, 86);
             this.field_LabelName17.Name = "field_LabelName17";
             this.field_LabelName17.Size = new System.Drawing.Size(157, 12);
@@ -525,7 +525,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox10.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox10.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerInputSelection;
+            this.field_ComboBox10.Field = Beltevio.CLCtrl2.eField.TriggerInputSelection;
             this.field_ComboBox10.FormattingEnabled = true;
             this.field_ComboBox10.Location = new System.Drawing.Point(226, 83);
             this.field_ComboBox10.Maximum = 0;
@@ -538,7 +538,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName2
             // 
             this.field_LabelName2.AutoSize = true;
-            this.field_LabelName2.Field = Beltevio.CLCtrl2.TabPage.eField.ContinueTriggerShutterMode;
+            this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.ContinueTriggerShutterMode;
             this.field_LabelName2.Location = new System.Drawing.Point(6, 39);
             this.field_LabelName2.Name = "field_LabelName2";
             this.field_LabelName2.Size = new System.Drawing.Size(344, 12);
@@ -549,7 +549,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox9.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox9.Field = Beltevio.CLCtrl2.TabPage.eField.A0068_4_01;
+            this.field_ComboBox9.Field = Beltevio.CLCtrl2.eField.A0068_4_01;
             this.field_ComboBox9.FormattingEnabled = true;
             this.field_ComboBox9.Location = new System.Drawing.Point(226, 18);
             this.field_ComboBox9.Maximum = 0;
@@ -563,7 +563,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox5.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox5.Field = Beltevio.CLCtrl2.TabPage.eField.ContinueTriggerShutterMode;
+            this.field_ComboBox5.Field = Beltevio.CLCtrl2.eField.ContinueTriggerShutterMode;
             this.field_ComboBox5.FormattingEnabled = true;
             this.field_ComboBox5.Location = new System.Drawing.Point(226, 57);
             this.field_ComboBox5.Maximum = 0;
@@ -587,7 +587,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown2
             // 
-            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.TabPage.eField.A0031_0_08_ForIUA;
+            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForIUA;
             this.field_NumericUpDown2.Location = new System.Drawing.Point(226, 23);
             this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown2.Name = "field_NumericUpDown2";
@@ -598,7 +598,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName3
             // 
             this.field_LabelName3.AutoSize = true;
-            this.field_LabelName3.Field = Beltevio.CLCtrl2.TabPage.eField.A0031_0_08_ForIUA;
+            this.field_LabelName3.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForIUA;
             this.field_LabelName3.Location = new System.Drawing.Point(6, 25);
             this.field_LabelName3.Name = "field_LabelName3";
             this.field_LabelName3.Size = new System.Drawing.Size(93, 12);
@@ -608,7 +608,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar4
             // 
             this.field_TrackBar4.AutoSize = false;
-            this.field_TrackBar4.Field = Beltevio.CLCtrl2.TabPage.eField.A0031_0_08_ForIUA;
+            this.field_TrackBar4.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForIUA;
             this.field_TrackBar4.Location = new System.Drawing.Point(290, 23);
             this.field_TrackBar4.Maximum = 1;
             this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
@@ -621,7 +621,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox3.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerPolarity;
+            this.field_ComboBox3.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
             this.field_ComboBox3.FormattingEnabled = true;
             this.field_ComboBox3.Location = new System.Drawing.Point(226, 12);
             this.field_ComboBox3.Maximum = 0;
@@ -635,7 +635,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox11.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox11.Field = Beltevio.CLCtrl2.TabPage.eField.A004D_7_01_ForCM;
+            this.field_ComboBox11.Field = Beltevio.CLCtrl2.eField.A004D_7_01_ForCM;
             this.field_ComboBox11.FormattingEnabled = true;
             this.field_ComboBox11.Location = new System.Drawing.Point(228, 70);
             this.field_ComboBox11.Maximum = 0;
@@ -648,7 +648,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName9
             // 
             this.field_LabelName9.AutoSize = true;
-            this.field_LabelName9.Field = Beltevio.CLCtrl2.TabPage.eField.A004D_7_01_ForCM;
+            this.field_LabelName9.Field = Beltevio.CLCtrl2.eField.A004D_7_01_ForCM;
             this.field_LabelName9.Location = new System.Drawing.Point(8, 73);
             this.field_LabelName9.Name = "field_LabelName9";
             this.field_LabelName9.Size = new System.Drawing.Size(100, 12);
@@ -674,7 +674,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown12
             // 
-            this.field_NumericUpDown12.Field = Beltevio.CLCtrl2.TabPage.eField.A0081_0_08_ForJQA;
+            this.field_NumericUpDown12.Field = Beltevio.CLCtrl2.eField.A0081_0_08_ForJQA;
             this.field_NumericUpDown12.Location = new System.Drawing.Point(228, 96);
             this.field_NumericUpDown12.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown12.Name = "field_NumericUpDown12";
@@ -685,7 +685,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName20
             // 
             this.field_LabelName20.AutoSize = true;
-            this.field_LabelName20.Field = Beltevio.CLCtrl2.TabPage.eField.A0081_0_08_ForJQA;
+            this.field_LabelName20.Field = Beltevio.CLCtrl2.eField.A0081_0_08_ForJQA;
             this.field_LabelName20.Location = new System.Drawing.Point(8, 98);
             this.field_LabelName20.Name = "field_LabelName20";
             this.field_LabelName20.Size = new System.Drawing.Size(160, 12);
@@ -730,7 +730,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName12
             // 
             this.field_LabelName12.AutoSize = true;
-            this.field_LabelName12.Field = Beltevio.CLCtrl2.TabPage.eField.A0010_0_01_ForJQA;
+            this.field_LabelName12.Field = Beltevio.CLCtrl2.eField.A0010_0_01_ForJQA;
             this.field_LabelName12.Location = new System.Drawing.Point(6, 172);
             this.field_LabelName12.Name = "field_LabelName12";
             this.field_LabelName12.Size = new System.Drawing.Size(155, 12);
@@ -741,7 +741,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox12.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox12.Field = Beltevio.CLCtrl2.TabPage.eField.A0010_0_01_ForJQA;
+            this.field_ComboBox12.Field = Beltevio.CLCtrl2.eField.A0010_0_01_ForJQA;
             this.field_ComboBox12.FormattingEnabled = true;
             this.field_ComboBox12.Location = new System.Drawing.Point(226, 169);
             this.field_ComboBox12.Maximum = 0;
@@ -754,7 +754,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName8
             // 
             this.field_LabelName8.AutoSize = true;
-            this.field_LabelName8.Field = Beltevio.CLCtrl2.TabPage.eField.A0012_4_01_ForCM2M4M;
+            this.field_LabelName8.Field = Beltevio.CLCtrl2.eField.A0012_4_01_ForCM2M4M;
             this.field_LabelName8.Location = new System.Drawing.Point(6, 120);
             this.field_LabelName8.Name = "field_LabelName8";
             this.field_LabelName8.Size = new System.Drawing.Size(148, 12);
@@ -775,7 +775,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown4
             // 
-            this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.TabPage.eField.A0067_0_08_ForJFA;
+            this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.eField.A0067_0_08_ForJFA;
             this.field_NumericUpDown4.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown4.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown4.Name = "field_NumericUpDown4";
@@ -786,7 +786,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName13
             // 
             this.field_LabelName13.AutoSize = true;
-            this.field_LabelName13.Field = Beltevio.CLCtrl2.TabPage.eField.A0067_0_08_ForJFA;
+            this.field_LabelName13.Field = Beltevio.CLCtrl2.eField.A0067_0_08_ForJFA;
             this.field_LabelName13.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName13.Name = "field_LabelName13";
             this.field_LabelName13.Size = new System.Drawing.Size(71, 12);
@@ -796,7 +796,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar3
             // 
             this.field_TrackBar3.AutoSize = false;
-            this.field_TrackBar3.Field = Beltevio.CLCtrl2.TabPage.eField.A0067_0_08_ForJFA;
+            this.field_TrackBar3.Field = Beltevio.CLCtrl2.eField.A0067_0_08_ForJFA;
             this.field_TrackBar3.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar3.Maximum = 1;
             this.field_TrackBar3.MoveNextCtrlByEnterKey = true;

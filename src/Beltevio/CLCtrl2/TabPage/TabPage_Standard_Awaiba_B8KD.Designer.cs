@@ -154,7 +154,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo6
             // 
-            this.field_DispInfo6.DispInfo = Beltevio.GenApiDotNETUtilityCtrl.Lib.eDispInfo.Shutter_Line;
+            this.field_DispInfo6.DispInfo = Beltevio.CLCtrl2.eDispInfo.Shutter_Line;
             this.field_DispInfo6.Location = new System.Drawing.Point(219, 249);
             this.field_DispInfo6.Name = "field_DispInfo6";
             this.field_DispInfo6.ReadOnly = true;
@@ -164,7 +164,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown8
             // 
-            this.field_NumericUpDown8.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00A7_0_08_ForLS;
+            this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.eField.A00A7_0_08_ForLS;
             this.field_NumericUpDown8.Location = new System.Drawing.Point(219, 351);
             this.field_NumericUpDown8.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown8.Name = "field_NumericUpDown8";
@@ -175,7 +175,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName2
             // 
             this.field_LabelName2.AutoSize = true;
-            this.field_LabelName2.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0020_0_16_ForLS;
+            this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.A0020_0_16_ForLS;
             this.field_LabelName2.Location = new System.Drawing.Point(8, 176);
             this.field_LabelName2.Name = "field_LabelName2";
             this.field_LabelName2.Size = new System.Drawing.Size(144, 12);
@@ -185,7 +185,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName11
             // 
             this.field_LabelName11.AutoSize = true;
-            this.field_LabelName11.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00A7_0_08_ForLS;
+            this.field_LabelName11.Field = Beltevio.CLCtrl2.eField.A00A7_0_08_ForLS;
             this.field_LabelName11.Location = new System.Drawing.Point(8, 354);
             this.field_LabelName11.Name = "field_LabelName11";
             this.field_LabelName11.Size = new System.Drawing.Size(74, 12);
@@ -195,7 +195,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName46
             // 
             this.field_LabelName46.AutoSize = true;
-            this.field_LabelName46.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0034_0_01_ForLS;
+            this.field_LabelName46.Field = Beltevio.CLCtrl2.eField.A0034_0_01_ForLS;
             this.field_LabelName46.Location = new System.Drawing.Point(8, 302);
             this.field_LabelName46.Name = "field_LabelName46";
             this.field_LabelName46.Size = new System.Drawing.Size(121, 12);
@@ -205,7 +205,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName32
             // 
             this.field_LabelName32.AutoSize = true;
-            this.field_LabelName32.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0031_0_08_ForLS;
+            this.field_LabelName32.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForLS;
             this.field_LabelName32.Location = new System.Drawing.Point(8, 276);
             this.field_LabelName32.Name = "field_LabelName32";
             this.field_LabelName32.Size = new System.Drawing.Size(93, 12);
@@ -226,7 +226,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown20
             // 
-            this.field_NumericUpDown20.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0031_0_08_ForLS;
+            this.field_NumericUpDown20.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForLS;
             this.field_NumericUpDown20.Location = new System.Drawing.Point(219, 274);
             this.field_NumericUpDown20.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown20.Name = "field_NumericUpDown20";
@@ -237,7 +237,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName35
             // 
             this.field_LabelName35.AutoSize = true;
-            this.field_LabelName35.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0012_0_02_ForLS;
+            this.field_LabelName35.Field = Beltevio.CLCtrl2.eField.A0012_0_02_ForLS;
             this.field_LabelName35.Location = new System.Drawing.Point(8, 151);
             this.field_LabelName35.Name = "field_LabelName35";
             this.field_LabelName35.Size = new System.Drawing.Size(143, 12);
@@ -247,7 +247,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar5
             // 
             this.field_TrackBar5.AutoSize = false;
-            this.field_TrackBar5.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0031_0_08_ForLS;
+            this.field_TrackBar5.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForLS;
             this.field_TrackBar5.Location = new System.Drawing.Point(289, 274);
             this.field_TrackBar5.Maximum = 1;
             this.field_TrackBar5.MoveNextCtrlByEnterKey = true;
@@ -259,7 +259,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName33
             // 
             this.field_LabelName33.AutoSize = true;
-            this.field_LabelName33.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0010_0_02_ForLS;
+            this.field_LabelName33.Field = Beltevio.CLCtrl2.eField.A0010_0_02_ForLS;
             this.field_LabelName33.Location = new System.Drawing.Point(8, 125);
             this.field_LabelName33.Name = "field_LabelName33";
             this.field_LabelName33.Size = new System.Drawing.Size(131, 12);
@@ -268,7 +268,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_Button6
             // 
-            this.field_Button6.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00B7_0_08_ForLS;
+            this.field_Button6.Field = Beltevio.CLCtrl2.eField.A00B7_0_08_ForLS;
             this.field_Button6.Location = new System.Drawing.Point(39, 139);
             this.field_Button6.Name = "field_Button6";
             this.field_Button6.Size = new System.Drawing.Size(57, 23);
@@ -278,7 +278,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo4
             // 
-            this.field_DispInfo4.DispInfo = Beltevio.GenApiDotNETUtilityCtrl.Lib.eDispInfo.FFC_status;
+            this.field_DispInfo4.DispInfo = Beltevio.CLCtrl2.eDispInfo.FFC_status;
             this.field_DispInfo4.Location = new System.Drawing.Point(102, 141);
             this.field_DispInfo4.Name = "field_DispInfo4";
             this.field_DispInfo4.ReadOnly = true;
@@ -313,7 +313,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName10
             // 
             this.field_LabelName10.AutoSize = true;
-            this.field_LabelName10.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00B7_0_08_ForLS;
+            this.field_LabelName10.Field = Beltevio.CLCtrl2.eField.A00B7_0_08_ForLS;
             this.field_LabelName10.Location = new System.Drawing.Point(7, 119);
             this.field_LabelName10.Name = "field_LabelName10";
             this.field_LabelName10.Size = new System.Drawing.Size(79, 12);
@@ -324,7 +324,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox6.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox6.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00EE_0_08_ForLSAwaibaB8KD;
+            this.field_ComboBox6.Field = Beltevio.CLCtrl2.eField.A00EE_0_08_ForLSAwaibaB8KD;
             this.field_ComboBox6.FormattingEnabled = true;
             this.field_ComboBox6.Location = new System.Drawing.Point(11, 70);
             this.field_ComboBox6.Maximum = 0;
@@ -338,7 +338,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox7.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox7.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0011_0_02_ForLS;
+            this.field_ComboBox7.Field = Beltevio.CLCtrl2.eField.A0011_0_02_ForLS;
             this.field_ComboBox7.FormattingEnabled = true;
             this.field_ComboBox7.Location = new System.Drawing.Point(219, 96);
             this.field_ComboBox7.Maximum = 0;
@@ -350,7 +350,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown2
             // 
-            this.field_NumericUpDown2.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0086_0_16_ForLS;
+            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.eField.A0086_0_16_ForLS;
             this.field_NumericUpDown2.Location = new System.Drawing.Point(217, 395);
             this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown2.Name = "field_NumericUpDown2";
@@ -362,7 +362,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox8.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox8.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0010_0_02_ForLS;
+            this.field_ComboBox8.Field = Beltevio.CLCtrl2.eField.A0010_0_02_ForLS;
             this.field_ComboBox8.FormattingEnabled = true;
             this.field_ComboBox8.Location = new System.Drawing.Point(219, 122);
             this.field_ComboBox8.Maximum = 0;
@@ -375,7 +375,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName3
             // 
             this.field_LabelName3.AutoSize = true;
-            this.field_LabelName3.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0086_0_16_ForLS;
+            this.field_LabelName3.Field = Beltevio.CLCtrl2.eField.A0086_0_16_ForLS;
             this.field_LabelName3.Location = new System.Drawing.Point(7, 397);
             this.field_LabelName3.Name = "field_LabelName3";
             this.field_LabelName3.Size = new System.Drawing.Size(123, 12);
@@ -385,7 +385,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar2
             // 
             this.field_TrackBar2.AutoSize = false;
-            this.field_TrackBar2.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0086_0_16_ForLS;
+            this.field_TrackBar2.Field = Beltevio.CLCtrl2.eField.A0086_0_16_ForLS;
             this.field_TrackBar2.Location = new System.Drawing.Point(326, 395);
             this.field_TrackBar2.Maximum = 1;
             this.field_TrackBar2.MoveNextCtrlByEnterKey = true;
@@ -396,7 +396,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown3
             // 
-            this.field_NumericUpDown3.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0084_0_16_ForLS;
+            this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.eField.A0084_0_16_ForLS;
             this.field_NumericUpDown3.Location = new System.Drawing.Point(217, 420);
             this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown3.Name = "field_NumericUpDown3";
@@ -407,7 +407,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName31
             // 
             this.field_LabelName31.AutoSize = true;
-            this.field_LabelName31.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0011_0_02_ForLS;
+            this.field_LabelName31.Field = Beltevio.CLCtrl2.eField.A0011_0_02_ForLS;
             this.field_LabelName31.Location = new System.Drawing.Point(8, 99);
             this.field_LabelName31.Name = "field_LabelName31";
             this.field_LabelName31.Size = new System.Drawing.Size(164, 12);
@@ -417,7 +417,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName4
             // 
             this.field_LabelName4.AutoSize = true;
-            this.field_LabelName4.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0084_0_16_ForLS;
+            this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.A0084_0_16_ForLS;
             this.field_LabelName4.Location = new System.Drawing.Point(7, 422);
             this.field_LabelName4.Name = "field_LabelName4";
             this.field_LabelName4.Size = new System.Drawing.Size(105, 12);
@@ -427,7 +427,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName30
             // 
             this.field_LabelName30.AutoSize = true;
-            this.field_LabelName30.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00EE_0_08_ForLSAwaibaB8KD;
+            this.field_LabelName30.Field = Beltevio.CLCtrl2.eField.A00EE_0_08_ForLSAwaibaB8KD;
             this.field_LabelName30.Location = new System.Drawing.Point(9, 55);
             this.field_LabelName30.Name = "field_LabelName30";
             this.field_LabelName30.Size = new System.Drawing.Size(151, 12);
@@ -437,7 +437,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar3
             // 
             this.field_TrackBar3.AutoSize = false;
-            this.field_TrackBar3.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0084_0_16_ForLS;
+            this.field_TrackBar3.Field = Beltevio.CLCtrl2.eField.A0084_0_16_ForLS;
             this.field_TrackBar3.Location = new System.Drawing.Point(281, 420);
             this.field_TrackBar3.Maximum = 1;
             this.field_TrackBar3.MoveNextCtrlByEnterKey = true;
@@ -449,7 +449,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName27
             // 
             this.field_LabelName27.AutoSize = true;
-            this.field_LabelName27.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A008C_0_08_ForLS;
+            this.field_LabelName27.Field = Beltevio.CLCtrl2.eField.A008C_0_08_ForLS;
             this.field_LabelName27.Location = new System.Drawing.Point(7, 296);
             this.field_LabelName27.Name = "field_LabelName27";
             this.field_LabelName27.Size = new System.Drawing.Size(168, 12);
@@ -460,7 +460,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox9.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox9.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0012_0_02_ForLS;
+            this.field_ComboBox9.Field = Beltevio.CLCtrl2.eField.A0012_0_02_ForLS;
             this.field_ComboBox9.FormattingEnabled = true;
             this.field_ComboBox9.Location = new System.Drawing.Point(219, 148);
             this.field_ComboBox9.Maximum = 0;
@@ -473,7 +473,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName23
             // 
             this.field_LabelName23.AutoSize = true;
-            this.field_LabelName23.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0083_0_01_ForLS;
+            this.field_LabelName23.Field = Beltevio.CLCtrl2.eField.A0083_0_01_ForLS;
             this.field_LabelName23.Location = new System.Drawing.Point(7, 245);
             this.field_LabelName23.Name = "field_LabelName23";
             this.field_LabelName23.Size = new System.Drawing.Size(184, 12);
@@ -483,7 +483,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName22
             // 
             this.field_LabelName22.AutoSize = true;
-            this.field_LabelName22.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0082_0_02_ForLS;
+            this.field_LabelName22.Field = Beltevio.CLCtrl2.eField.A0082_0_02_ForLS;
             this.field_LabelName22.Location = new System.Drawing.Point(7, 219);
             this.field_LabelName22.Name = "field_LabelName22";
             this.field_LabelName22.Size = new System.Drawing.Size(254, 12);
@@ -493,7 +493,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName6
             // 
             this.field_LabelName6.AutoSize = true;
-            this.field_LabelName6.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0078_0_08_ForLS;
+            this.field_LabelName6.Field = Beltevio.CLCtrl2.eField.A0078_0_08_ForLS;
             this.field_LabelName6.Location = new System.Drawing.Point(8, 328);
             this.field_LabelName6.Name = "field_LabelName6";
             this.field_LabelName6.Size = new System.Drawing.Size(96, 12);
@@ -503,7 +503,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName21
             // 
             this.field_LabelName21.AutoSize = true;
-            this.field_LabelName21.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0081_0_08_ForLS;
+            this.field_LabelName21.Field = Beltevio.CLCtrl2.eField.A0081_0_08_ForLS;
             this.field_LabelName21.Location = new System.Drawing.Point(7, 24);
             this.field_LabelName21.Name = "field_LabelName21";
             this.field_LabelName21.Size = new System.Drawing.Size(86, 12);
@@ -512,7 +512,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_Button5
             // 
-            this.field_Button5.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00E1_7_01_ForLS;
+            this.field_Button5.Field = Beltevio.CLCtrl2.eField.A00E1_7_01_ForLS;
             this.field_Button5.Location = new System.Drawing.Point(554, 143);
             this.field_Button5.Name = "field_Button5";
             this.field_Button5.Size = new System.Drawing.Size(58, 23);
@@ -524,7 +524,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox16.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox16.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox16.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0034_0_01_ForLS;
+            this.field_ComboBox16.Field = Beltevio.CLCtrl2.eField.A0034_0_01_ForLS;
             this.field_ComboBox16.FormattingEnabled = true;
             this.field_ComboBox16.Location = new System.Drawing.Point(219, 299);
             this.field_ComboBox16.Maximum = 0;
@@ -538,7 +538,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox5.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox5.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A008C_0_08_ForLS;
+            this.field_ComboBox5.Field = Beltevio.CLCtrl2.eField.A008C_0_08_ForLS;
             this.field_ComboBox5.FormattingEnabled = true;
             this.field_ComboBox5.Location = new System.Drawing.Point(217, 293);
             this.field_ComboBox5.Maximum = 0;
@@ -591,7 +591,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName26
             // 
             this.field_LabelName26.AutoSize = true;
-            this.field_LabelName26.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0014_0_02_For232;
+            this.field_LabelName26.Field = Beltevio.CLCtrl2.eField.A0014_0_02_For232;
             this.field_LabelName26.Location = new System.Drawing.Point(217, 24);
             this.field_LabelName26.Name = "field_LabelName26";
             this.field_LabelName26.Size = new System.Drawing.Size(222, 12);
@@ -602,7 +602,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox13.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox13.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox13.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0014_0_02_For232;
+            this.field_ComboBox13.Field = Beltevio.CLCtrl2.eField.A0014_0_02_For232;
             this.field_ComboBox13.FormattingEnabled = true;
             this.field_ComboBox13.Location = new System.Drawing.Point(468, 21);
             this.field_ComboBox13.Maximum = 0;
@@ -614,7 +614,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown9
             // 
-            this.field_NumericUpDown9.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00CE_0_16_ForLS;
+            this.field_NumericUpDown9.Field = Beltevio.CLCtrl2.eField.A00CE_0_16_ForLS;
             this.field_NumericUpDown9.Location = new System.Drawing.Point(219, 376);
             this.field_NumericUpDown9.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown9.Name = "field_NumericUpDown9";
@@ -625,7 +625,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName19
             // 
             this.field_LabelName19.AutoSize = true;
-            this.field_LabelName19.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00CE_0_16_ForLS;
+            this.field_LabelName19.Field = Beltevio.CLCtrl2.eField.A00CE_0_16_ForLS;
             this.field_LabelName19.Location = new System.Drawing.Point(6, 378);
             this.field_LabelName19.Name = "field_LabelName19";
             this.field_LabelName19.Size = new System.Drawing.Size(209, 12);
@@ -635,7 +635,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar7
             // 
             this.field_TrackBar7.AutoSize = false;
-            this.field_TrackBar7.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00CE_0_16_ForLS;
+            this.field_TrackBar7.Field = Beltevio.CLCtrl2.eField.A00CE_0_16_ForLS;
             this.field_TrackBar7.Location = new System.Drawing.Point(283, 376);
             this.field_TrackBar7.Maximum = 1;
             this.field_TrackBar7.MoveNextCtrlByEnterKey = true;
@@ -647,7 +647,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_CheckBox1
             // 
             this.field_CheckBox1.AutoSize = true;
-            this.field_CheckBox1.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00CB_0_02_ForLS;
+            this.field_CheckBox1.Field = Beltevio.CLCtrl2.eField.A00CB_0_02_ForLS;
             this.field_CheckBox1.Location = new System.Drawing.Point(11, 23);
             this.field_CheckBox1.Name = "field_CheckBox1";
             this.field_CheckBox1.Size = new System.Drawing.Size(139, 16);
@@ -675,7 +675,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo5
             // 
-            this.field_DispInfo5.DispInfo = Beltevio.GenApiDotNETUtilityCtrl.Lib.eDispInfo.ShutterForLS;
+            this.field_DispInfo5.DispInfo = Beltevio.CLCtrl2.eDispInfo.ShutterForLS;
             this.field_DispInfo5.Location = new System.Drawing.Point(219, 224);
             this.field_DispInfo5.Name = "field_DispInfo5";
             this.field_DispInfo5.ReadOnly = true;
@@ -685,7 +685,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo1
             // 
-            this.field_DispInfo1.DispInfo = Beltevio.GenApiDotNETUtilityCtrl.Lib.eDispInfo.Shutter_LineSensor;
+            this.field_DispInfo1.DispInfo = Beltevio.CLCtrl2.eDispInfo.Shutter_LineSensor;
             this.field_DispInfo1.Location = new System.Drawing.Point(283, 174);
             this.field_DispInfo1.Name = "field_DispInfo1";
             this.field_DispInfo1.ReadOnly = true;
@@ -695,7 +695,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown1
             // 
-            this.field_NumericUpDown1.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0020_0_16_ForLS;
+            this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.eField.A0020_0_16_ForLS;
             this.field_NumericUpDown1.Location = new System.Drawing.Point(219, 174);
             this.field_NumericUpDown1.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown1.Name = "field_NumericUpDown1";
@@ -706,7 +706,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar1
             // 
             this.field_TrackBar1.AutoSize = false;
-            this.field_TrackBar1.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0020_0_16_ForLS;
+            this.field_TrackBar1.Field = Beltevio.CLCtrl2.eField.A0020_0_16_ForLS;
             this.field_TrackBar1.Location = new System.Drawing.Point(219, 199);
             this.field_TrackBar1.Maximum = 1;
             this.field_TrackBar1.MoveNextCtrlByEnterKey = true;
@@ -719,7 +719,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox2.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0078_0_08_ForLS;
+            this.field_ComboBox2.Field = Beltevio.CLCtrl2.eField.A0078_0_08_ForLS;
             this.field_ComboBox2.FormattingEnabled = true;
             this.field_ComboBox2.Location = new System.Drawing.Point(219, 325);
             this.field_ComboBox2.Maximum = 0;
@@ -733,7 +733,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox4.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox4.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0083_0_01_ForLS;
+            this.field_ComboBox4.Field = Beltevio.CLCtrl2.eField.A0083_0_01_ForLS;
             this.field_ComboBox4.FormattingEnabled = true;
             this.field_ComboBox4.Location = new System.Drawing.Point(217, 242);
             this.field_ComboBox4.Maximum = 0;
@@ -762,7 +762,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo3
             // 
-            this.field_DispInfo3.DispInfo = Beltevio.GenApiDotNETUtilityCtrl.Lib.eDispInfo.AOI_start;
+            this.field_DispInfo3.DispInfo = Beltevio.CLCtrl2.eDispInfo.AOI_start;
             this.field_DispInfo3.Location = new System.Drawing.Point(217, 93);
             this.field_DispInfo3.Name = "field_DispInfo3";
             this.field_DispInfo3.ReadOnly = true;
@@ -772,7 +772,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo2
             // 
-            this.field_DispInfo2.DispInfo = Beltevio.GenApiDotNETUtilityCtrl.Lib.eDispInfo.AOI_width;
+            this.field_DispInfo2.DispInfo = Beltevio.CLCtrl2.eDispInfo.AOI_width;
             this.field_DispInfo2.Location = new System.Drawing.Point(217, 43);
             this.field_DispInfo2.Name = "field_DispInfo2";
             this.field_DispInfo2.ReadOnly = true;
@@ -782,7 +782,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown4
             // 
-            this.field_NumericUpDown4.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00C0_0_16_ForLS;
+            this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.eField.A00C0_0_16_ForLS;
             this.field_NumericUpDown4.Location = new System.Drawing.Point(217, 18);
             this.field_NumericUpDown4.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown4.Name = "field_NumericUpDown4";
@@ -793,7 +793,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName7
             // 
             this.field_LabelName7.AutoSize = true;
-            this.field_LabelName7.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00C0_0_16_ForLS;
+            this.field_LabelName7.Field = Beltevio.CLCtrl2.eField.A00C0_0_16_ForLS;
             this.field_LabelName7.Location = new System.Drawing.Point(7, 20);
             this.field_LabelName7.Name = "field_LabelName7";
             this.field_LabelName7.Size = new System.Drawing.Size(156, 12);
@@ -803,7 +803,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar6
             // 
             this.field_TrackBar6.AutoSize = false;
-            this.field_TrackBar6.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00B0_0_16_ForLS;
+            this.field_TrackBar6.Field = Beltevio.CLCtrl2.eField.A00B0_0_16_ForLS;
             this.field_TrackBar6.Location = new System.Drawing.Point(281, 68);
             this.field_TrackBar6.Maximum = 1;
             this.field_TrackBar6.MoveNextCtrlByEnterKey = true;
@@ -815,7 +815,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar4
             // 
             this.field_TrackBar4.AutoSize = false;
-            this.field_TrackBar4.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00C0_0_16_ForLS;
+            this.field_TrackBar4.Field = Beltevio.CLCtrl2.eField.A00C0_0_16_ForLS;
             this.field_TrackBar4.Location = new System.Drawing.Point(281, 18);
             this.field_TrackBar4.Maximum = 1;
             this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
@@ -827,7 +827,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName9
             // 
             this.field_LabelName9.AutoSize = true;
-            this.field_LabelName9.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00B0_0_16_ForLS;
+            this.field_LabelName9.Field = Beltevio.CLCtrl2.eField.A00B0_0_16_ForLS;
             this.field_LabelName9.Location = new System.Drawing.Point(7, 70);
             this.field_LabelName9.Name = "field_LabelName9";
             this.field_LabelName9.Size = new System.Drawing.Size(141, 12);
@@ -836,7 +836,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown6
             // 
-            this.field_NumericUpDown6.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00B0_0_16_ForLS;
+            this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.eField.A00B0_0_16_ForLS;
             this.field_NumericUpDown6.Location = new System.Drawing.Point(217, 68);
             this.field_NumericUpDown6.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown6.Name = "field_NumericUpDown6";
@@ -847,7 +847,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName5
             // 
             this.field_LabelName5.AutoSize = true;
-            this.field_LabelName5.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0096_0_08_ForLS;
+            this.field_LabelName5.Field = Beltevio.CLCtrl2.eField.A0096_0_08_ForLS;
             this.field_LabelName5.Location = new System.Drawing.Point(7, 25);
             this.field_LabelName5.Name = "field_LabelName5";
             this.field_LabelName5.Size = new System.Drawing.Size(140, 12);
@@ -905,7 +905,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox3.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0082_0_02_ForLS;
+            this.field_ComboBox3.Field = Beltevio.CLCtrl2.eField.A0082_0_02_ForLS;
             this.field_ComboBox3.FormattingEnabled = true;
             this.field_ComboBox3.Location = new System.Drawing.Point(336, 216);
             this.field_ComboBox3.Maximum = 0;
@@ -919,7 +919,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox1.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0081_0_08_ForLS;
+            this.field_ComboBox1.Field = Beltevio.CLCtrl2.eField.A0081_0_08_ForLS;
             this.field_ComboBox1.FormattingEnabled = true;
             this.field_ComboBox1.Location = new System.Drawing.Point(217, 21);
             this.field_ComboBox1.Maximum = 0;
@@ -931,7 +931,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_Button3
             // 
-            this.field_Button3.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00E1_4_01_ForLS;
+            this.field_Button3.Field = Beltevio.CLCtrl2.eField.A00E1_4_01_ForLS;
             this.field_Button3.Location = new System.Drawing.Point(217, 368);
             this.field_Button3.Name = "field_Button3";
             this.field_Button3.Size = new System.Drawing.Size(98, 23);
@@ -942,7 +942,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName17
             // 
             this.field_LabelName17.AutoSize = true;
-            this.field_LabelName17.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00E1_7_01_ForLS;
+            this.field_LabelName17.Field = Beltevio.CLCtrl2.eField.A00E1_7_01_ForLS;
             this.field_LabelName17.Location = new System.Drawing.Point(341, 148);
             this.field_LabelName17.Name = "field_LabelName17";
             this.field_LabelName17.Size = new System.Drawing.Size(195, 12);
@@ -952,7 +952,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName15
             // 
             this.field_LabelName15.AutoSize = true;
-            this.field_LabelName15.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00E1_4_01_ForLS;
+            this.field_LabelName15.Field = Beltevio.CLCtrl2.eField.A00E1_4_01_ForLS;
             this.field_LabelName15.Location = new System.Drawing.Point(7, 373);
             this.field_LabelName15.Name = "field_LabelName15";
             this.field_LabelName15.Size = new System.Drawing.Size(85, 12);
@@ -961,7 +961,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_Button13
             // 
-            this.field_Button13.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00E0_4_01_ForLS;
+            this.field_Button13.Field = Beltevio.CLCtrl2.eField.A00E0_4_01_ForLS;
             this.field_Button13.Location = new System.Drawing.Point(554, 85);
             this.field_Button13.Name = "field_Button13";
             this.field_Button13.Size = new System.Drawing.Size(57, 23);
@@ -972,7 +972,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName60
             // 
             this.field_LabelName60.AutoSize = true;
-            this.field_LabelName60.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00E0_4_01_ForLS;
+            this.field_LabelName60.Field = Beltevio.CLCtrl2.eField.A00E0_4_01_ForLS;
             this.field_LabelName60.Location = new System.Drawing.Point(341, 90);
             this.field_LabelName60.Name = "field_LabelName60";
             this.field_LabelName60.Size = new System.Drawing.Size(146, 12);
@@ -981,7 +981,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_Button4
             // 
-            this.field_Button4.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00E1_6_01_ForLS;
+            this.field_Button4.Field = Beltevio.CLCtrl2.eField.A00E1_6_01_ForLS;
             this.field_Button4.Location = new System.Drawing.Point(554, 114);
             this.field_Button4.Name = "field_Button4";
             this.field_Button4.Size = new System.Drawing.Size(58, 23);
@@ -992,7 +992,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName16
             // 
             this.field_LabelName16.AutoSize = true;
-            this.field_LabelName16.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00E1_6_01_ForLS;
+            this.field_LabelName16.Field = Beltevio.CLCtrl2.eField.A00E1_6_01_ForLS;
             this.field_LabelName16.Location = new System.Drawing.Point(341, 119);
             this.field_LabelName16.Name = "field_LabelName16";
             this.field_LabelName16.Size = new System.Drawing.Size(198, 12);
@@ -1001,7 +1001,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_Button2
             // 
-            this.field_Button2.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00E1_3_01_ForLS;
+            this.field_Button2.Field = Beltevio.CLCtrl2.eField.A00E1_3_01_ForLS;
             this.field_Button2.Location = new System.Drawing.Point(554, 172);
             this.field_Button2.Name = "field_Button2";
             this.field_Button2.Size = new System.Drawing.Size(58, 23);
@@ -1012,7 +1012,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName14
             // 
             this.field_LabelName14.AutoSize = true;
-            this.field_LabelName14.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00E1_3_01_ForLS;
+            this.field_LabelName14.Field = Beltevio.CLCtrl2.eField.A00E1_3_01_ForLS;
             this.field_LabelName14.Location = new System.Drawing.Point(341, 177);
             this.field_LabelName14.Name = "field_LabelName14";
             this.field_LabelName14.Size = new System.Drawing.Size(210, 12);
@@ -1021,7 +1021,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_button1
             // 
-            this.field_button1.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00E1_1_01_ForLS;
+            this.field_button1.Field = Beltevio.CLCtrl2.eField.A00E1_1_01_ForLS;
             this.field_button1.Location = new System.Drawing.Point(554, 56);
             this.field_button1.Name = "field_button1";
             this.field_button1.Size = new System.Drawing.Size(57, 23);
@@ -1032,7 +1032,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName1
             // 
             this.field_LabelName1.AutoSize = true;
-            this.field_LabelName1.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00E1_1_01_ForLS;
+            this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A00E1_1_01_ForLS;
             this.field_LabelName1.Location = new System.Drawing.Point(341, 61);
             this.field_LabelName1.Name = "field_LabelName1";
             this.field_LabelName1.Size = new System.Drawing.Size(137, 12);
@@ -1041,7 +1041,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown17
             // 
-            this.field_NumericUpDown17.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0088_0_08_ForLS;
+            this.field_NumericUpDown17.Field = Beltevio.CLCtrl2.eField.A0088_0_08_ForLS;
             this.field_NumericUpDown17.Location = new System.Drawing.Point(217, 59);
             this.field_NumericUpDown17.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown17.Name = "field_NumericUpDown17";
@@ -1052,7 +1052,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName28
             // 
             this.field_LabelName28.AutoSize = true;
-            this.field_LabelName28.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0088_0_08_ForLS;
+            this.field_LabelName28.Field = Beltevio.CLCtrl2.eField.A0088_0_08_ForLS;
             this.field_LabelName28.Location = new System.Drawing.Point(7, 61);
             this.field_LabelName28.Name = "field_LabelName28";
             this.field_LabelName28.Size = new System.Drawing.Size(151, 12);
@@ -1061,7 +1061,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown13
             // 
-            this.field_NumericUpDown13.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A008A_0_08_ForLS;
+            this.field_NumericUpDown13.Field = Beltevio.CLCtrl2.eField.A008A_0_08_ForLS;
             this.field_NumericUpDown13.Location = new System.Drawing.Point(217, 84);
             this.field_NumericUpDown13.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown13.Name = "field_NumericUpDown13";
@@ -1072,7 +1072,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName20
             // 
             this.field_LabelName20.AutoSize = true;
-            this.field_LabelName20.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A008A_0_08_ForLS;
+            this.field_LabelName20.Field = Beltevio.CLCtrl2.eField.A008A_0_08_ForLS;
             this.field_LabelName20.Location = new System.Drawing.Point(7, 86);
             this.field_LabelName20.Name = "field_LabelName20";
             this.field_LabelName20.Size = new System.Drawing.Size(162, 12);
@@ -1081,7 +1081,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown7
             // 
-            this.field_NumericUpDown7.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A008D_0_08_ForLS;
+            this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.eField.A008D_0_08_ForLS;
             this.field_NumericUpDown7.Location = new System.Drawing.Point(217, 323);
             this.field_NumericUpDown7.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown7.Name = "field_NumericUpDown7";
@@ -1092,7 +1092,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName8
             // 
             this.field_LabelName8.AutoSize = true;
-            this.field_LabelName8.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A008D_0_08_ForLS;
+            this.field_LabelName8.Field = Beltevio.CLCtrl2.eField.A008D_0_08_ForLS;
             this.field_LabelName8.Location = new System.Drawing.Point(7, 325);
             this.field_LabelName8.Name = "field_LabelName8";
             this.field_LabelName8.Size = new System.Drawing.Size(105, 12);
@@ -1101,7 +1101,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown5
             // 
-            this.field_NumericUpDown5.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A0096_0_08_ForLS;
+            this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.eField.A0096_0_08_ForLS;
             this.field_NumericUpDown5.Location = new System.Drawing.Point(217, 23);
             this.field_NumericUpDown5.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown5.Name = "field_NumericUpDown5";
@@ -1145,7 +1145,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo7
             // 
-            this.field_DispInfo7.DispInfo = Beltevio.GenApiDotNETUtilityCtrl.Lib.eDispInfo.LS_Version;
+            this.field_DispInfo7.DispInfo = Beltevio.CLCtrl2.eDispInfo.LS_Version;
             this.field_DispInfo7.Location = new System.Drawing.Point(8, 18);
             this.field_DispInfo7.Name = "field_DispInfo7";
             this.field_DispInfo7.ReadOnly = true;
@@ -1168,7 +1168,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox10.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox10.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00AE_0_08_ForLS;
+            this.field_ComboBox10.Field = Beltevio.CLCtrl2.eField.A00AE_0_08_ForLS;
             this.field_ComboBox10.FormattingEnabled = true;
             this.field_ComboBox10.Location = new System.Drawing.Point(217, 22);
             this.field_ComboBox10.Maximum = 0;
@@ -1181,7 +1181,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName12
             // 
             this.field_LabelName12.AutoSize = true;
-            this.field_LabelName12.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00AE_0_08_ForLS;
+            this.field_LabelName12.Field = Beltevio.CLCtrl2.eField.A00AE_0_08_ForLS;
             this.field_LabelName12.Location = new System.Drawing.Point(7, 25);
             this.field_LabelName12.Name = "field_LabelName12";
             this.field_LabelName12.Size = new System.Drawing.Size(82, 12);
@@ -1203,7 +1203,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox11.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox11.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00BA_0_08_ForLS;
+            this.field_ComboBox11.Field = Beltevio.CLCtrl2.eField.A00BA_0_08_ForLS;
             this.field_ComboBox11.FormattingEnabled = true;
             this.field_ComboBox11.Location = new System.Drawing.Point(217, 22);
             this.field_ComboBox11.Maximum = 0;
@@ -1216,7 +1216,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName13
             // 
             this.field_LabelName13.AutoSize = true;
-            this.field_LabelName13.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00BA_0_08_ForLS;
+            this.field_LabelName13.Field = Beltevio.CLCtrl2.eField.A00BA_0_08_ForLS;
             this.field_LabelName13.Location = new System.Drawing.Point(7, 25);
             this.field_LabelName13.Name = "field_LabelName13";
             this.field_LabelName13.Size = new System.Drawing.Size(97, 12);
@@ -1238,7 +1238,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox12.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox12.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00C7_0_08_ForLS_Dual;
+            this.field_ComboBox12.Field = Beltevio.CLCtrl2.eField.A00C7_0_08_ForLS_Dual;
             this.field_ComboBox12.FormattingEnabled = true;
             this.field_ComboBox12.Location = new System.Drawing.Point(217, 22);
             this.field_ComboBox12.Maximum = 0;
@@ -1251,7 +1251,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName18
             // 
             this.field_LabelName18.AutoSize = true;
-            this.field_LabelName18.Field = Beltevio.GenApiDotNETUtilityCtrlFields.eField.A00C7_0_08_ForLS_Dual;
+            this.field_LabelName18.Field = Beltevio.CLCtrl2.eField.A00C7_0_08_ForLS_Dual;
             this.field_LabelName18.Location = new System.Drawing.Point(7, 25);
             this.field_LabelName18.Name = "field_LabelName18";
             this.field_LabelName18.Size = new System.Drawing.Size(108, 12);

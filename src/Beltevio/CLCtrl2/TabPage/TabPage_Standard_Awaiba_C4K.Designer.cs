@@ -29,111 +29,111 @@ namespace Beltevio.CLCtrl2.TabPage
         private void InitializeComponent()
         {
             this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown5 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName5 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_DispInfo6 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-            this.field_LabelName10 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_DispInfo5 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-            this.field_NumericUpDown8 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
+            this.field_NumericUpDown5 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName5 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_DispInfo6 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_LabelName10 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_DispInfo5 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_NumericUpDown8 = new Beltevio.CLCtrl2.Field_NumericUpDown();
             this.label1 = new System.Windows.Forms.Label();
-            this.field_DispInfo1 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-            this.field_NumericUpDown1 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName2 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown2 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName3 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar1 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_LabelName11 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown20 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
+            this.field_DispInfo1 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_NumericUpDown1 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName2 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown2 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName3 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar1 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName11 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown20 = new Beltevio.CLCtrl2.Field_NumericUpDown();
             this.label2 = new System.Windows.Forms.Label();
-            this.field_DispInfo4 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
+            this.field_DispInfo4 = new Beltevio.CLCtrl2.Field_DispInfo();
             this.label3 = new System.Windows.Forms.Label();
-            this.field_Button6 = new Beltevio.CLCtrl2.TabPage.Field_Button();
-            this.field_LabelName46 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar2 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown3 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName4 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_LabelName32 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox9 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_TrackBar3 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_LabelName27 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_LabelName23 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox16 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_ComboBox8 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName22 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_LabelName6 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_LabelName21 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox7 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_Button5 = new Beltevio.CLCtrl2.TabPage.Field_Button();
-            this.field_ComboBox5 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_ComboBox6 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_ComboBox4 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_ComboBox3 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName30 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox1 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_Button3 = new Beltevio.CLCtrl2.TabPage.Field_Button();
-            this.field_LabelName35 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_LabelName31 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_LabelName17 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_LabelName15 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar5 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+            this.field_Button6 = new Beltevio.CLCtrl2.Field_Button();
+            this.field_LabelName46 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar2 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown3 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName4 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName32 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox9 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_TrackBar3 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName27 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName23 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox16 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_ComboBox8 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName22 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName6 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName21 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox7 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_Button5 = new Beltevio.CLCtrl2.Field_Button();
+            this.field_ComboBox5 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_ComboBox6 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_ComboBox4 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_ComboBox3 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName30 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox1 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_Button3 = new Beltevio.CLCtrl2.Field_Button();
+            this.field_LabelName35 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName31 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName17 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName15 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar5 = new Beltevio.CLCtrl2.Field_TrackBar();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName26 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox10 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_NumericUpDown12 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName24 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar11 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_CheckBox1 = new Beltevio.CLCtrl2.TabPage.Field_CheckBox();
+            this.field_LabelName26 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox10 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_NumericUpDown12 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName24 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar11 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_CheckBox1 = new Beltevio.CLCtrl2.Field_CheckBox();
             this.label5 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
-            this.field_LabelName33 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox2 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_DispInfo2 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-            this.field_NumericUpDown4 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_DispInfo3 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
+            this.field_LabelName33 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox2 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_DispInfo2 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_NumericUpDown4 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_DispInfo3 = new Beltevio.CLCtrl2.Field_DispInfo();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
-            this.field_Button13 = new Beltevio.CLCtrl2.TabPage.Field_Button();
-            this.field_LabelName60 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_Button4 = new Beltevio.CLCtrl2.TabPage.Field_Button();
-            this.field_LabelName16 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_Button2 = new Beltevio.CLCtrl2.TabPage.Field_Button();
-            this.field_LabelName14 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_button1 = new Beltevio.CLCtrl2.TabPage.Field_Button();
-            this.field_LabelName1 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown17 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName28 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown13 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName20 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown7 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName8 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_LabelName7 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+            this.field_Button13 = new Beltevio.CLCtrl2.Field_Button();
+            this.field_LabelName60 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_Button4 = new Beltevio.CLCtrl2.Field_Button();
+            this.field_LabelName16 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_Button2 = new Beltevio.CLCtrl2.Field_Button();
+            this.field_LabelName14 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_button1 = new Beltevio.CLCtrl2.Field_Button();
+            this.field_LabelName1 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown17 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName28 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown13 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName20 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown7 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName8 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName7 = new Beltevio.CLCtrl2.Field_LabelName();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.field_TrackBar6 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_TrackBar4 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_LabelName9 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown6 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
+            this.field_TrackBar6 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_TrackBar4 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName9 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown6 = new Beltevio.CLCtrl2.Field_NumericUpDown();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName49 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown18 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_NumericUpDown9 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_NumericUpDown10 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName29 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_LabelName12 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown11 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_ComboBox18 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName13 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar7 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_TrackBar8 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_LabelName18 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar9 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_TrackBar10 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+            this.field_LabelName49 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown18 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_NumericUpDown9 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_NumericUpDown10 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName29 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName12 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown11 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_ComboBox18 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName13 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar7 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_TrackBar8 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName18 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar9 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_TrackBar10 = new Beltevio.CLCtrl2.Field_TrackBar();
             this.groupBox7 = new System.Windows.Forms.GroupBox();
-            this.field_DispInfo7 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
+            this.field_DispInfo7 = new Beltevio.CLCtrl2.Field_DispInfo();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
-            this.field_ComboBox11 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName19 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+            this.field_ComboBox11 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName19 = new Beltevio.CLCtrl2.Field_LabelName();
             this.groupBox8 = new System.Windows.Forms.GroupBox();
-            this.field_ComboBox12 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName25 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+            this.field_ComboBox12 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName25 = new Beltevio.CLCtrl2.Field_LabelName();
             this.groupBox4.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown5)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown8)).BeginInit();
@@ -184,7 +184,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown5
             // 
-            this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.TabPage.eField.A0096_0_08_ForLS;
+            this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.eField.A0096_0_08_ForLS;
             this.field_NumericUpDown5.Location = new System.Drawing.Point(217, 23);
             this.field_NumericUpDown5.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown5.Name = "field_NumericUpDown5";
@@ -195,7 +195,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName5
             // 
             this.field_LabelName5.AutoSize = true;
-            this.field_LabelName5.Field = Beltevio.CLCtrl2.TabPage.eField.A0096_0_08_ForLS;
+            this.field_LabelName5.Field = Beltevio.CLCtrl2.eField.A0096_0_08_ForLS;
             this.field_LabelName5.Location = new System.Drawing.Point(7, 25);
             this.field_LabelName5.Name = "field_LabelName5";
             this.field_LabelName5.Size = new System.Drawing.Size(140, 12);
@@ -204,7 +204,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo6
             // 
-            this.field_DispInfo6.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.Shutter_Line;
+            this.field_DispInfo6.DispInfo = Beltevio.CLCtrl2.eDispInfo.Shutter_Line;
             this.field_DispInfo6.Location = new System.Drawing.Point(222, 252);
             this.field_DispInfo6.Name = "field_DispInfo6";
             this.field_DispInfo6.ReadOnly = true;
@@ -215,7 +215,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName10
             // 
             this.field_LabelName10.AutoSize = true;
-            this.field_LabelName10.Field = Beltevio.CLCtrl2.TabPage.eField.A00B7_0_08_ForLS;
+            this.field_LabelName10.Field = Beltevio.CLCtrl2.eField.A00B7_0_08_ForLS;
             this.field_LabelName10.Location = new System.Drawing.Point(7, 119);
             this.field_LabelName10.Name = "field_LabelName10";
             this.field_LabelName10.Size = new System.Drawing.Size(79, 12);
@@ -224,7 +224,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo5
             // 
-            this.field_DispInfo5.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.ShutterForLS;
+            this.field_DispInfo5.DispInfo = Beltevio.CLCtrl2.eDispInfo.ShutterForLS;
             this.field_DispInfo5.Location = new System.Drawing.Point(222, 227);
             this.field_DispInfo5.Name = "field_DispInfo5";
             this.field_DispInfo5.ReadOnly = true;
@@ -234,7 +234,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown8
             // 
-            this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.TabPage.eField.A00A7_0_08_ForLS;
+            this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.eField.A00A7_0_08_ForLS;
             this.field_NumericUpDown8.Location = new System.Drawing.Point(222, 354);
             this.field_NumericUpDown8.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown8.Name = "field_NumericUpDown8";
@@ -256,7 +256,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo1
             // 
-            this.field_DispInfo1.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.Shutter_LineSensor;
+            this.field_DispInfo1.DispInfo = Beltevio.CLCtrl2.eDispInfo.Shutter_LineSensor;
             this.field_DispInfo1.Location = new System.Drawing.Point(286, 177);
             this.field_DispInfo1.Name = "field_DispInfo1";
             this.field_DispInfo1.ReadOnly = true;
@@ -266,7 +266,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown1
             // 
-            this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.TabPage.eField.A0020_0_16_ForLS;
+            this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.eField.A0020_0_16_ForLS;
             this.field_NumericUpDown1.Location = new System.Drawing.Point(222, 177);
             this.field_NumericUpDown1.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown1.Name = "field_NumericUpDown1";
@@ -277,7 +277,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName2
             // 
             this.field_LabelName2.AutoSize = true;
-            this.field_LabelName2.Field = Beltevio.CLCtrl2.TabPage.eField.A0020_0_16_ForLS;
+            this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.A0020_0_16_ForLS;
             this.field_LabelName2.Location = new System.Drawing.Point(11, 179);
             this.field_LabelName2.Name = "field_LabelName2";
             this.field_LabelName2.Size = new System.Drawing.Size(144, 12);
@@ -286,7 +286,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown2
             // 
-            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.TabPage.eField.A0086_0_16_ForLS;
+            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.eField.A0086_0_16_ForLS;
             this.field_NumericUpDown2.Location = new System.Drawing.Point(174, 395);
             this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown2.Name = "field_NumericUpDown2";
@@ -297,7 +297,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName3
             // 
             this.field_LabelName3.AutoSize = true;
-            this.field_LabelName3.Field = Beltevio.CLCtrl2.TabPage.eField.A0086_0_16_ForLS;
+            this.field_LabelName3.Field = Beltevio.CLCtrl2.eField.A0086_0_16_ForLS;
             this.field_LabelName3.Location = new System.Drawing.Point(7, 397);
             this.field_LabelName3.Name = "field_LabelName3";
             this.field_LabelName3.Size = new System.Drawing.Size(123, 12);
@@ -307,7 +307,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar1
             // 
             this.field_TrackBar1.AutoSize = false;
-            this.field_TrackBar1.Field = Beltevio.CLCtrl2.TabPage.eField.A0020_0_16_ForLS;
+            this.field_TrackBar1.Field = Beltevio.CLCtrl2.eField.A0020_0_16_ForLS;
             this.field_TrackBar1.Location = new System.Drawing.Point(222, 202);
             this.field_TrackBar1.Maximum = 1;
             this.field_TrackBar1.MoveNextCtrlByEnterKey = true;
@@ -319,7 +319,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName11
             // 
             this.field_LabelName11.AutoSize = true;
-            this.field_LabelName11.Field = Beltevio.CLCtrl2.TabPage.eField.A00A7_0_08_ForLS;
+            this.field_LabelName11.Field = Beltevio.CLCtrl2.eField.A00A7_0_08_ForLS;
             this.field_LabelName11.Location = new System.Drawing.Point(11, 357);
             this.field_LabelName11.Name = "field_LabelName11";
             this.field_LabelName11.Size = new System.Drawing.Size(74, 12);
@@ -328,7 +328,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown20
             // 
-            this.field_NumericUpDown20.Field = Beltevio.CLCtrl2.TabPage.eField.A0031_0_08_ForLS;
+            this.field_NumericUpDown20.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForLS;
             this.field_NumericUpDown20.Location = new System.Drawing.Point(222, 277);
             this.field_NumericUpDown20.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown20.Name = "field_NumericUpDown20";
@@ -350,7 +350,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo4
             // 
-            this.field_DispInfo4.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.FFC_status;
+            this.field_DispInfo4.DispInfo = Beltevio.CLCtrl2.eDispInfo.FFC_status;
             this.field_DispInfo4.Location = new System.Drawing.Point(102, 141);
             this.field_DispInfo4.Name = "field_DispInfo4";
             this.field_DispInfo4.ReadOnly = true;
@@ -372,7 +372,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_Button6
             // 
-            this.field_Button6.Field = Beltevio.CLCtrl2.TabPage.eField.A00B7_0_08_ForLS;
+            this.field_Button6.Field = Beltevio.CLCtrl2.eField.A00B7_0_08_ForLS;
             this.field_Button6.Location = new System.Drawing.Point(39, 139);
             this.field_Button6.Name = "field_Button6";
             this.field_Button6.Size = new System.Drawing.Size(57, 23);
@@ -383,7 +383,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName46
             // 
             this.field_LabelName46.AutoSize = true;
-            this.field_LabelName46.Field = Beltevio.CLCtrl2.TabPage.eField.A0034_0_01_ForLS;
+            this.field_LabelName46.Field = Beltevio.CLCtrl2.eField.A0034_0_01_ForLS;
             this.field_LabelName46.Location = new System.Drawing.Point(11, 305);
             this.field_LabelName46.Name = "field_LabelName46";
             this.field_LabelName46.Size = new System.Drawing.Size(121, 12);
@@ -393,7 +393,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar2
             // 
             this.field_TrackBar2.AutoSize = false;
-            this.field_TrackBar2.Field = Beltevio.CLCtrl2.TabPage.eField.A0086_0_16_ForLS;
+            this.field_TrackBar2.Field = Beltevio.CLCtrl2.eField.A0086_0_16_ForLS;
             this.field_TrackBar2.Location = new System.Drawing.Point(281, 395);
             this.field_TrackBar2.Maximum = 1;
             this.field_TrackBar2.MoveNextCtrlByEnterKey = true;
@@ -404,7 +404,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown3
             // 
-            this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.TabPage.eField.A0084_0_16_ForLS;
+            this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.eField.A0084_0_16_ForLS;
             this.field_NumericUpDown3.Location = new System.Drawing.Point(217, 420);
             this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown3.Name = "field_NumericUpDown3";
@@ -415,7 +415,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName4
             // 
             this.field_LabelName4.AutoSize = true;
-            this.field_LabelName4.Field = Beltevio.CLCtrl2.TabPage.eField.A0084_0_16_ForLS;
+            this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.A0084_0_16_ForLS;
             this.field_LabelName4.Location = new System.Drawing.Point(7, 422);
             this.field_LabelName4.Name = "field_LabelName4";
             this.field_LabelName4.Size = new System.Drawing.Size(105, 12);
@@ -425,7 +425,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName32
             // 
             this.field_LabelName32.AutoSize = true;
-            this.field_LabelName32.Field = Beltevio.CLCtrl2.TabPage.eField.A0031_0_08_ForLS;
+            this.field_LabelName32.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForLS;
             this.field_LabelName32.Location = new System.Drawing.Point(11, 279);
             this.field_LabelName32.Name = "field_LabelName32";
             this.field_LabelName32.Size = new System.Drawing.Size(93, 12);
@@ -436,7 +436,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox9.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox9.Field = Beltevio.CLCtrl2.TabPage.eField.A0012_0_02_ForLS;
+            this.field_ComboBox9.Field = Beltevio.CLCtrl2.eField.A0012_0_02_ForLS;
             this.field_ComboBox9.FormattingEnabled = true;
             this.field_ComboBox9.Location = new System.Drawing.Point(222, 151);
             this.field_ComboBox9.Maximum = 0;
@@ -449,7 +449,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar3
             // 
             this.field_TrackBar3.AutoSize = false;
-            this.field_TrackBar3.Field = Beltevio.CLCtrl2.TabPage.eField.A0084_0_16_ForLS;
+            this.field_TrackBar3.Field = Beltevio.CLCtrl2.eField.A0084_0_16_ForLS;
             this.field_TrackBar3.Location = new System.Drawing.Point(281, 420);
             this.field_TrackBar3.Maximum = 1;
             this.field_TrackBar3.MoveNextCtrlByEnterKey = true;
@@ -461,7 +461,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName27
             // 
             this.field_LabelName27.AutoSize = true;
-            this.field_LabelName27.Field = Beltevio.CLCtrl2.TabPage.eField.A008C_0_08_ForLS;
+            this.field_LabelName27.Field = Beltevio.CLCtrl2.eField.A008C_0_08_ForLS;
             this.field_LabelName27.Location = new System.Drawing.Point(7, 296);
             this.field_LabelName27.Name = "field_LabelName27";
             this.field_LabelName27.Size = new System.Drawing.Size(168, 12);
@@ -471,7 +471,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName23
             // 
             this.field_LabelName23.AutoSize = true;
-            this.field_LabelName23.Field = Beltevio.CLCtrl2.TabPage.eField.A0083_0_01_ForLS;
+            this.field_LabelName23.Field = Beltevio.CLCtrl2.eField.A0083_0_01_ForLS;
             this.field_LabelName23.Location = new System.Drawing.Point(7, 245);
             this.field_LabelName23.Name = "field_LabelName23";
             this.field_LabelName23.Size = new System.Drawing.Size(184, 12);
@@ -482,7 +482,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox16.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox16.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox16.Field = Beltevio.CLCtrl2.TabPage.eField.A0034_0_01_ForLS;
+            this.field_ComboBox16.Field = Beltevio.CLCtrl2.eField.A0034_0_01_ForLS;
             this.field_ComboBox16.FormattingEnabled = true;
             this.field_ComboBox16.Location = new System.Drawing.Point(222, 302);
             this.field_ComboBox16.Maximum = 0;
@@ -496,7 +496,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox8.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox8.Field = Beltevio.CLCtrl2.TabPage.eField.A0010_0_02_ForLS;
+            this.field_ComboBox8.Field = Beltevio.CLCtrl2.eField.A0010_0_02_ForLS;
             this.field_ComboBox8.FormattingEnabled = true;
             this.field_ComboBox8.Location = new System.Drawing.Point(222, 125);
             this.field_ComboBox8.Maximum = 0;
@@ -509,7 +509,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName22
             // 
             this.field_LabelName22.AutoSize = true;
-            this.field_LabelName22.Field = Beltevio.CLCtrl2.TabPage.eField.A0082_0_02_ForLS;
+            this.field_LabelName22.Field = Beltevio.CLCtrl2.eField.A0082_0_02_ForLS;
             this.field_LabelName22.Location = new System.Drawing.Point(7, 219);
             this.field_LabelName22.Name = "field_LabelName22";
             this.field_LabelName22.Size = new System.Drawing.Size(254, 12);
@@ -519,7 +519,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName6
             // 
             this.field_LabelName6.AutoSize = true;
-            this.field_LabelName6.Field = Beltevio.CLCtrl2.TabPage.eField.A0078_0_08_ForLS;
+            this.field_LabelName6.Field = Beltevio.CLCtrl2.eField.A0078_0_08_ForLS;
             this.field_LabelName6.Location = new System.Drawing.Point(11, 331);
             this.field_LabelName6.Name = "field_LabelName6";
             this.field_LabelName6.Size = new System.Drawing.Size(96, 12);
@@ -529,7 +529,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName21
             // 
             this.field_LabelName21.AutoSize = true;
-            this.field_LabelName21.Field = Beltevio.CLCtrl2.TabPage.eField.A0081_0_08_ForLS;
+            this.field_LabelName21.Field = Beltevio.CLCtrl2.eField.A0081_0_08_ForLS;
             this.field_LabelName21.Location = new System.Drawing.Point(7, 24);
             this.field_LabelName21.Name = "field_LabelName21";
             this.field_LabelName21.Size = new System.Drawing.Size(86, 12);
@@ -540,7 +540,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox7.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox7.Field = Beltevio.CLCtrl2.TabPage.eField.A0011_0_02_ForLS;
+            this.field_ComboBox7.Field = Beltevio.CLCtrl2.eField.A0011_0_02_ForLS;
             this.field_ComboBox7.FormattingEnabled = true;
             this.field_ComboBox7.Location = new System.Drawing.Point(222, 99);
             this.field_ComboBox7.Maximum = 0;
@@ -552,7 +552,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_Button5
             // 
-            this.field_Button5.Field = Beltevio.CLCtrl2.TabPage.eField.A00E1_7_01_ForLS;
+            this.field_Button5.Field = Beltevio.CLCtrl2.eField.A00E1_7_01_ForLS;
             this.field_Button5.Location = new System.Drawing.Point(554, 143);
             this.field_Button5.Name = "field_Button5";
             this.field_Button5.Size = new System.Drawing.Size(58, 23);
@@ -564,7 +564,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox5.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox5.Field = Beltevio.CLCtrl2.TabPage.eField.A008C_0_08_ForLS;
+            this.field_ComboBox5.Field = Beltevio.CLCtrl2.eField.A008C_0_08_ForLS;
             this.field_ComboBox5.FormattingEnabled = true;
             this.field_ComboBox5.Location = new System.Drawing.Point(217, 293);
             this.field_ComboBox5.Maximum = 0;
@@ -578,7 +578,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox6.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox6.Field = Beltevio.CLCtrl2.TabPage.eField.A00EE_0_08_ForLSAwaibaC4K;
+            this.field_ComboBox6.Field = Beltevio.CLCtrl2.eField.A00EE_0_08_ForLSAwaibaC4K;
             this.field_ComboBox6.FormattingEnabled = true;
             this.field_ComboBox6.Location = new System.Drawing.Point(13, 73);
             this.field_ComboBox6.Maximum = 0;
@@ -592,7 +592,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox4.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox4.Field = Beltevio.CLCtrl2.TabPage.eField.A0083_0_01_ForLS;
+            this.field_ComboBox4.Field = Beltevio.CLCtrl2.eField.A0083_0_01_ForLS;
             this.field_ComboBox4.FormattingEnabled = true;
             this.field_ComboBox4.Location = new System.Drawing.Point(217, 242);
             this.field_ComboBox4.Maximum = 0;
@@ -606,7 +606,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox3.Field = Beltevio.CLCtrl2.TabPage.eField.A0082_0_02_ForLS;
+            this.field_ComboBox3.Field = Beltevio.CLCtrl2.eField.A0082_0_02_ForLS;
             this.field_ComboBox3.FormattingEnabled = true;
             this.field_ComboBox3.Location = new System.Drawing.Point(336, 216);
             this.field_ComboBox3.Maximum = 0;
@@ -619,7 +619,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName30
             // 
             this.field_LabelName30.AutoSize = true;
-            this.field_LabelName30.Field = Beltevio.CLCtrl2.TabPage.eField.A00EE_0_08_ForLSAwaibaC4K;
+            this.field_LabelName30.Field = Beltevio.CLCtrl2.eField.A00EE_0_08_ForLSAwaibaC4K;
             this.field_LabelName30.Location = new System.Drawing.Point(11, 51);
             this.field_LabelName30.Name = "field_LabelName30";
             this.field_LabelName30.Size = new System.Drawing.Size(151, 12);
@@ -630,7 +630,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox1.Field = Beltevio.CLCtrl2.TabPage.eField.A0081_0_08_ForLS;
+            this.field_ComboBox1.Field = Beltevio.CLCtrl2.eField.A0081_0_08_ForLS;
             this.field_ComboBox1.FormattingEnabled = true;
             this.field_ComboBox1.Location = new System.Drawing.Point(217, 21);
             this.field_ComboBox1.Maximum = 0;
@@ -642,7 +642,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_Button3
             // 
-            this.field_Button3.Field = Beltevio.CLCtrl2.TabPage.eField.A00E1_4_01_ForLS;
+            this.field_Button3.Field = Beltevio.CLCtrl2.eField.A00E1_4_01_ForLS;
             this.field_Button3.Location = new System.Drawing.Point(217, 368);
             this.field_Button3.Name = "field_Button3";
             this.field_Button3.Size = new System.Drawing.Size(98, 23);
@@ -653,7 +653,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName35
             // 
             this.field_LabelName35.AutoSize = true;
-            this.field_LabelName35.Field = Beltevio.CLCtrl2.TabPage.eField.A0012_0_02_ForLS;
+            this.field_LabelName35.Field = Beltevio.CLCtrl2.eField.A0012_0_02_ForLS;
             this.field_LabelName35.Location = new System.Drawing.Point(11, 154);
             this.field_LabelName35.Name = "field_LabelName35";
             this.field_LabelName35.Size = new System.Drawing.Size(143, 12);
@@ -663,7 +663,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName31
             // 
             this.field_LabelName31.AutoSize = true;
-            this.field_LabelName31.Field = Beltevio.CLCtrl2.TabPage.eField.A0011_0_02_ForLS;
+            this.field_LabelName31.Field = Beltevio.CLCtrl2.eField.A0011_0_02_ForLS;
             this.field_LabelName31.Location = new System.Drawing.Point(11, 102);
             this.field_LabelName31.Name = "field_LabelName31";
             this.field_LabelName31.Size = new System.Drawing.Size(164, 12);
@@ -673,7 +673,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName17
             // 
             this.field_LabelName17.AutoSize = true;
-            this.field_LabelName17.Field = Beltevio.CLCtrl2.TabPage.eField.A00E1_7_01_ForLS;
+            this.field_LabelName17.Field = Beltevio.CLCtrl2.eField.A00E1_7_01_ForLS;
             this.field_LabelName17.Location = new System.Drawing.Point(341, 148);
             this.field_LabelName17.Name = "field_LabelName17";
             this.field_LabelName17.Size = new System.Drawing.Size(195, 12);
@@ -683,7 +683,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName15
             // 
             this.field_LabelName15.AutoSize = true;
-            this.field_LabelName15.Field = Beltevio.CLCtrl2.TabPage.eField.A00E1_4_01_ForLS;
+            this.field_LabelName15.Field = Beltevio.CLCtrl2.eField.A00E1_4_01_ForLS;
             this.field_LabelName15.Location = new System.Drawing.Point(7, 373);
             this.field_LabelName15.Name = "field_LabelName15";
             this.field_LabelName15.Size = new System.Drawing.Size(85, 12);
@@ -693,7 +693,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar5
             // 
             this.field_TrackBar5.AutoSize = false;
-            this.field_TrackBar5.Field = Beltevio.CLCtrl2.TabPage.eField.A0031_0_08_ForLS;
+            this.field_TrackBar5.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForLS;
             this.field_TrackBar5.Location = new System.Drawing.Point(292, 277);
             this.field_TrackBar5.Maximum = 1;
             this.field_TrackBar5.MoveNextCtrlByEnterKey = true;
@@ -745,7 +745,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName26
             // 
             this.field_LabelName26.AutoSize = true;
-            this.field_LabelName26.Field = Beltevio.CLCtrl2.TabPage.eField.A0014_0_02_For232;
+            this.field_LabelName26.Field = Beltevio.CLCtrl2.eField.A0014_0_02_For232;
             this.field_LabelName26.Location = new System.Drawing.Point(220, 24);
             this.field_LabelName26.Name = "field_LabelName26";
             this.field_LabelName26.Size = new System.Drawing.Size(222, 12);
@@ -756,7 +756,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox10.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox10.Field = Beltevio.CLCtrl2.TabPage.eField.A0014_0_02_For232;
+            this.field_ComboBox10.Field = Beltevio.CLCtrl2.eField.A0014_0_02_For232;
             this.field_ComboBox10.FormattingEnabled = true;
             this.field_ComboBox10.Location = new System.Drawing.Point(471, 21);
             this.field_ComboBox10.Maximum = 0;
@@ -768,7 +768,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown12
             // 
-            this.field_NumericUpDown12.Field = Beltevio.CLCtrl2.TabPage.eField.A00CE_0_16_ForLS;
+            this.field_NumericUpDown12.Field = Beltevio.CLCtrl2.eField.A00CE_0_16_ForLS;
             this.field_NumericUpDown12.Location = new System.Drawing.Point(222, 379);
             this.field_NumericUpDown12.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown12.Name = "field_NumericUpDown12";
@@ -779,7 +779,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName24
             // 
             this.field_LabelName24.AutoSize = true;
-            this.field_LabelName24.Field = Beltevio.CLCtrl2.TabPage.eField.A00CE_0_16_ForLS;
+            this.field_LabelName24.Field = Beltevio.CLCtrl2.eField.A00CE_0_16_ForLS;
             this.field_LabelName24.Location = new System.Drawing.Point(6, 381);
             this.field_LabelName24.Name = "field_LabelName24";
             this.field_LabelName24.Size = new System.Drawing.Size(209, 12);
@@ -789,7 +789,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar11
             // 
             this.field_TrackBar11.AutoSize = false;
-            this.field_TrackBar11.Field = Beltevio.CLCtrl2.TabPage.eField.A00CE_0_16_ForLS;
+            this.field_TrackBar11.Field = Beltevio.CLCtrl2.eField.A00CE_0_16_ForLS;
             this.field_TrackBar11.Location = new System.Drawing.Point(286, 379);
             this.field_TrackBar11.Maximum = 1;
             this.field_TrackBar11.MoveNextCtrlByEnterKey = true;
@@ -801,7 +801,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_CheckBox1
             // 
             this.field_CheckBox1.AutoSize = true;
-            this.field_CheckBox1.Field = Beltevio.CLCtrl2.TabPage.eField.A00CB_0_02_ForLS;
+            this.field_CheckBox1.Field = Beltevio.CLCtrl2.eField.A00CB_0_02_ForLS;
             this.field_CheckBox1.Location = new System.Drawing.Point(13, 23);
             this.field_CheckBox1.Name = "field_CheckBox1";
             this.field_CheckBox1.Size = new System.Drawing.Size(139, 16);
@@ -830,7 +830,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName33
             // 
             this.field_LabelName33.AutoSize = true;
-            this.field_LabelName33.Field = Beltevio.CLCtrl2.TabPage.eField.A0010_0_02_ForLS;
+            this.field_LabelName33.Field = Beltevio.CLCtrl2.eField.A0010_0_02_ForLS;
             this.field_LabelName33.Location = new System.Drawing.Point(11, 128);
             this.field_LabelName33.Name = "field_LabelName33";
             this.field_LabelName33.Size = new System.Drawing.Size(131, 12);
@@ -841,7 +841,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox2.Field = Beltevio.CLCtrl2.TabPage.eField.A0078_0_08_ForLS;
+            this.field_ComboBox2.Field = Beltevio.CLCtrl2.eField.A0078_0_08_ForLS;
             this.field_ComboBox2.FormattingEnabled = true;
             this.field_ComboBox2.Location = new System.Drawing.Point(222, 328);
             this.field_ComboBox2.Maximum = 0;
@@ -853,7 +853,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo2
             // 
-            this.field_DispInfo2.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.AOI_width;
+            this.field_DispInfo2.DispInfo = Beltevio.CLCtrl2.eDispInfo.AOI_width;
             this.field_DispInfo2.Location = new System.Drawing.Point(217, 43);
             this.field_DispInfo2.Name = "field_DispInfo2";
             this.field_DispInfo2.ReadOnly = true;
@@ -863,7 +863,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown4
             // 
-            this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.TabPage.eField.A00C0_0_16_ForLS;
+            this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.eField.A00C0_0_16_ForLS;
             this.field_NumericUpDown4.Location = new System.Drawing.Point(217, 18);
             this.field_NumericUpDown4.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown4.Name = "field_NumericUpDown4";
@@ -873,7 +873,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo3
             // 
-            this.field_DispInfo3.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.AOI_start;
+            this.field_DispInfo3.DispInfo = Beltevio.CLCtrl2.eDispInfo.AOI_start;
             this.field_DispInfo3.Location = new System.Drawing.Point(217, 93);
             this.field_DispInfo3.Name = "field_DispInfo3";
             this.field_DispInfo3.ReadOnly = true;
@@ -930,7 +930,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_Button13
             // 
-            this.field_Button13.Field = Beltevio.CLCtrl2.TabPage.eField.A00E0_4_01_ForLS;
+            this.field_Button13.Field = Beltevio.CLCtrl2.eField.A00E0_4_01_ForLS;
             this.field_Button13.Location = new System.Drawing.Point(554, 85);
             this.field_Button13.Name = "field_Button13";
             this.field_Button13.Size = new System.Drawing.Size(57, 23);
@@ -941,7 +941,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName60
             // 
             this.field_LabelName60.AutoSize = true;
-            this.field_LabelName60.Field = Beltevio.CLCtrl2.TabPage.eField.A00E0_4_01_ForLS;
+            this.field_LabelName60.Field = Beltevio.CLCtrl2.eField.A00E0_4_01_ForLS;
             this.field_LabelName60.Location = new System.Drawing.Point(341, 90);
             this.field_LabelName60.Name = "field_LabelName60";
             this.field_LabelName60.Size = new System.Drawing.Size(146, 12);
@@ -950,7 +950,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_Button4
             // 
-            this.field_Button4.Field = Beltevio.CLCtrl2.TabPage.eField.A00E1_6_01_ForLS;
+            this.field_Button4.Field = Beltevio.CLCtrl2.eField.A00E1_6_01_ForLS;
             this.field_Button4.Location = new System.Drawing.Point(554, 114);
             this.field_Button4.Name = "field_Button4";
             this.field_Button4.Size = new System.Drawing.Size(58, 23);
@@ -961,7 +961,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName16
             // 
             this.field_LabelName16.AutoSize = true;
-            this.field_LabelName16.Field = Beltevio.CLCtrl2.TabPage.eField.A00E1_6_01_ForLS;
+            this.field_LabelName16.Field = Beltevio.CLCtrl2.eField.A00E1_6_01_ForLS;
             this.field_LabelName16.Location = new System.Drawing.Point(341, 119);
             this.field_LabelName16.Name = "field_LabelName16";
             this.field_LabelName16.Size = new System.Drawing.Size(198, 12);
@@ -970,7 +970,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_Button2
             // 
-            this.field_Button2.Field = Beltevio.CLCtrl2.TabPage.eField.A00E1_3_01_ForLS;
+            this.field_Button2.Field = Beltevio.CLCtrl2.eField.A00E1_3_01_ForLS;
             this.field_Button2.Location = new System.Drawing.Point(554, 172);
             this.field_Button2.Name = "field_Button2";
             this.field_Button2.Size = new System.Drawing.Size(58, 23);
@@ -981,7 +981,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName14
             // 
             this.field_LabelName14.AutoSize = true;
-            this.field_LabelName14.Field = Beltevio.CLCtrl2.TabPage.eField.A00E1_3_01_ForLS;
+            this.field_LabelName14.Field = Beltevio.CLCtrl2.eField.A00E1_3_01_ForLS;
             this.field_LabelName14.Location = new System.Drawing.Point(341, 177);
             this.field_LabelName14.Name = "field_LabelName14";
             this.field_LabelName14.Size = new System.Drawing.Size(210, 12);
@@ -990,7 +990,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_button1
             // 
-            this.field_button1.Field = Beltevio.CLCtrl2.TabPage.eField.A00E1_1_01_ForLS;
+            this.field_button1.Field = Beltevio.CLCtrl2.eField.A00E1_1_01_ForLS;
             this.field_button1.Location = new System.Drawing.Point(554, 56);
             this.field_button1.Name = "field_button1";
             this.field_button1.Size = new System.Drawing.Size(57, 23);
@@ -1001,7 +1001,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName1
             // 
             this.field_LabelName1.AutoSize = true;
-            this.field_LabelName1.Field = Beltevio.CLCtrl2.TabPage.eField.A00E1_1_01_ForLS;
+            this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A00E1_1_01_ForLS;
             this.field_LabelName1.Location = new System.Drawing.Point(341, 61);
             this.field_LabelName1.Name = "field_LabelName1";
             this.field_LabelName1.Size = new System.Drawing.Size(137, 12);
@@ -1010,7 +1010,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown17
             // 
-            this.field_NumericUpDown17.Field = Beltevio.CLCtrl2.TabPage.eField.A0088_0_08_ForLS;
+            this.field_NumericUpDown17.Field = Beltevio.CLCtrl2.eField.A0088_0_08_ForLS;
             this.field_NumericUpDown17.Location = new System.Drawing.Point(217, 59);
             this.field_NumericUpDown17.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown17.Name = "field_NumericUpDown17";
@@ -1021,7 +1021,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName28
             // 
             this.field_LabelName28.AutoSize = true;
-            this.field_LabelName28.Field = Beltevio.CLCtrl2.TabPage.eField.A0088_0_08_ForLS;
+            this.field_LabelName28.Field = Beltevio.CLCtrl2.eField.A0088_0_08_ForLS;
             this.field_LabelName28.Location = new System.Drawing.Point(7, 61);
             this.field_LabelName28.Name = "field_LabelName28";
             this.field_LabelName28.Size = new System.Drawing.Size(151, 12);
@@ -1030,7 +1030,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown13
             // 
-            this.field_NumericUpDown13.Field = Beltevio.CLCtrl2.TabPage.eField.A008A_0_08_ForLS;
+            this.field_NumericUpDown13.Field = Beltevio.CLCtrl2.eField.A008A_0_08_ForLS;
             this.field_NumericUpDown13.Location = new System.Drawing.Point(217, 84);
             this.field_NumericUpDown13.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown13.Name = "field_NumericUpDown13";
@@ -1041,7 +1041,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName20
             // 
             this.field_LabelName20.AutoSize = true;
-            this.field_LabelName20.Field = Beltevio.CLCtrl2.TabPage.eField.A008A_0_08_ForLS;
+            this.field_LabelName20.Field = Beltevio.CLCtrl2.eField.A008A_0_08_ForLS;
             this.field_LabelName20.Location = new System.Drawing.Point(7, 86);
             this.field_LabelName20.Name = "field_LabelName20";
             this.field_LabelName20.Size = new System.Drawing.Size(162, 12);
@@ -1050,7 +1050,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown7
             // 
-            this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.TabPage.eField.A008D_0_08_ForLS;
+            this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.eField.A008D_0_08_ForLS;
             this.field_NumericUpDown7.Location = new System.Drawing.Point(217, 323);
             this.field_NumericUpDown7.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown7.Name = "field_NumericUpDown7";
@@ -1061,7 +1061,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName8
             // 
             this.field_LabelName8.AutoSize = true;
-            this.field_LabelName8.Field = Beltevio.CLCtrl2.TabPage.eField.A008D_0_08_ForLS;
+            this.field_LabelName8.Field = Beltevio.CLCtrl2.eField.A008D_0_08_ForLS;
             this.field_LabelName8.Location = new System.Drawing.Point(7, 325);
             this.field_LabelName8.Name = "field_LabelName8";
             this.field_LabelName8.Size = new System.Drawing.Size(105, 12);
@@ -1071,7 +1071,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName7
             // 
             this.field_LabelName7.AutoSize = true;
-            this.field_LabelName7.Field = Beltevio.CLCtrl2.TabPage.eField.A00C0_0_16_ForLS;
+            this.field_LabelName7.Field = Beltevio.CLCtrl2.eField.A00C0_0_16_ForLS;
             this.field_LabelName7.Location = new System.Drawing.Point(7, 20);
             this.field_LabelName7.Name = "field_LabelName7";
             this.field_LabelName7.Size = new System.Drawing.Size(156, 12);
@@ -1098,7 +1098,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar6
             // 
             this.field_TrackBar6.AutoSize = false;
-            this.field_TrackBar6.Field = Beltevio.CLCtrl2.TabPage.eField.A00B0_0_16_ForLS;
+            this.field_TrackBar6.Field = Beltevio.CLCtrl2.eField.A00B0_0_16_ForLS;
             this.field_TrackBar6.Location = new System.Drawing.Point(281, 68);
             this.field_TrackBar6.Maximum = 1;
             this.field_TrackBar6.MoveNextCtrlByEnterKey = true;
@@ -1110,7 +1110,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar4
             // 
             this.field_TrackBar4.AutoSize = false;
-            this.field_TrackBar4.Field = Beltevio.CLCtrl2.TabPage.eField.A00C0_0_16_ForLS;
+            this.field_TrackBar4.Field = Beltevio.CLCtrl2.eField.A00C0_0_16_ForLS;
             this.field_TrackBar4.Location = new System.Drawing.Point(281, 18);
             this.field_TrackBar4.Maximum = 1;
             this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
@@ -1122,7 +1122,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName9
             // 
             this.field_LabelName9.AutoSize = true;
-            this.field_LabelName9.Field = Beltevio.CLCtrl2.TabPage.eField.A00B0_0_16_ForLS;
+            this.field_LabelName9.Field = Beltevio.CLCtrl2.eField.A00B0_0_16_ForLS;
             this.field_LabelName9.Location = new System.Drawing.Point(7, 70);
             this.field_LabelName9.Name = "field_LabelName9";
             this.field_LabelName9.Size = new System.Drawing.Size(141, 12);
@@ -1131,7 +1131,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown6
             // 
-            this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.TabPage.eField.A00B0_0_16_ForLS;
+            this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.eField.A00B0_0_16_ForLS;
             this.field_NumericUpDown6.Location = new System.Drawing.Point(217, 68);
             this.field_NumericUpDown6.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown6.Name = "field_NumericUpDown6";
@@ -1165,7 +1165,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName49
             // 
             this.field_LabelName49.AutoSize = true;
-            this.field_LabelName49.Field = Beltevio.CLCtrl2.TabPage.eField.A0030_0_08_ForLS;
+            this.field_LabelName49.Field = Beltevio.CLCtrl2.eField.A0030_0_08_ForLS;
             this.field_LabelName49.Location = new System.Drawing.Point(7, 135);
             this.field_LabelName49.Name = "field_LabelName49";
             this.field_LabelName49.Size = new System.Drawing.Size(116, 12);
@@ -1174,7 +1174,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown18
             // 
-            this.field_NumericUpDown18.Field = Beltevio.CLCtrl2.TabPage.eField.A003B_0_08_ForLS;
+            this.field_NumericUpDown18.Field = Beltevio.CLCtrl2.eField.A003B_0_08_ForLS;
             this.field_NumericUpDown18.Location = new System.Drawing.Point(217, 100);
             this.field_NumericUpDown18.Maximum = new decimal(new int[] {
             255,
@@ -1189,7 +1189,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown9
             // 
-            this.field_NumericUpDown9.Field = Beltevio.CLCtrl2.TabPage.eField.A003D_0_08_ForLS;
+            this.field_NumericUpDown9.Field = Beltevio.CLCtrl2.eField.A003D_0_08_ForLS;
             this.field_NumericUpDown9.Location = new System.Drawing.Point(217, 75);
             this.field_NumericUpDown9.Maximum = new decimal(new int[] {
             255,
@@ -1204,7 +1204,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown10
             // 
-            this.field_NumericUpDown10.Field = Beltevio.CLCtrl2.TabPage.eField.A003C_0_08_ForLS;
+            this.field_NumericUpDown10.Field = Beltevio.CLCtrl2.eField.A003C_0_08_ForLS;
             this.field_NumericUpDown10.Location = new System.Drawing.Point(217, 50);
             this.field_NumericUpDown10.Maximum = new decimal(new int[] {
             255,
@@ -1220,7 +1220,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName29
             // 
             this.field_LabelName29.AutoSize = true;
-            this.field_LabelName29.Field = Beltevio.CLCtrl2.TabPage.eField.A003B_0_08_ForLS;
+            this.field_LabelName29.Field = Beltevio.CLCtrl2.eField.A003B_0_08_ForLS;
             this.field_LabelName29.Location = new System.Drawing.Point(7, 102);
             this.field_LabelName29.Name = "field_LabelName29";
             this.field_LabelName29.Size = new System.Drawing.Size(58, 12);
@@ -1230,7 +1230,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName12
             // 
             this.field_LabelName12.AutoSize = true;
-            this.field_LabelName12.Field = Beltevio.CLCtrl2.TabPage.eField.A003D_0_08_ForLS;
+            this.field_LabelName12.Field = Beltevio.CLCtrl2.eField.A003D_0_08_ForLS;
             this.field_LabelName12.Location = new System.Drawing.Point(7, 77);
             this.field_LabelName12.Name = "field_LabelName12";
             this.field_LabelName12.Size = new System.Drawing.Size(125, 12);
@@ -1239,7 +1239,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown11
             // 
-            this.field_NumericUpDown11.Field = Beltevio.CLCtrl2.TabPage.eField.A003A_0_08_ForLS;
+            this.field_NumericUpDown11.Field = Beltevio.CLCtrl2.eField.A003A_0_08_ForLS;
             this.field_NumericUpDown11.Location = new System.Drawing.Point(217, 25);
             this.field_NumericUpDown11.Maximum = new decimal(new int[] {
             255,
@@ -1256,7 +1256,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox18.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox18.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox18.Field = Beltevio.CLCtrl2.TabPage.eField.A0030_0_08_ForLS;
+            this.field_ComboBox18.Field = Beltevio.CLCtrl2.eField.A0030_0_08_ForLS;
             this.field_ComboBox18.FormattingEnabled = true;
             this.field_ComboBox18.Location = new System.Drawing.Point(217, 132);
             this.field_ComboBox18.Maximum = 0;
@@ -1269,7 +1269,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName13
             // 
             this.field_LabelName13.AutoSize = true;
-            this.field_LabelName13.Field = Beltevio.CLCtrl2.TabPage.eField.A003C_0_08_ForLS;
+            this.field_LabelName13.Field = Beltevio.CLCtrl2.eField.A003C_0_08_ForLS;
             this.field_LabelName13.Location = new System.Drawing.Point(7, 52);
             this.field_LabelName13.Name = "field_LabelName13";
             this.field_LabelName13.Size = new System.Drawing.Size(120, 12);
@@ -1279,7 +1279,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar7
             // 
             this.field_TrackBar7.AutoSize = false;
-            this.field_TrackBar7.Field = Beltevio.CLCtrl2.TabPage.eField.A003B_0_08_ForLS;
+            this.field_TrackBar7.Field = Beltevio.CLCtrl2.eField.A003B_0_08_ForLS;
             this.field_TrackBar7.Location = new System.Drawing.Point(281, 102);
             this.field_TrackBar7.Maximum = 255;
             this.field_TrackBar7.MoveNextCtrlByEnterKey = true;
@@ -1291,7 +1291,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar8
             // 
             this.field_TrackBar8.AutoSize = false;
-            this.field_TrackBar8.Field = Beltevio.CLCtrl2.TabPage.eField.A003D_0_08_ForLS;
+            this.field_TrackBar8.Field = Beltevio.CLCtrl2.eField.A003D_0_08_ForLS;
             this.field_TrackBar8.Location = new System.Drawing.Point(281, 77);
             this.field_TrackBar8.Maximum = 255;
             this.field_TrackBar8.MoveNextCtrlByEnterKey = true;
@@ -1303,7 +1303,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName18
             // 
             this.field_LabelName18.AutoSize = true;
-            this.field_LabelName18.Field = Beltevio.CLCtrl2.TabPage.eField.A003A_0_08_ForLS;
+            this.field_LabelName18.Field = Beltevio.CLCtrl2.eField.A003A_0_08_ForLS;
             this.field_LabelName18.Location = new System.Drawing.Point(7, 27);
             this.field_LabelName18.Name = "field_LabelName18";
             this.field_LabelName18.Size = new System.Drawing.Size(55, 12);
@@ -1313,7 +1313,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar9
             // 
             this.field_TrackBar9.AutoSize = false;
-            this.field_TrackBar9.Field = Beltevio.CLCtrl2.TabPage.eField.A003C_0_08_ForLS;
+            this.field_TrackBar9.Field = Beltevio.CLCtrl2.eField.A003C_0_08_ForLS;
             this.field_TrackBar9.Location = new System.Drawing.Point(281, 52);
             this.field_TrackBar9.Maximum = 255;
             this.field_TrackBar9.MoveNextCtrlByEnterKey = true;
@@ -1325,7 +1325,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar10
             // 
             this.field_TrackBar10.AutoSize = false;
-            this.field_TrackBar10.Field = Beltevio.CLCtrl2.TabPage.eField.A003A_0_08_ForLS;
+            this.field_TrackBar10.Field = Beltevio.CLCtrl2.eField.A003A_0_08_ForLS;
             this.field_TrackBar10.Location = new System.Drawing.Point(281, 27);
             this.field_TrackBar10.Maximum = 255;
             this.field_TrackBar10.MoveNextCtrlByEnterKey = true;
@@ -1346,7 +1346,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo7
             // 
-            this.field_DispInfo7.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.LS_Version;
+            this.field_DispInfo7.DispInfo = Beltevio.CLCtrl2.eDispInfo.LS_Version;
             this.field_DispInfo7.Location = new System.Drawing.Point(8, 18);
             this.field_DispInfo7.Name = "field_DispInfo7";
             this.field_DispInfo7.ReadOnly = true;
@@ -1369,7 +1369,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox11.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox11.Field = Beltevio.CLCtrl2.TabPage.eField.A00BA_0_08_ForLS;
+            this.field_ComboBox11.Field = Beltevio.CLCtrl2.eField.A00BA_0_08_ForLS;
             this.field_ComboBox11.FormattingEnabled = true;
             this.field_ComboBox11.Location = new System.Drawing.Point(217, 22);
             this.field_ComboBox11.Maximum = 0;
@@ -1382,7 +1382,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName19
             // 
             this.field_LabelName19.AutoSize = true;
-            this.field_LabelName19.Field = Beltevio.CLCtrl2.TabPage.eField.A00BA_0_08_ForLS;
+            this.field_LabelName19.Field = Beltevio.CLCtrl2.eField.A00BA_0_08_ForLS;
             this.field_LabelName19.Location = new System.Drawing.Point(7, 25);
             this.field_LabelName19.Name = "field_LabelName19";
             this.field_LabelName19.Size = new System.Drawing.Size(97, 12);
@@ -1404,7 +1404,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox12.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox12.Field = Beltevio.CLCtrl2.TabPage.eField.A00C7_0_08_ForLS_Dual;
+            this.field_ComboBox12.Field = Beltevio.CLCtrl2.eField.A00C7_0_08_ForLS_Dual;
             this.field_ComboBox12.FormattingEnabled = true;
             this.field_ComboBox12.Location = new System.Drawing.Point(217, 22);
             this.field_ComboBox12.Maximum = 0;
@@ -1417,7 +1417,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName25
             // 
             this.field_LabelName25.AutoSize = true;
-            this.field_LabelName25.Field = Beltevio.CLCtrl2.TabPage.eField.A00C7_0_08_ForLS_Dual;
+            this.field_LabelName25.Field = Beltevio.CLCtrl2.eField.A00C7_0_08_ForLS_Dual;
             this.field_LabelName25.Location = new System.Drawing.Point(7, 25);
             this.field_LabelName25.Name = "field_LabelName25";
             this.field_LabelName25.Size = new System.Drawing.Size(108, 12);

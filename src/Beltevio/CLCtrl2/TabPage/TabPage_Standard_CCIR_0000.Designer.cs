@@ -30,58 +30,58 @@ namespace Beltevio.CLCtrl2.TabPage
         /// </summary>
         private void InitializeComponent()
         {
-            this.field_ReadOnly1 = new Beltevio.CLCtrl2.TabPage.Field_ReadOnly();
-            this.field_LabelName21 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox18 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+            this.field_ReadOnly1 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_LabelName21 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox18 = new Beltevio.CLCtrl2.Field_ComboBox();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName19 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox16 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName20 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox17 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_NumericUpDown1 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
+            this.field_LabelName19 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox16 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName20 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox17 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_NumericUpDown1 = new Beltevio.CLCtrl2.Field_NumericUpDown();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.label3 = new System.Windows.Forms.Label();
-            this.field_ReadOnly3 = new Beltevio.CLCtrl2.TabPage.Field_ReadOnly();
-            this.field_DispInfo5 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-            this.field_DispInfo4 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-            this.field_DispInfo2 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-            this.field_NumericUpDown6 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName24 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar2 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown4 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName22 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar3 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_LabelName23 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_DispInfo1 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
+            this.field_ReadOnly3 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_DispInfo5 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_DispInfo4 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_DispInfo2 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_NumericUpDown6 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName24 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar2 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown4 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName22 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar3 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName23 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_DispInfo1 = new Beltevio.CLCtrl2.Field_DispInfo();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName11 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar4 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown3 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName13 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar1 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+            this.field_LabelName11 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar4 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown3 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName13 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar1 = new Beltevio.CLCtrl2.Field_TrackBar();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
-            this.field_ReadOnly10 = new Beltevio.CLCtrl2.TabPage.Field_ReadOnly();
-            this.field_ReadOnly8 = new Beltevio.CLCtrl2.TabPage.Field_ReadOnly();
-            this.field_ReadOnly5 = new Beltevio.CLCtrl2.TabPage.Field_ReadOnly();
-            this.field_ReadOnly4 = new Beltevio.CLCtrl2.TabPage.Field_ReadOnly();
-            this.field_ReadOnly2 = new Beltevio.CLCtrl2.TabPage.Field_ReadOnly();
-            this.field_DispInfo3 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-            this.field_LabelName10 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+            this.field_ReadOnly10 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly8 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly5 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly4 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_ReadOnly2 = new Beltevio.CLCtrl2.Field_ReadOnly();
+            this.field_DispInfo3 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_LabelName10 = new Beltevio.CLCtrl2.Field_LabelName();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName9 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_LabelName6 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_LabelName5 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_LabelName4 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_LabelName3 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_LabelName2 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox2 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName1 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox1 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+            this.field_LabelName9 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName6 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName5 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName4 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName3 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName2 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox2 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName1 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox1 = new Beltevio.CLCtrl2.Field_ComboBox();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown9 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName15 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar9 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+            this.field_NumericUpDown9 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName15 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar9 = new Beltevio.CLCtrl2.Field_TrackBar();
             this.groupBox2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown1)).BeginInit();
             this.groupBox3.SuspendLayout();
@@ -101,7 +101,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly1
             // 
-            this.field_ReadOnly1.Field = Beltevio.GenApiDll.eField.A0077_0_04_ForE42E43;
+            this.field_ReadOnly1.Field = Beltevio.CLCtrl2.eField.A0077_0_04_ForE42E43;
             this.field_ReadOnly1.Location = new System.Drawing.Point(226, 86);
             this.field_ReadOnly1.Name = "field_ReadOnly1";
             this.field_ReadOnly1.ReadOnly = true;
@@ -111,7 +111,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName21
             // 
             this.field_LabelName21.AutoSize = true;
-            this.field_LabelName21.Field = Beltevio.GenApiDll.eField.A0012_0_02;
+            this.field_LabelName21.Field = Beltevio.CLCtrl2.eField.A0012_0_02;
             this.field_LabelName21.Location = new System.Drawing.Point(6, 73);
             this.field_LabelName21.Name = "field_LabelName21";
             this.field_LabelName21.Size = new System.Drawing.Size(91, 12);
@@ -122,7 +122,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox18.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox18.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox18.Field = Beltevio.GenApiDll.eField.A0012_0_02;
+            this.field_ComboBox18.Field = Beltevio.CLCtrl2.eField.A0012_0_02;
             this.field_ComboBox18.FormattingEnabled = true;
             this.field_ComboBox18.Location = new System.Drawing.Point(226, 70);
             this.field_ComboBox18.Maximum = 0;
@@ -150,7 +150,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName19
             // 
             this.field_LabelName19.AutoSize = true;
-            this.field_LabelName19.Field = Beltevio.GenApiDll.eField.A0012_2_01;
+            this.field_LabelName19.Field = Beltevio.CLCtrl2.eField.A0012_2_01;
             this.field_LabelName19.Location = new System.Drawing.Point(6, 47);
             this.field_LabelName19.Name = "field_LabelName19";
             this.field_LabelName19.Size = new System.Drawing.Size(126, 12);
@@ -161,7 +161,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox16.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox16.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox16.Field = Beltevio.GenApiDll.eField.A0012_2_01;
+            this.field_ComboBox16.Field = Beltevio.CLCtrl2.eField.A0012_2_01;
             this.field_ComboBox16.FormattingEnabled = true;
             this.field_ComboBox16.Location = new System.Drawing.Point(226, 44);
             this.field_ComboBox16.Maximum = 0;
@@ -174,7 +174,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName20
             // 
             this.field_LabelName20.AutoSize = true;
-            this.field_LabelName20.Field = Beltevio.GenApiDll.eField.SyncSignalDirection;
+            this.field_LabelName20.Field = Beltevio.CLCtrl2.eField.SyncSignalDirection;
             this.field_LabelName20.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName20.Name = "field_LabelName20";
             this.field_LabelName20.Size = new System.Drawing.Size(151, 12);
@@ -185,7 +185,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox17.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox17.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox17.Field = Beltevio.GenApiDll.eField.SyncSignalDirection;
+            this.field_ComboBox17.Field = Beltevio.CLCtrl2.eField.SyncSignalDirection;
             this.field_ComboBox17.FormattingEnabled = true;
             this.field_ComboBox17.Location = new System.Drawing.Point(226, 18);
             this.field_ComboBox17.Maximum = 0;
@@ -197,7 +197,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown1
             // 
-            this.field_NumericUpDown1.Field = Beltevio.GenApiDll.eField.ElectronicShutterClock;
+            this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.eField.ElectronicShutterClock;
             this.field_NumericUpDown1.Location = new System.Drawing.Point(226, 53);
             this.field_NumericUpDown1.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown1.Name = "field_NumericUpDown1";
@@ -236,7 +236,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly3
             // 
-            this.field_ReadOnly3.Field = Beltevio.GenApiDll.eField.A0072_0_08;
+            this.field_ReadOnly3.Field = Beltevio.CLCtrl2.eField.A0072_0_08;
             this.field_ReadOnly3.Location = new System.Drawing.Point(226, 18);
             this.field_ReadOnly3.Name = "field_ReadOnly3";
             this.field_ReadOnly3.ReadOnly = true;
@@ -275,7 +275,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown6
             // 
-            this.field_NumericUpDown6.Field = Beltevio.GenApiDll.eField.A0062_0_08;
+            this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.eField.A0062_0_08;
             this.field_NumericUpDown6.Location = new System.Drawing.Point(226, 110);
             this.field_NumericUpDown6.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown6.Name = "field_NumericUpDown6";
@@ -286,7 +286,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName24
             // 
             this.field_LabelName24.AutoSize = true;
-            this.field_LabelName24.Field = Beltevio.GenApiDll.eField.A0062_0_08;
+            this.field_LabelName24.Field = Beltevio.CLCtrl2.eField.A0062_0_08;
             this.field_LabelName24.Location = new System.Drawing.Point(6, 112);
             this.field_LabelName24.Name = "field_LabelName24";
             this.field_LabelName24.Size = new System.Drawing.Size(174, 12);
@@ -296,7 +296,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar2
             // 
             this.field_TrackBar2.AutoSize = false;
-            this.field_TrackBar2.Field = Beltevio.GenApiDll.eField.A0062_0_08;
+            this.field_TrackBar2.Field = Beltevio.CLCtrl2.eField.A0062_0_08;
             this.field_TrackBar2.Location = new System.Drawing.Point(290, 110);
             this.field_TrackBar2.Maximum = 1;
             this.field_TrackBar2.MoveNextCtrlByEnterKey = true;
@@ -307,7 +307,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown4
             // 
-            this.field_NumericUpDown4.Field = Beltevio.GenApiDll.eField.A0030_0_08;
+            this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.eField.A0030_0_08;
             this.field_NumericUpDown4.Location = new System.Drawing.Point(226, 58);
             this.field_NumericUpDown4.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown4.Name = "field_NumericUpDown4";
@@ -318,7 +318,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName22
             // 
             this.field_LabelName22.AutoSize = true;
-            this.field_LabelName22.Field = Beltevio.GenApiDll.eField.A0030_0_08;
+            this.field_LabelName22.Field = Beltevio.CLCtrl2.eField.A0030_0_08;
             this.field_LabelName22.Location = new System.Drawing.Point(6, 60);
             this.field_LabelName22.Name = "field_LabelName22";
             this.field_LabelName22.Size = new System.Drawing.Size(178, 12);
@@ -328,7 +328,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar3
             // 
             this.field_TrackBar3.AutoSize = false;
-            this.field_TrackBar3.Field = Beltevio.GenApiDll.eField.A0030_0_08;
+            this.field_TrackBar3.Field = Beltevio.CLCtrl2.eField.A0030_0_08;
             this.field_TrackBar3.Location = new System.Drawing.Point(290, 58);
             this.field_TrackBar3.Maximum = 1;
             this.field_TrackBar3.MoveNextCtrlByEnterKey = true;
@@ -340,7 +340,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName23
             // 
             this.field_LabelName23.AutoSize = true;
-            this.field_LabelName23.Field = Beltevio.GenApiDll.eField.A0072_0_08;
+            this.field_LabelName23.Field = Beltevio.CLCtrl2.eField.A0072_0_08;
             this.field_LabelName23.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName23.Name = "field_LabelName23";
             this.field_LabelName23.Size = new System.Drawing.Size(98, 12);
@@ -376,7 +376,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName11
             // 
             this.field_LabelName11.AutoSize = true;
-            this.field_LabelName11.Field = Beltevio.GenApiDll.eField.ElectronicShutterClock;
+            this.field_LabelName11.Field = Beltevio.CLCtrl2.eField.ElectronicShutterClock;
             this.field_LabelName11.Location = new System.Drawing.Point(6, 55);
             this.field_LabelName11.Name = "field_LabelName11";
             this.field_LabelName11.Size = new System.Drawing.Size(177, 12);
@@ -386,7 +386,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar4
             // 
             this.field_TrackBar4.AutoSize = false;
-            this.field_TrackBar4.Field = Beltevio.GenApiDll.eField.ElectronicShutterClock;
+            this.field_TrackBar4.Field = Beltevio.CLCtrl2.eField.ElectronicShutterClock;
             this.field_TrackBar4.Location = new System.Drawing.Point(290, 53);
             this.field_TrackBar4.Maximum = 1;
             this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
@@ -397,7 +397,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown3
             // 
-            this.field_NumericUpDown3.Field = Beltevio.GenApiDll.eField.ElectronicShutterHigh;
+            this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.eField.ElectronicShutterHigh;
             this.field_NumericUpDown3.Location = new System.Drawing.Point(226, 24);
             this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown3.Name = "field_NumericUpDown3";
@@ -408,7 +408,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName13
             // 
             this.field_LabelName13.AutoSize = true;
-            this.field_LabelName13.Field = Beltevio.GenApiDll.eField.ElectronicShutterHigh;
+            this.field_LabelName13.Field = Beltevio.CLCtrl2.eField.ElectronicShutterHigh;
             this.field_LabelName13.Location = new System.Drawing.Point(6, 26);
             this.field_LabelName13.Name = "field_LabelName13";
             this.field_LabelName13.Size = new System.Drawing.Size(176, 12);
@@ -418,7 +418,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar1
             // 
             this.field_TrackBar1.AutoSize = false;
-            this.field_TrackBar1.Field = Beltevio.GenApiDll.eField.ElectronicShutterHigh;
+            this.field_TrackBar1.Field = Beltevio.CLCtrl2.eField.ElectronicShutterHigh;
             this.field_TrackBar1.Location = new System.Drawing.Point(290, 24);
             this.field_TrackBar1.Maximum = 1;
             this.field_TrackBar1.MoveNextCtrlByEnterKey = true;
@@ -445,7 +445,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly10
             // 
-            this.field_ReadOnly10.Field = Beltevio.GenApiDll.eField.A0070_0_15;
+            this.field_ReadOnly10.Field = Beltevio.CLCtrl2.eField.A0070_0_15;
             this.field_ReadOnly10.Location = new System.Drawing.Point(226, 228);
             this.field_ReadOnly10.Name = "field_ReadOnly10";
             this.field_ReadOnly10.ReadOnly = true;
@@ -454,7 +454,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly8
             // 
-            this.field_ReadOnly8.Field = Beltevio.GenApiDll.eField.A0070_7_01;
+            this.field_ReadOnly8.Field = Beltevio.CLCtrl2.eField.A0070_7_01;
             this.field_ReadOnly8.Location = new System.Drawing.Point(226, 203);
             this.field_ReadOnly8.Name = "field_ReadOnly8";
             this.field_ReadOnly8.ReadOnly = true;
@@ -463,7 +463,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly5
             // 
-            this.field_ReadOnly5.Field = Beltevio.GenApiDll.eField.A0076_1_01_ForE42E43;
+            this.field_ReadOnly5.Field = Beltevio.CLCtrl2.eField.A0076_1_01_ForE42E43;
             this.field_ReadOnly5.Location = new System.Drawing.Point(226, 165);
             this.field_ReadOnly5.Name = "field_ReadOnly5";
             this.field_ReadOnly5.ReadOnly = true;
@@ -472,7 +472,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly4
             // 
-            this.field_ReadOnly4.Field = Beltevio.GenApiDll.eField.A0076_0_01_ForE42E43;
+            this.field_ReadOnly4.Field = Beltevio.CLCtrl2.eField.A0076_0_01_ForE42E43;
             this.field_ReadOnly4.Location = new System.Drawing.Point(226, 138);
             this.field_ReadOnly4.Name = "field_ReadOnly4";
             this.field_ReadOnly4.ReadOnly = true;
@@ -481,7 +481,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly2
             // 
-            this.field_ReadOnly2.Field = Beltevio.GenApiDll.eField.A0077_7_01_ForE42E43;
+            this.field_ReadOnly2.Field = Beltevio.CLCtrl2.eField.A0077_7_01_ForE42E43;
             this.field_ReadOnly2.Location = new System.Drawing.Point(226, 112);
             this.field_ReadOnly2.Name = "field_ReadOnly2";
             this.field_ReadOnly2.ReadOnly = true;
@@ -501,7 +501,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName10
             // 
             this.field_LabelName10.AutoSize = true;
-            this.field_LabelName10.Field = Beltevio.GenApiDll.eField.A0070_0_15;
+            this.field_LabelName10.Field = Beltevio.CLCtrl2.eField.A0070_0_15;
             this.field_LabelName10.Location = new System.Drawing.Point(6, 230);
             this.field_LabelName10.Name = "field_LabelName10";
             this.field_LabelName10.Size = new System.Drawing.Size(159, 12);
@@ -539,7 +539,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName9
             // 
             this.field_LabelName9.AutoSize = true;
-            this.field_LabelName9.Field = Beltevio.GenApiDll.eField.A0070_7_01;
+            this.field_LabelName9.Field = Beltevio.CLCtrl2.eField.A0070_7_01;
             this.field_LabelName9.Location = new System.Drawing.Point(6, 205);
             this.field_LabelName9.Name = "field_LabelName9";
             this.field_LabelName9.Size = new System.Drawing.Size(155, 12);
@@ -549,7 +549,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName6
             // 
             this.field_LabelName6.AutoSize = true;
-            this.field_LabelName6.Field = Beltevio.GenApiDll.eField.A0076_1_01_ForE42E43;
+            this.field_LabelName6.Field = Beltevio.CLCtrl2.eField.A0076_1_01_ForE42E43;
             this.field_LabelName6.Location = new System.Drawing.Point(6, 164);
             this.field_LabelName6.Name = "field_LabelName6";
             this.field_LabelName6.Size = new System.Drawing.Size(186, 12);
@@ -559,7 +559,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName5
             // 
             this.field_LabelName5.AutoSize = true;
-            this.field_LabelName5.Field = Beltevio.GenApiDll.eField.A0076_0_01_ForE42E43;
+            this.field_LabelName5.Field = Beltevio.CLCtrl2.eField.A0076_0_01_ForE42E43;
             this.field_LabelName5.Location = new System.Drawing.Point(6, 138);
             this.field_LabelName5.Name = "field_LabelName5";
             this.field_LabelName5.Size = new System.Drawing.Size(211, 12);
@@ -569,7 +569,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName4
             // 
             this.field_LabelName4.AutoSize = true;
-            this.field_LabelName4.Field = Beltevio.GenApiDll.eField.A0077_7_01_ForE42E43;
+            this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.A0077_7_01_ForE42E43;
             this.field_LabelName4.Location = new System.Drawing.Point(6, 112);
             this.field_LabelName4.Name = "field_LabelName4";
             this.field_LabelName4.Size = new System.Drawing.Size(139, 12);
@@ -579,7 +579,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName3
             // 
             this.field_LabelName3.AutoSize = true;
-            this.field_LabelName3.Field = Beltevio.GenApiDll.eField.A0077_0_04_ForE42E43;
+            this.field_LabelName3.Field = Beltevio.CLCtrl2.eField.A0077_0_04_ForE42E43;
             this.field_LabelName3.Location = new System.Drawing.Point(6, 86);
             this.field_LabelName3.Name = "field_LabelName3";
             this.field_LabelName3.Size = new System.Drawing.Size(202, 12);
@@ -589,7 +589,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName2
             // 
             this.field_LabelName2.AutoSize = true;
-            this.field_LabelName2.Field = Beltevio.GenApiDll.eField.A0060_1_01;
+            this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.A0060_1_01;
             this.field_LabelName2.Location = new System.Drawing.Point(6, 47);
             this.field_LabelName2.Name = "field_LabelName2";
             this.field_LabelName2.Size = new System.Drawing.Size(180, 12);
@@ -600,7 +600,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox2.Field = Beltevio.GenApiDll.eField.A0060_1_01;
+            this.field_ComboBox2.Field = Beltevio.CLCtrl2.eField.A0060_1_01;
             this.field_ComboBox2.FormattingEnabled = true;
             this.field_ComboBox2.Location = new System.Drawing.Point(226, 44);
             this.field_ComboBox2.Maximum = 0;
@@ -613,7 +613,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName1
             // 
             this.field_LabelName1.AutoSize = true;
-            this.field_LabelName1.Field = Beltevio.GenApiDll.eField.A0060_0_01;
+            this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A0060_0_01;
             this.field_LabelName1.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName1.Name = "field_LabelName1";
             this.field_LabelName1.Size = new System.Drawing.Size(155, 12);
@@ -624,7 +624,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox1.Field = Beltevio.GenApiDll.eField.A0060_0_01;
+            this.field_ComboBox1.Field = Beltevio.CLCtrl2.eField.A0060_0_01;
             this.field_ComboBox1.FormattingEnabled = true;
             this.field_ComboBox1.Location = new System.Drawing.Point(226, 18);
             this.field_ComboBox1.Maximum = 0;
@@ -648,7 +648,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown9
             // 
-            this.field_NumericUpDown9.Field = Beltevio.GenApiDll.eField.ClampLevel;
+            this.field_NumericUpDown9.Field = Beltevio.CLCtrl2.eField.ClampLevel;
             this.field_NumericUpDown9.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown9.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown9.Name = "field_NumericUpDown9";
@@ -659,7 +659,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName15
             // 
             this.field_LabelName15.AutoSize = true;
-            this.field_LabelName15.Field = Beltevio.GenApiDll.eField.ClampLevel;
+            this.field_LabelName15.Field = Beltevio.CLCtrl2.eField.ClampLevel;
             this.field_LabelName15.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName15.Name = "field_LabelName15";
             this.field_LabelName15.Size = new System.Drawing.Size(116, 12);
@@ -669,7 +669,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar9
             // 
             this.field_TrackBar9.AutoSize = false;
-            this.field_TrackBar9.Field = Beltevio.GenApiDll.eField.ClampLevel;
+            this.field_TrackBar9.Field = Beltevio.CLCtrl2.eField.ClampLevel;
             this.field_TrackBar9.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar9.Maximum = 1;
             this.field_TrackBar9.MoveNextCtrlByEnterKey = true;

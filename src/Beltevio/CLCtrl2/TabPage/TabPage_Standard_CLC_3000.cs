@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing;
 using Beltevio.CLCtrl2.TabPage;
-using Beltevio.LibACS;
 
 namespace Beltevio.CLCtrl2.TabPage
 {
@@ -133,84 +132,84 @@ namespace Beltevio.CLCtrl2.TabPage
         /// </summary>
         private void InitializeComponent()
         {
-            this.field_DispInfo1 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-            this.field_NumericUpDown2 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_TrackBar4 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_LabelName11 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_LabelName5 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown1 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName4 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+            this.field_DispInfo1 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_NumericUpDown2 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar4 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName11 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName5 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown1 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName4 = new Beltevio.CLCtrl2.Field_LabelName();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName22 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox14 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName21 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox13 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_NumericUpDown8 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName20 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar7 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_LabelName19 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox12 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName17 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox10 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName18 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox11 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName10 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox8 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName9 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox7 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName3 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox6 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName2 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox5 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName8 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox4 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName7 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox3 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName6 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox2 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+            this.field_LabelName22 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox14 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName21 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox13 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_NumericUpDown8 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName20 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar7 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName19 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox12 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName17 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox10 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName18 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox11 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName10 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox8 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName9 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox7 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName3 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox6 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName2 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox5 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName8 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox4 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName7 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox3 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName6 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox2 = new Beltevio.CLCtrl2.Field_ComboBox();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.field_ComboBox1 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName1 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar1 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_LabelName23 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown3 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
+            this.field_ComboBox1 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName1 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar1 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName23 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown3 = new Beltevio.CLCtrl2.Field_NumericUpDown();
             this.groupBox8 = new System.Windows.Forms.GroupBox();
-            this.field_TrackBar8 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_ComboBox15 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_TrackBar3 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+            this.field_TrackBar8 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_ComboBox15 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_TrackBar3 = new Beltevio.CLCtrl2.Field_TrackBar();
             this.groupBox7 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName12 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown5 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
+            this.field_LabelName12 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown5 = new Beltevio.CLCtrl2.Field_NumericUpDown();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
-            this.field_DispInfo2 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-            this.field_NumericUpDown7 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName15 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar6 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_ComboBox9 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName16 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+            this.field_DispInfo2 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_NumericUpDown7 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName15 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar6 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_ComboBox9 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName16 = new Beltevio.CLCtrl2.Field_LabelName();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName13 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar2 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown6 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName14 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar5 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+            this.field_LabelName13 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar2 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown6 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName14 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar5 = new Beltevio.CLCtrl2.Field_TrackBar();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown4 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
+            this.field_NumericUpDown4 = new Beltevio.CLCtrl2.Field_NumericUpDown();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.field_DispInfo4 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
+            this.field_DispInfo4 = new Beltevio.CLCtrl2.Field_DispInfo();
             this.groupBox9 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown11 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName26 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar10 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown12 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName27 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar11 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown9 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName24 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar9 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown10 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName25 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar12 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+            this.field_NumericUpDown11 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName26 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar10 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown12 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName27 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar11 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown9 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName24 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar9 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown10 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName25 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar12 = new Beltevio.CLCtrl2.Field_TrackBar();
             ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar4)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown1)).BeginInit();
@@ -275,7 +274,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo1
             // 
-            this.field_DispInfo1.DispInfo = Beltevio.LibACS.eDispInfo.Shutter;
+            this.field_DispInfo1.DispInfo = Beltevio.CLCtrl2.eDispInfo.Shutter;
             this.field_DispInfo1.Location = new System.Drawing.Point(226, 139);
             this.field_DispInfo1.Name = "field_DispInfo1";
             this.field_DispInfo1.ReadOnly = true;
@@ -285,7 +284,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown2
             // 
-            this.field_NumericUpDown2.Field = Beltevio.LibACS.eField.ElectronicShutterClock;
+            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.eField.ElectronicShutterClock;
             this.field_NumericUpDown2.Location = new System.Drawing.Point(226, 113);
             this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown2.Name = "field_NumericUpDown2";
@@ -296,7 +295,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar4
             // 
             this.field_TrackBar4.AutoSize = false;
-            this.field_TrackBar4.Field = Beltevio.LibACS.eField.ElectronicShutterClock;
+            this.field_TrackBar4.Field = Beltevio.CLCtrl2.eField.ElectronicShutterClock;
             this.field_TrackBar4.Location = new System.Drawing.Point(290, 113);
             this.field_TrackBar4.Maximum = 1;
             this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
@@ -308,7 +307,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName11
             // 
             this.field_LabelName11.AutoSize = true;
-            this.field_LabelName11.Field = Beltevio.LibACS.eField.ClampLevel;
+            this.field_LabelName11.Field = Beltevio.CLCtrl2.eField.ClampLevel;
             this.field_LabelName11.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName11.Name = "field_LabelName11";
             this.field_LabelName11.Size = new System.Drawing.Size(116, 12);
@@ -318,7 +317,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName5
             // 
             this.field_LabelName5.AutoSize = true;
-            this.field_LabelName5.Field = Beltevio.LibACS.eField.ElectronicShutterClock;
+            this.field_LabelName5.Field = Beltevio.CLCtrl2.eField.ElectronicShutterClock;
             this.field_LabelName5.Location = new System.Drawing.Point(6, 95);
             this.field_LabelName5.Name = "field_LabelName5";
             this.field_LabelName5.Size = new System.Drawing.Size(261, 12);
@@ -327,7 +326,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown1
             // 
-            this.field_NumericUpDown1.Field = Beltevio.LibACS.eField.ElectronicShutterHigh;
+            this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.eField.ElectronicShutterHigh;
             this.field_NumericUpDown1.Location = new System.Drawing.Point(226, 64);
             this.field_NumericUpDown1.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown1.Name = "field_NumericUpDown1";
@@ -338,7 +337,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName4
             // 
             this.field_LabelName4.AutoSize = true;
-            this.field_LabelName4.Field = Beltevio.LibACS.eField.TriggerMode;
+            this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.TriggerMode;
             this.field_LabelName4.Location = new System.Drawing.Point(6, 24);
             this.field_LabelName4.Name = "field_LabelName4";
             this.field_LabelName4.Size = new System.Drawing.Size(108, 12);
@@ -387,7 +386,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName22
             // 
             this.field_LabelName22.AutoSize = true;
-            this.field_LabelName22.Field = Beltevio.LibACS.eField.OutputFormatSelection;
+            this.field_LabelName22.Field = Beltevio.CLCtrl2.eField.OutputFormatSelection;
             this.field_LabelName22.Location = new System.Drawing.Point(6, 413);
             this.field_LabelName22.Name = "field_LabelName22";
             this.field_LabelName22.Size = new System.Drawing.Size(178, 12);
@@ -398,7 +397,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox14.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox14.Field = Beltevio.LibACS.eField.OutputFormatSelection;
+            this.field_ComboBox14.Field = Beltevio.CLCtrl2.eField.OutputFormatSelection;
             this.field_ComboBox14.FormattingEnabled = true;
             this.field_ComboBox14.Location = new System.Drawing.Point(226, 410);
             this.field_ComboBox14.Maximum = 0;
@@ -411,7 +410,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName21
             // 
             this.field_LabelName21.AutoSize = true;
-            this.field_LabelName21.Field = Beltevio.LibACS.eField.HdVdInputSelection;
+            this.field_LabelName21.Field = Beltevio.CLCtrl2.eField.HdVdInputSelection;
             this.field_LabelName21.Location = new System.Drawing.Point(6, 375);
             this.field_LabelName21.Name = "field_LabelName21";
             this.field_LabelName21.Size = new System.Drawing.Size(159, 12);
@@ -422,7 +421,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox13.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox13.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox13.Field = Beltevio.LibACS.eField.HdVdInputSelection;
+            this.field_ComboBox13.Field = Beltevio.CLCtrl2.eField.HdVdInputSelection;
             this.field_ComboBox13.FormattingEnabled = true;
             this.field_ComboBox13.Location = new System.Drawing.Point(226, 372);
             this.field_ComboBox13.Maximum = 0;
@@ -434,7 +433,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown8
             // 
-            this.field_NumericUpDown8.Field = Beltevio.LibACS.eField.SyncPhaseAdjustment;
+            this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.eField.SyncPhaseAdjustment;
             this.field_NumericUpDown8.Location = new System.Drawing.Point(226, 347);
             this.field_NumericUpDown8.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown8.Name = "field_NumericUpDown8";
@@ -445,7 +444,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName20
             // 
             this.field_LabelName20.AutoSize = true;
-            this.field_LabelName20.Field = Beltevio.LibACS.eField.SyncPhaseAdjustment;
+            this.field_LabelName20.Field = Beltevio.CLCtrl2.eField.SyncPhaseAdjustment;
             this.field_LabelName20.Location = new System.Drawing.Point(6, 349);
             this.field_LabelName20.Name = "field_LabelName20";
             this.field_LabelName20.Size = new System.Drawing.Size(221, 12);
@@ -455,7 +454,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar7
             // 
             this.field_TrackBar7.AutoSize = false;
-            this.field_TrackBar7.Field = Beltevio.LibACS.eField.SyncPhaseAdjustment;
+            this.field_TrackBar7.Field = Beltevio.CLCtrl2.eField.SyncPhaseAdjustment;
             this.field_TrackBar7.Location = new System.Drawing.Point(290, 347);
             this.field_TrackBar7.Maximum = 1;
             this.field_TrackBar7.MoveNextCtrlByEnterKey = true;
@@ -467,7 +466,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName19
             // 
             this.field_LabelName19.AutoSize = true;
-            this.field_LabelName19.Field = Beltevio.LibACS.eField.SyncSignalDirection;
+            this.field_LabelName19.Field = Beltevio.CLCtrl2.eField.SyncSignalDirection;
             this.field_LabelName19.Location = new System.Drawing.Point(6, 324);
             this.field_LabelName19.Name = "field_LabelName19";
             this.field_LabelName19.Size = new System.Drawing.Size(151, 12);
@@ -478,7 +477,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox12.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox12.Field = Beltevio.LibACS.eField.SyncSignalDirection;
+            this.field_ComboBox12.Field = Beltevio.CLCtrl2.eField.SyncSignalDirection;
             this.field_ComboBox12.FormattingEnabled = true;
             this.field_ComboBox12.Location = new System.Drawing.Point(226, 321);
             this.field_ComboBox12.Maximum = 0;
@@ -491,7 +490,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName17
             // 
             this.field_LabelName17.AutoSize = true;
-            this.field_LabelName17.Field = Beltevio.LibACS.eField.TriggerInputSelection;
+            this.field_LabelName17.Field = Beltevio.CLCtrl2.eField.TriggerInputSelection;
             this.field_LabelName17.Location = new System.Drawing.Point(6, 191);
             this.field_LabelName17.Name = "field_LabelName17";
             this.field_LabelName17.Size = new System.Drawing.Size(157, 12);
@@ -502,7 +501,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox10.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox10.Field = Beltevio.LibACS.eField.TriggerInputSelection;
+            this.field_ComboBox10.Field = Beltevio.CLCtrl2.eField.TriggerInputSelection;
             this.field_ComboBox10.FormattingEnabled = true;
             this.field_ComboBox10.Location = new System.Drawing.Point(226, 188);
             this.field_ComboBox10.Maximum = 0;
@@ -515,7 +514,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName18
             // 
             this.field_LabelName18.AutoSize = true;
-            this.field_LabelName18.Field = Beltevio.LibACS.eField.TriggerExposureStartMode;
+            this.field_LabelName18.Field = Beltevio.CLCtrl2.eField.TriggerExposureStartMode;
             this.field_LabelName18.Location = new System.Drawing.Point(6, 165);
             this.field_LabelName18.Name = "field_LabelName18";
             this.field_LabelName18.Size = new System.Drawing.Size(200, 12);
@@ -526,7 +525,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox11.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox11.Field = Beltevio.LibACS.eField.TriggerExposureStartMode;
+            this.field_ComboBox11.Field = Beltevio.CLCtrl2.eField.TriggerExposureStartMode;
             this.field_ComboBox11.FormattingEnabled = true;
             this.field_ComboBox11.Location = new System.Drawing.Point(226, 162);
             this.field_ComboBox11.Maximum = 0;
@@ -539,7 +538,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName10
             // 
             this.field_LabelName10.AutoSize = true;
-            this.field_LabelName10.Field = Beltevio.LibACS.eField.BinningMode;
+            this.field_LabelName10.Field = Beltevio.CLCtrl2.eField.BinningMode;
             this.field_LabelName10.Location = new System.Drawing.Point(6, 283);
             this.field_LabelName10.Name = "field_LabelName10";
             this.field_LabelName10.Size = new System.Drawing.Size(110, 12);
@@ -550,7 +549,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox8.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox8.Field = Beltevio.LibACS.eField.BinningMode;
+            this.field_ComboBox8.Field = Beltevio.CLCtrl2.eField.BinningMode;
             this.field_ComboBox8.FormattingEnabled = true;
             this.field_ComboBox8.Location = new System.Drawing.Point(226, 280);
             this.field_ComboBox8.Maximum = 0;
@@ -563,7 +562,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName9
             // 
             this.field_LabelName9.AutoSize = true;
-            this.field_LabelName9.Field = Beltevio.LibACS.eField.ScanMode;
+            this.field_LabelName9.Field = Beltevio.CLCtrl2.eField.ScanMode;
             this.field_LabelName9.Location = new System.Drawing.Point(6, 257);
             this.field_LabelName9.Name = "field_LabelName9";
             this.field_LabelName9.Size = new System.Drawing.Size(97, 12);
@@ -574,7 +573,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox7.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox7.Field = Beltevio.LibACS.eField.ScanMode;
+            this.field_ComboBox7.Field = Beltevio.CLCtrl2.eField.ScanMode;
             this.field_ComboBox7.FormattingEnabled = true;
             this.field_ComboBox7.Location = new System.Drawing.Point(226, 254);
             this.field_ComboBox7.Maximum = 0;
@@ -587,7 +586,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName3
             // 
             this.field_LabelName3.AutoSize = true;
-            this.field_LabelName3.Field = Beltevio.LibACS.eField.PartialMode;
+            this.field_LabelName3.Field = Beltevio.CLCtrl2.eField.PartialMode;
             this.field_LabelName3.Location = new System.Drawing.Point(6, 231);
             this.field_LabelName3.Name = "field_LabelName3";
             this.field_LabelName3.Size = new System.Drawing.Size(117, 12);
@@ -598,7 +597,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox6.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox6.Field = Beltevio.LibACS.eField.PartialMode;
+            this.field_ComboBox6.Field = Beltevio.CLCtrl2.eField.PartialMode;
             this.field_ComboBox6.FormattingEnabled = true;
             this.field_ComboBox6.Location = new System.Drawing.Point(226, 228);
             this.field_ComboBox6.Maximum = 0;
@@ -611,7 +610,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName2
             // 
             this.field_LabelName2.AutoSize = true;
-            this.field_LabelName2.Field = Beltevio.LibACS.eField.ContinueTriggerShutterMode;
+            this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.ContinueTriggerShutterMode;
             this.field_LabelName2.Location = new System.Drawing.Point(6, 118);
             this.field_LabelName2.Name = "field_LabelName2";
             this.field_LabelName2.Size = new System.Drawing.Size(344, 12);
@@ -622,7 +621,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox5.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox5.Field = Beltevio.LibACS.eField.ContinueTriggerShutterMode;
+            this.field_ComboBox5.Field = Beltevio.CLCtrl2.eField.ContinueTriggerShutterMode;
             this.field_ComboBox5.FormattingEnabled = true;
             this.field_ComboBox5.Location = new System.Drawing.Point(226, 136);
             this.field_ComboBox5.Maximum = 0;
@@ -635,7 +634,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName8
             // 
             this.field_LabelName8.AutoSize = true;
-            this.field_LabelName8.Field = Beltevio.LibACS.eField.ShutterModeSwitching;
+            this.field_LabelName8.Field = Beltevio.CLCtrl2.eField.ShutterModeSwitching;
             this.field_LabelName8.Location = new System.Drawing.Point(6, 73);
             this.field_LabelName8.Name = "field_LabelName8";
             this.field_LabelName8.Size = new System.Drawing.Size(253, 12);
@@ -646,7 +645,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox4.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox4.Field = Beltevio.LibACS.eField.ShutterModeSwitching;
+            this.field_ComboBox4.Field = Beltevio.CLCtrl2.eField.ShutterModeSwitching;
             this.field_ComboBox4.FormattingEnabled = true;
             this.field_ComboBox4.Location = new System.Drawing.Point(226, 91);
             this.field_ComboBox4.Maximum = 0;
@@ -659,7 +658,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName7
             // 
             this.field_LabelName7.AutoSize = true;
-            this.field_LabelName7.Field = Beltevio.LibACS.eField.TriggerPolarity;
+            this.field_LabelName7.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
             this.field_LabelName7.Location = new System.Drawing.Point(6, 47);
             this.field_LabelName7.Name = "field_LabelName7";
             this.field_LabelName7.Size = new System.Drawing.Size(120, 12);
@@ -670,7 +669,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox3.Field = Beltevio.LibACS.eField.TriggerPolarity;
+            this.field_ComboBox3.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
             this.field_ComboBox3.FormattingEnabled = true;
             this.field_ComboBox3.Location = new System.Drawing.Point(226, 44);
             this.field_ComboBox3.Maximum = 0;
@@ -683,7 +682,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName6
             // 
             this.field_LabelName6.AutoSize = true;
-            this.field_LabelName6.Field = Beltevio.LibACS.eField.A0010_0_01_ForCameraLink;
+            this.field_LabelName6.Field = Beltevio.CLCtrl2.eField.A0010_0_01_ForCameraLink;
             this.field_LabelName6.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName6.Name = "field_LabelName6";
             this.field_LabelName6.Size = new System.Drawing.Size(142, 12);
@@ -694,7 +693,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox2.Field = Beltevio.LibACS.eField.A0010_0_01_ForCameraLink;
+            this.field_ComboBox2.Field = Beltevio.CLCtrl2.eField.A0010_0_01_ForCameraLink;
             this.field_ComboBox2.FormattingEnabled = true;
             this.field_ComboBox2.Location = new System.Drawing.Point(226, 18);
             this.field_ComboBox2.Maximum = 0;
@@ -726,7 +725,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox1.Field = Beltevio.LibACS.eField.TriggerMode;
+            this.field_ComboBox1.Field = Beltevio.CLCtrl2.eField.TriggerMode;
             this.field_ComboBox1.FormattingEnabled = true;
             this.field_ComboBox1.Location = new System.Drawing.Point(226, 21);
             this.field_ComboBox1.Maximum = 0;
@@ -739,7 +738,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName1
             // 
             this.field_LabelName1.AutoSize = true;
-            this.field_LabelName1.Field = Beltevio.LibACS.eField.ElectronicShutterHigh;
+            this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.ElectronicShutterHigh;
             this.field_LabelName1.Location = new System.Drawing.Point(6, 48);
             this.field_LabelName1.Name = "field_LabelName1";
             this.field_LabelName1.Size = new System.Drawing.Size(260, 12);
@@ -749,7 +748,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar1
             // 
             this.field_TrackBar1.AutoSize = false;
-            this.field_TrackBar1.Field = Beltevio.LibACS.eField.ElectronicShutterHigh;
+            this.field_TrackBar1.Field = Beltevio.CLCtrl2.eField.ElectronicShutterHigh;
             this.field_TrackBar1.Location = new System.Drawing.Point(290, 64);
             this.field_TrackBar1.Maximum = 1;
             this.field_TrackBar1.MoveNextCtrlByEnterKey = true;
@@ -761,7 +760,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName23
             // 
             this.field_LabelName23.AutoSize = true;
-            this.field_LabelName23.Field = Beltevio.LibACS.eField.SerialBaudRate;
+            this.field_LabelName23.Field = Beltevio.CLCtrl2.eField.SerialBaudRate;
             this.field_LabelName23.Location = new System.Drawing.Point(6, 16);
             this.field_LabelName23.Name = "field_LabelName23";
             this.field_LabelName23.Size = new System.Drawing.Size(222, 12);
@@ -770,7 +769,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown3
             // 
-            this.field_NumericUpDown3.Field = Beltevio.LibACS.eField.ClampLevel;
+            this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.eField.ClampLevel;
             this.field_NumericUpDown3.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown3.Name = "field_NumericUpDown3";
@@ -793,7 +792,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar8
             // 
             this.field_TrackBar8.AutoSize = false;
-            this.field_TrackBar8.Field = Beltevio.LibACS.eField.ClampLevel;
+            this.field_TrackBar8.Field = Beltevio.CLCtrl2.eField.ClampLevel;
             this.field_TrackBar8.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar8.Maximum = 1;
             this.field_TrackBar8.MoveNextCtrlByEnterKey = true;
@@ -806,7 +805,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox15.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox15.Field = Beltevio.LibACS.eField.SerialBaudRate;
+            this.field_ComboBox15.Field = Beltevio.CLCtrl2.eField.SerialBaudRate;
             this.field_ComboBox15.FormattingEnabled = true;
             this.field_ComboBox15.Location = new System.Drawing.Point(226, 38);
             this.field_ComboBox15.Maximum = 0;
@@ -819,7 +818,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar3
             // 
             this.field_TrackBar3.AutoSize = false;
-            this.field_TrackBar3.Field = Beltevio.LibACS.eField.A0030_0_08_ForDigital;
+            this.field_TrackBar3.Field = Beltevio.CLCtrl2.eField.A0030_0_08_ForDigital;
             this.field_TrackBar3.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar3.Maximum = 1;
             this.field_TrackBar3.MoveNextCtrlByEnterKey = true;
@@ -842,7 +841,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName12
             // 
             this.field_LabelName12.AutoSize = true;
-            this.field_LabelName12.Field = Beltevio.LibACS.eField.A0030_0_08_ForDigital;
+            this.field_LabelName12.Field = Beltevio.CLCtrl2.eField.A0030_0_08_ForDigital;
             this.field_LabelName12.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName12.Name = "field_LabelName12";
             this.field_LabelName12.Size = new System.Drawing.Size(56, 12);
@@ -851,7 +850,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown5
             // 
-            this.field_NumericUpDown5.Field = Beltevio.LibACS.eField.VariablePartialLines;
+            this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.eField.VariablePartialLines;
             this.field_NumericUpDown5.Location = new System.Drawing.Point(226, 51);
             this.field_NumericUpDown5.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown5.Name = "field_NumericUpDown5";
@@ -874,7 +873,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo2
             // 
-            this.field_DispInfo2.DispInfo = Beltevio.LibACS.eDispInfo.TriggerDelay;
+            this.field_DispInfo2.DispInfo = Beltevio.CLCtrl2.eDispInfo.TriggerDelay;
             this.field_DispInfo2.Location = new System.Drawing.Point(226, 44);
             this.field_DispInfo2.Name = "field_DispInfo2";
             this.field_DispInfo2.ReadOnly = true;
@@ -884,7 +883,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown7
             // 
-            this.field_NumericUpDown7.Field = Beltevio.LibACS.eField.TriggerDelay;
+            this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_NumericUpDown7.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown7.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown7.Name = "field_NumericUpDown7";
@@ -895,7 +894,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName15
             // 
             this.field_LabelName15.AutoSize = true;
-            this.field_LabelName15.Field = Beltevio.LibACS.eField.TriggerDelay;
+            this.field_LabelName15.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_LabelName15.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName15.Name = "field_LabelName15";
             this.field_LabelName15.Size = new System.Drawing.Size(102, 12);
@@ -905,7 +904,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar6
             // 
             this.field_TrackBar6.AutoSize = false;
-            this.field_TrackBar6.Field = Beltevio.LibACS.eField.TriggerDelay;
+            this.field_TrackBar6.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_TrackBar6.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar6.Maximum = 1;
             this.field_TrackBar6.MoveNextCtrlByEnterKey = true;
@@ -918,7 +917,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox9.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox9.Field = Beltevio.LibACS.eField.A0011_5_02_ForVGA;
+            this.field_ComboBox9.Field = Beltevio.CLCtrl2.eField.A0011_5_02_ForVGA;
             this.field_ComboBox9.FormattingEnabled = true;
             this.field_ComboBox9.Location = new System.Drawing.Point(226, 18);
             this.field_ComboBox9.Maximum = 0;
@@ -931,7 +930,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName16
             // 
             this.field_LabelName16.AutoSize = true;
-            this.field_LabelName16.Field = Beltevio.LibACS.eField.A0011_5_02_ForVGA;
+            this.field_LabelName16.Field = Beltevio.CLCtrl2.eField.A0011_5_02_ForVGA;
             this.field_LabelName16.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName16.Name = "field_LabelName16";
             this.field_LabelName16.Size = new System.Drawing.Size(113, 12);
@@ -956,7 +955,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName13
             // 
             this.field_LabelName13.AutoSize = true;
-            this.field_LabelName13.Field = Beltevio.LibACS.eField.VariablePartialLines;
+            this.field_LabelName13.Field = Beltevio.CLCtrl2.eField.VariablePartialLines;
             this.field_LabelName13.Location = new System.Drawing.Point(6, 53);
             this.field_LabelName13.Name = "field_LabelName13";
             this.field_LabelName13.Size = new System.Drawing.Size(215, 12);
@@ -966,7 +965,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar2
             // 
             this.field_TrackBar2.AutoSize = false;
-            this.field_TrackBar2.Field = Beltevio.LibACS.eField.VariablePartialLines;
+            this.field_TrackBar2.Field = Beltevio.CLCtrl2.eField.VariablePartialLines;
             this.field_TrackBar2.Location = new System.Drawing.Point(290, 51);
             this.field_TrackBar2.Maximum = 1;
             this.field_TrackBar2.MoveNextCtrlByEnterKey = true;
@@ -977,7 +976,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown6
             // 
-            this.field_NumericUpDown6.Field = Beltevio.LibACS.eField.VariablePartialStart;
+            this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.eField.VariablePartialStart;
             this.field_NumericUpDown6.Location = new System.Drawing.Point(226, 22);
             this.field_NumericUpDown6.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown6.Name = "field_NumericUpDown6";
@@ -988,7 +987,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName14
             // 
             this.field_LabelName14.AutoSize = true;
-            this.field_LabelName14.Field = Beltevio.LibACS.eField.VariablePartialStart;
+            this.field_LabelName14.Field = Beltevio.CLCtrl2.eField.VariablePartialStart;
             this.field_LabelName14.Location = new System.Drawing.Point(6, 24);
             this.field_LabelName14.Name = "field_LabelName14";
             this.field_LabelName14.Size = new System.Drawing.Size(194, 12);
@@ -998,7 +997,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar5
             // 
             this.field_TrackBar5.AutoSize = false;
-            this.field_TrackBar5.Field = Beltevio.LibACS.eField.VariablePartialStart;
+            this.field_TrackBar5.Field = Beltevio.CLCtrl2.eField.VariablePartialStart;
             this.field_TrackBar5.Location = new System.Drawing.Point(290, 22);
             this.field_TrackBar5.Maximum = 1;
             this.field_TrackBar5.MoveNextCtrlByEnterKey = true;
@@ -1020,7 +1019,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown4
             // 
-            this.field_NumericUpDown4.Field = Beltevio.LibACS.eField.A0030_0_08_ForDigital;
+            this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.eField.A0030_0_08_ForDigital;
             this.field_NumericUpDown4.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown4.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown4.Name = "field_NumericUpDown4";
@@ -1043,7 +1042,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo4
             // 
-            this.field_DispInfo4.DispInfo = Beltevio.LibACS.eDispInfo.GainSWDisabled;
+            this.field_DispInfo4.DispInfo = Beltevio.CLCtrl2.eDispInfo.GainSWDisabled;
             this.field_DispInfo4.Location = new System.Drawing.Point(226, 43);
             this.field_DispInfo4.Name = "field_DispInfo4";
             this.field_DispInfo4.ReadOnly = true;
@@ -1074,7 +1073,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown11
             // 
-            this.field_NumericUpDown11.Field = Beltevio.LibACS.eField.A003D_0_08;
+            this.field_NumericUpDown11.Field = Beltevio.CLCtrl2.eField.A003D_0_08;
             this.field_NumericUpDown11.Location = new System.Drawing.Point(226, 105);
             this.field_NumericUpDown11.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown11.Name = "field_NumericUpDown11";
@@ -1085,7 +1084,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName26
             // 
             this.field_LabelName26.AutoSize = true;
-            this.field_LabelName26.Field = Beltevio.LibACS.eField.A003D_0_08;
+            this.field_LabelName26.Field = Beltevio.CLCtrl2.eField.A003D_0_08;
             this.field_LabelName26.Location = new System.Drawing.Point(6, 107);
             this.field_LabelName26.Name = "field_LabelName26";
             this.field_LabelName26.Size = new System.Drawing.Size(76, 12);
@@ -1095,7 +1094,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar10
             // 
             this.field_TrackBar10.AutoSize = false;
-            this.field_TrackBar10.Field = Beltevio.LibACS.eField.A003D_0_08;
+            this.field_TrackBar10.Field = Beltevio.CLCtrl2.eField.A003D_0_08;
             this.field_TrackBar10.Location = new System.Drawing.Point(290, 105);
             this.field_TrackBar10.Maximum = 1;
             this.field_TrackBar10.MoveNextCtrlByEnterKey = true;
@@ -1106,7 +1105,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown12
             // 
-            this.field_NumericUpDown12.Field = Beltevio.LibACS.eField.A003C_0_08;
+            this.field_NumericUpDown12.Field = Beltevio.CLCtrl2.eField.A003C_0_08;
             this.field_NumericUpDown12.Location = new System.Drawing.Point(226, 76);
             this.field_NumericUpDown12.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown12.Name = "field_NumericUpDown12";
@@ -1117,7 +1116,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName27
             // 
             this.field_LabelName27.AutoSize = true;
-            this.field_LabelName27.Field = Beltevio.LibACS.eField.A003C_0_08;
+            this.field_LabelName27.Field = Beltevio.CLCtrl2.eField.A003C_0_08;
             this.field_LabelName27.Location = new System.Drawing.Point(6, 78);
             this.field_LabelName27.Name = "field_LabelName27";
             this.field_LabelName27.Size = new System.Drawing.Size(74, 12);
@@ -1127,7 +1126,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar11
             // 
             this.field_TrackBar11.AutoSize = false;
-            this.field_TrackBar11.Field = Beltevio.LibACS.eField.A003C_0_08;
+            this.field_TrackBar11.Field = Beltevio.CLCtrl2.eField.A003C_0_08;
             this.field_TrackBar11.Location = new System.Drawing.Point(290, 76);
             this.field_TrackBar11.Maximum = 1;
             this.field_TrackBar11.MoveNextCtrlByEnterKey = true;
@@ -1138,7 +1137,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown9
             // 
-            this.field_NumericUpDown9.Field = Beltevio.LibACS.eField.A003B_0_08;
+            this.field_NumericUpDown9.Field = Beltevio.CLCtrl2.eField.A003B_0_08;
             this.field_NumericUpDown9.Location = new System.Drawing.Point(226, 51);
             this.field_NumericUpDown9.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown9.Name = "field_NumericUpDown9";
@@ -1149,7 +1148,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName24
             // 
             this.field_LabelName24.AutoSize = true;
-            this.field_LabelName24.Field = Beltevio.LibACS.eField.A003B_0_08;
+            this.field_LabelName24.Field = Beltevio.CLCtrl2.eField.A003B_0_08;
             this.field_LabelName24.Location = new System.Drawing.Point(6, 53);
             this.field_LabelName24.Name = "field_LabelName24";
             this.field_LabelName24.Size = new System.Drawing.Size(70, 12);
@@ -1159,7 +1158,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar9
             // 
             this.field_TrackBar9.AutoSize = false;
-            this.field_TrackBar9.Field = Beltevio.LibACS.eField.A003B_0_08;
+            this.field_TrackBar9.Field = Beltevio.CLCtrl2.eField.A003B_0_08;
             this.field_TrackBar9.Location = new System.Drawing.Point(290, 51);
             this.field_TrackBar9.Maximum = 1;
             this.field_TrackBar9.MoveNextCtrlByEnterKey = true;
@@ -1170,7 +1169,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown10
             // 
-            this.field_NumericUpDown10.Field = Beltevio.LibACS.eField.A003A_0_08;
+            this.field_NumericUpDown10.Field = Beltevio.CLCtrl2.eField.A003A_0_08;
             this.field_NumericUpDown10.Location = new System.Drawing.Point(226, 22);
             this.field_NumericUpDown10.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown10.Name = "field_NumericUpDown10";
@@ -1181,7 +1180,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName25
             // 
             this.field_LabelName25.AutoSize = true;
-            this.field_LabelName25.Field = Beltevio.LibACS.eField.A003A_0_08;
+            this.field_LabelName25.Field = Beltevio.CLCtrl2.eField.A003A_0_08;
             this.field_LabelName25.Location = new System.Drawing.Point(6, 24);
             this.field_LabelName25.Name = "field_LabelName25";
             this.field_LabelName25.Size = new System.Drawing.Size(70, 12);
@@ -1191,7 +1190,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar12
             // 
             this.field_TrackBar12.AutoSize = false;
-            this.field_TrackBar12.Field = Beltevio.LibACS.eField.A003A_0_08;
+            this.field_TrackBar12.Field = Beltevio.CLCtrl2.eField.A003A_0_08;
             this.field_TrackBar12.Location = new System.Drawing.Point(290, 22);
             this.field_TrackBar12.Maximum = 1;
             this.field_TrackBar12.MoveNextCtrlByEnterKey = true;

@@ -54,145 +54,145 @@ namespace Beltevio.CLCtrl2.TabPage
         //*************************************************************************************
         #region メンバ
 
-        private Beltevio.CLCtrl2._Common.Field_NumericUpDown field_NumericUpDown1;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName4;
-        private Beltevio.CLCtrl2._Common.Field_ComboBox field_ComboBox5;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName11;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName2;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown1;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName4;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox5;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName11;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName2;
         /// <summary>
         /// Each combo box is paired with the label bound to the same field. Here that is
         /// TriggerMode, shared with field_LabelName4.
         /// </summary>
-        private Beltevio.CLCtrl2._Common.Field_ComboBox field_ComboBox1;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox1;
         private System.Windows.Forms.GroupBox groupBox6;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName6;
-        private Beltevio.CLCtrl2._Common.Field_ComboBox field_ComboBox2;
-        private Beltevio.CLCtrl2._Common.Field_ComboBox field_ComboBox9;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName6;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox2;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox9;
         /// <summary>
         /// This is bound to TriggerDelay, the same field as field_NumericUpDown7 and
         /// field_LabelName15. field_DispInfo2 shows that value as TriggerDelay info.
         /// </summary>
-        private Beltevio.CLCtrl2._Common.Field_TrackBar field_TrackBar6;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar6;
         /// <summary>
         /// This is read-only and shows the Shutter display info next to the exposure input, so it
         /// has no register field of its own.
         /// </summary>
-        private Beltevio.CLCtrl2._Common.Field_DispInfo field_DispInfo1;
-        private Beltevio.CLCtrl2._Common.Field_NumericUpDown field_NumericUpDown8;
+        private Beltevio.CLCtrl2.Field_DispInfo field_DispInfo1;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown8;
         private System.Windows.Forms.GroupBox groupBox4;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName8;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName8;
         /// <summary>
         /// This shares A0038_0_08_ForCM with field_NumericUpDown8 and field_LabelName8, the clamp
         /// level row.
         /// </summary>
-        private Beltevio.CLCtrl2._Common.Field_TrackBar field_TrackBar8;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName23;
-        private Beltevio.CLCtrl2._Common.Field_ComboBox field_ComboBox3;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName15;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar8;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName23;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox3;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName15;
         private System.Windows.Forms.GroupBox groupBox1;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName1;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName1;
         /// <summary>
         /// This track bar, field_NumericUpDown1 and field_LabelName1 are all bound to
         /// A0020_0_24_ForCM. Changing the Field of one without the others splits a single register
         /// across different fields.
         /// </summary>
-        private Beltevio.CLCtrl2._Common.Field_TrackBar field_TrackBar1;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar1;
         private System.Windows.Forms.GroupBox groupBox5;
-        private Beltevio.CLCtrl2._Common.Field_DispInfo field_DispInfo2;
-        private Beltevio.CLCtrl2._Common.Field_NumericUpDown field_NumericUpDown7;
-        private Beltevio.CLCtrl2._Common.Field_ComboBox field_ComboBox11;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName24;
-        private Beltevio.CLCtrl2._Common.Field_NumericUpDown field_NumericUpDown14;
+        private Beltevio.CLCtrl2.Field_DispInfo field_DispInfo2;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown7;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox11;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName24;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown14;
         /// <summary>
         /// The gamma level bar is bound to A004F_0_04_ForMINEZO. Bit 7 of the same address is a
         /// separate field, used by field_ComboBox11.
         /// </summary>
-        private Beltevio.CLCtrl2._Common.Field_TrackBar field_TrackBar14;
-        private Beltevio.CLCtrl2._Common.Field_ComboBox field_ComboBox15;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName5;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName31;
-        private Beltevio.CLCtrl2._Common.Field_ComboBox field_ComboBox12;
-        private Beltevio.CLCtrl2._Common.Field_NumericUpDown field_NumericUpDown15;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar14;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox15;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName5;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName31;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox12;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown15;
         /// <summary>
         /// This is bound to A0076_0_12, which the label text gives as spanning two addresses.
         /// </summary>
-        private Beltevio.CLCtrl2._Common.Field_TrackBar field_TrackBar15;
-        private Beltevio.CLCtrl2._Common.Field_ComboBox field_ComboBox16;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName26;
-        private Beltevio.CLCtrl2._Common.Field_ComboBox field_ComboBox13;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName10;
-        private Beltevio.CLCtrl2._Common.Field_ComboBox field_ComboBox6;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName20;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName25;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName21;
-        private Beltevio.CLCtrl2._Common.Field_ComboBox field_ComboBox8;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar15;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox16;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName26;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox13;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName10;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox6;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName20;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName25;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName21;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox8;
         private System.Windows.Forms.GroupBox groupBox3;
         /// <summary>
         /// The TAP count selector is bound to A00EE_0_07_ForHCB1TAP. The sensor output bit at the
         /// same address uses a different field, A00EE_7_01_ForMINEZOLow, on field_ComboBox12.
         /// </summary>
-        private Beltevio.CLCtrl2._Common.Field_ComboBox field_ComboBox4;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox4;
         private System.Windows.Forms.GroupBox groupBox7;
         private System.Windows.Forms.GroupBox groupBox2;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName17;
-        private Beltevio.CLCtrl2._Common.Field_ComboBox field_ComboBox10;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName22;
-        private Beltevio.CLCtrl2._Common.Field_ComboBox field_ComboBox14;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName7;
-        private Beltevio.CLCtrl2._Common.Field_DispInfo field_DispInfo5;
-        private Beltevio.CLCtrl2._Common.Field_DispInfo field_DispInfo7;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName19;
-        private Beltevio.CLCtrl2._Common.Field_NumericUpDown field_NumericUpDown13;
-        private Beltevio.CLCtrl2._Common.Field_NumericUpDown field_NumericUpDown9;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName18;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName17;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox10;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName22;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox14;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName7;
+        private Beltevio.CLCtrl2.Field_DispInfo field_DispInfo5;
+        private Beltevio.CLCtrl2.Field_DispInfo field_DispInfo7;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName19;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown13;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown9;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName18;
         /// <summary>
         /// The white balance rows pair an L register and an H register per colour, each with its
         /// own label, numeric box and track bar. This one is Gb H and field_TrackBar10 is Gb L.
         /// Keep each pair on matching fields.
         /// </summary>
-        private Beltevio.CLCtrl2._Common.Field_TrackBar field_TrackBar9;
-        private Beltevio.CLCtrl2._Common.Field_TrackBar field_TrackBar10;
-        private Beltevio.CLCtrl2._Common.Field_NumericUpDown field_NumericUpDown11;
-        private Beltevio.CLCtrl2._Common.Field_NumericUpDown field_NumericUpDown10;
-        private Beltevio.CLCtrl2._Common.Field_TrackBar field_TrackBar13;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar9;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar10;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown11;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown10;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar13;
         /// <summary>
         /// This is read-only and shows GainSWDisabled info inside the Gain group, not a register
         /// value.
         /// </summary>
-        private Beltevio.CLCtrl2._Common.Field_DispInfo field_DispInfo4;
+        private Beltevio.CLCtrl2.Field_DispInfo field_DispInfo4;
         private System.Windows.Forms.GroupBox groupBox9;
-        private Beltevio.CLCtrl2._Common.Field_DispInfo field_DispInfo6;
-        private Beltevio.CLCtrl2._Common.Field_DispInfo field_DispInfo3;
-        private Beltevio.CLCtrl2._Common.Field_TrackBar field_TrackBar11;
-        private Beltevio.CLCtrl2._Common.Field_NumericUpDown field_NumericUpDown12;
-        private Beltevio.CLCtrl2._Common.Field_TrackBar field_TrackBar12;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName9;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName13;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName14;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName16;
-        private Beltevio.CLCtrl2._Common.Field_NumericUpDown field_NumericUpDown6;
-        private Beltevio.CLCtrl2._Common.Field_TrackBar field_TrackBar7;
-        private Beltevio.CLCtrl2._Common.Field_NumericUpDown field_NumericUpDown5;
-        private Beltevio.CLCtrl2._Common.Field_TrackBar field_TrackBar5;
-        private Beltevio.CLCtrl2._Common.Field_NumericUpDown field_NumericUpDown4;
-        private Beltevio.CLCtrl2._Common.Field_TrackBar field_TrackBar3;
-        private Beltevio.CLCtrl2._Common.Field_NumericUpDown field_NumericUpDown3;
-        private Beltevio.CLCtrl2._Common.Field_TrackBar field_TrackBar2;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName27;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName28;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName29;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName30;
+        private Beltevio.CLCtrl2.Field_DispInfo field_DispInfo6;
+        private Beltevio.CLCtrl2.Field_DispInfo field_DispInfo3;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar11;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown12;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar12;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName9;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName13;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName14;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName16;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown6;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar7;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown5;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar5;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown4;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar3;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown3;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar2;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName27;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName28;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName29;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName30;
         /// <summary>
         /// This digital gain bar shares A0031_0_08_ForMINEZO with field_NumericUpDown2 and
         /// field_LabelName3.
         /// </summary>
-        private Beltevio.CLCtrl2._Common.Field_TrackBar field_TrackBar4;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar4;
         private System.Windows.Forms.GroupBox groupBox8;
-        private Beltevio.CLCtrl2._Common.Field_NumericUpDown field_NumericUpDown2;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName3;
-        private Beltevio.CLCtrl2._Common.Field_ComboBox field_ComboBox7;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown2;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName3;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox7;
         private System.Windows.Forms.GroupBox groupBox10;
-        private Beltevio.CLCtrl2._Common.Field_LabelName field_LabelName12;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName12;
 
         #endregion
 
@@ -209,100 +209,100 @@ namespace Beltevio.CLCtrl2.TabPage
         /// </summary>
         private void InitializeComponent()
         {
-            this.field_NumericUpDown1 = new Beltevio.CLCtrl2._Common.Field_NumericUpDown();
-            this.field_LabelName4 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_ComboBox5 = new Beltevio.CLCtrl2._Common.Field_ComboBox();
-            this.field_LabelName11 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_LabelName2 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_ComboBox1 = new Beltevio.CLCtrl2._Common.Field_ComboBox();
+            this.field_NumericUpDown1 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName4 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox5 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName11 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName2 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox1 = new Beltevio.CLCtrl2.Field_ComboBox();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName6 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_ComboBox2 = new Beltevio.CLCtrl2._Common.Field_ComboBox();
-            this.field_ComboBox9 = new Beltevio.CLCtrl2._Common.Field_ComboBox();
-            this.field_TrackBar6 = new Beltevio.CLCtrl2._Common.Field_TrackBar();
-            this.field_DispInfo1 = new Beltevio.CLCtrl2._Common.Field_DispInfo();
-            this.field_NumericUpDown8 = new Beltevio.CLCtrl2._Common.Field_NumericUpDown();
+            this.field_LabelName6 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox2 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_ComboBox9 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_TrackBar6 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_DispInfo1 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_NumericUpDown8 = new Beltevio.CLCtrl2.Field_NumericUpDown();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName8 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_TrackBar8 = new Beltevio.CLCtrl2._Common.Field_TrackBar();
-            this.field_LabelName23 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_ComboBox3 = new Beltevio.CLCtrl2._Common.Field_ComboBox();
-            this.field_LabelName15 = new Beltevio.CLCtrl2._Common.Field_LabelName();
+            this.field_LabelName8 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar8 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName23 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox3 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName15 = new Beltevio.CLCtrl2.Field_LabelName();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName1 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_TrackBar1 = new Beltevio.CLCtrl2._Common.Field_TrackBar();
+            this.field_LabelName1 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar1 = new Beltevio.CLCtrl2.Field_TrackBar();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
-            this.field_DispInfo2 = new Beltevio.CLCtrl2._Common.Field_DispInfo();
-            this.field_NumericUpDown7 = new Beltevio.CLCtrl2._Common.Field_NumericUpDown();
-            this.field_ComboBox11 = new Beltevio.CLCtrl2._Common.Field_ComboBox();
-            this.field_LabelName24 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_NumericUpDown14 = new Beltevio.CLCtrl2._Common.Field_NumericUpDown();
-            this.field_TrackBar14 = new Beltevio.CLCtrl2._Common.Field_TrackBar();
-            this.field_ComboBox15 = new Beltevio.CLCtrl2._Common.Field_ComboBox();
-            this.field_LabelName5 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_LabelName31 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_ComboBox12 = new Beltevio.CLCtrl2._Common.Field_ComboBox();
-            this.field_NumericUpDown15 = new Beltevio.CLCtrl2._Common.Field_NumericUpDown();
-            this.field_TrackBar15 = new Beltevio.CLCtrl2._Common.Field_TrackBar();
-            this.field_ComboBox16 = new Beltevio.CLCtrl2._Common.Field_ComboBox();
-            this.field_LabelName26 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_ComboBox13 = new Beltevio.CLCtrl2._Common.Field_ComboBox();
-            this.field_LabelName10 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_ComboBox6 = new Beltevio.CLCtrl2._Common.Field_ComboBox();
-            this.field_LabelName20 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_LabelName25 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_LabelName21 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_ComboBox8 = new Beltevio.CLCtrl2._Common.Field_ComboBox();
+            this.field_DispInfo2 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_NumericUpDown7 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_ComboBox11 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName24 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown14 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar14 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_ComboBox15 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName5 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName31 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox12 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_NumericUpDown15 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar15 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_ComboBox16 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName26 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox13 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName10 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox6 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName20 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName25 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName21 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox8 = new Beltevio.CLCtrl2.Field_ComboBox();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.field_ComboBox4 = new Beltevio.CLCtrl2._Common.Field_ComboBox();
+            this.field_ComboBox4 = new Beltevio.CLCtrl2.Field_ComboBox();
             this.groupBox7 = new System.Windows.Forms.GroupBox();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName17 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_ComboBox10 = new Beltevio.CLCtrl2._Common.Field_ComboBox();
-            this.field_LabelName22 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_ComboBox14 = new Beltevio.CLCtrl2._Common.Field_ComboBox();
-            this.field_LabelName7 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_DispInfo5 = new Beltevio.CLCtrl2._Common.Field_DispInfo();
-            this.field_DispInfo7 = new Beltevio.CLCtrl2._Common.Field_DispInfo();
-            this.field_LabelName19 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_NumericUpDown13 = new Beltevio.CLCtrl2._Common.Field_NumericUpDown();
-            this.field_NumericUpDown9 = new Beltevio.CLCtrl2._Common.Field_NumericUpDown();
-            this.field_LabelName18 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_TrackBar9 = new Beltevio.CLCtrl2._Common.Field_TrackBar();
-            this.field_TrackBar10 = new Beltevio.CLCtrl2._Common.Field_TrackBar();
-            this.field_NumericUpDown11 = new Beltevio.CLCtrl2._Common.Field_NumericUpDown();
-            this.field_NumericUpDown10 = new Beltevio.CLCtrl2._Common.Field_NumericUpDown();
-            this.field_TrackBar13 = new Beltevio.CLCtrl2._Common.Field_TrackBar();
-            this.field_DispInfo4 = new Beltevio.CLCtrl2._Common.Field_DispInfo();
+            this.field_LabelName17 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox10 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName22 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox14 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName7 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_DispInfo5 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_DispInfo7 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_LabelName19 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown13 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_NumericUpDown9 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName18 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar9 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_TrackBar10 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown11 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_NumericUpDown10 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar13 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_DispInfo4 = new Beltevio.CLCtrl2.Field_DispInfo();
             this.groupBox9 = new System.Windows.Forms.GroupBox();
-            this.field_DispInfo6 = new Beltevio.CLCtrl2._Common.Field_DispInfo();
-            this.field_DispInfo3 = new Beltevio.CLCtrl2._Common.Field_DispInfo();
-            this.field_TrackBar11 = new Beltevio.CLCtrl2._Common.Field_TrackBar();
-            this.field_NumericUpDown12 = new Beltevio.CLCtrl2._Common.Field_NumericUpDown();
-            this.field_TrackBar12 = new Beltevio.CLCtrl2._Common.Field_TrackBar();
-            this.field_LabelName9 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_LabelName13 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_LabelName14 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_LabelName16 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_NumericUpDown6 = new Beltevio.CLCtrl2._Common.Field_NumericUpDown();
-            this.field_TrackBar7 = new Beltevio.CLCtrl2._Common.Field_TrackBar();
-            this.field_NumericUpDown5 = new Beltevio.CLCtrl2._Common.Field_NumericUpDown();
-            this.field_TrackBar5 = new Beltevio.CLCtrl2._Common.Field_TrackBar();
-            this.field_NumericUpDown4 = new Beltevio.CLCtrl2._Common.Field_NumericUpDown();
-            this.field_TrackBar3 = new Beltevio.CLCtrl2._Common.Field_TrackBar();
-            this.field_NumericUpDown3 = new Beltevio.CLCtrl2._Common.Field_NumericUpDown();
-            this.field_TrackBar2 = new Beltevio.CLCtrl2._Common.Field_TrackBar();
-            this.field_LabelName27 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_LabelName28 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_LabelName29 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_LabelName30 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_TrackBar4 = new Beltevio.CLCtrl2._Common.Field_TrackBar();
+            this.field_DispInfo6 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_DispInfo3 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_TrackBar11 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown12 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar12 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName9 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName13 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName14 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName16 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown6 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar7 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown5 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar5 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown4 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar3 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown3 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar2 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName27 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName28 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName29 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName30 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar4 = new Beltevio.CLCtrl2.Field_TrackBar();
             this.groupBox8 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown2 = new Beltevio.CLCtrl2._Common.Field_NumericUpDown();
-            this.field_LabelName3 = new Beltevio.CLCtrl2._Common.Field_LabelName();
-            this.field_ComboBox7 = new Beltevio.CLCtrl2._Common.Field_ComboBox();
+            this.field_NumericUpDown2 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName3 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox7 = new Beltevio.CLCtrl2.Field_ComboBox();
             this.groupBox10 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName12 = new Beltevio.CLCtrl2._Common.Field_LabelName();
+            this.field_LabelName12 = new Beltevio.CLCtrl2.Field_LabelName();
             ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown1)).BeginInit();
             this.groupBox6.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar6)).BeginInit();
@@ -347,7 +347,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown1
             // 
-            this.field_NumericUpDown1.Field = Beltevio.CLCtrl2._Common.eField.A0020_0_24_ForCM;
+            this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
             this.field_NumericUpDown1.Location = new System.Drawing.Point(226, 66);
             this.field_NumericUpDown1.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown1.Name = "field_NumericUpDown1";
@@ -358,7 +358,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName4
             // 
             this.field_LabelName4.AutoSize = true;
-            this.field_LabelName4.Field = Beltevio.CLCtrl2._Common.eField.TriggerMode;
+            this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.TriggerMode;
             this.field_LabelName4.Location = new System.Drawing.Point(6, 24);
             this.field_LabelName4.Name = "field_LabelName4";
             this.field_LabelName4.Size = new System.Drawing.Size(108, 12);
@@ -369,7 +369,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox5.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox5.Field = Beltevio.CLCtrl2._Common.eField.ContinueTriggerShutterMode;
+            this.field_ComboBox5.Field = Beltevio.CLCtrl2.eField.ContinueTriggerShutterMode;
             this.field_ComboBox5.FormattingEnabled = true;
             this.field_ComboBox5.Location = new System.Drawing.Point(226, 53);
             this.field_ComboBox5.Maximum = 0;
@@ -382,7 +382,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName11
             // 
             this.field_LabelName11.AutoSize = true;
-            this.field_LabelName11.Field = Beltevio.CLCtrl2._Common.eField.A0012_1_01_ForMINEZO;
+            this.field_LabelName11.Field = Beltevio.CLCtrl2.eField.A0012_1_01_ForMINEZO;
             this.field_LabelName11.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName11.Name = "field_LabelName11";
             this.field_LabelName11.Size = new System.Drawing.Size(112, 12);
@@ -392,7 +392,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName2
             // 
             this.field_LabelName2.AutoSize = true;
-            this.field_LabelName2.Field = Beltevio.CLCtrl2._Common.eField.ContinueTriggerShutterMode;
+            this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.ContinueTriggerShutterMode;
             this.field_LabelName2.Location = new System.Drawing.Point(6, 35);
             this.field_LabelName2.Name = "field_LabelName2";
             this.field_LabelName2.Size = new System.Drawing.Size(344, 12);
@@ -403,7 +403,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox1.Field = Beltevio.CLCtrl2._Common.eField.TriggerMode;
+            this.field_ComboBox1.Field = Beltevio.CLCtrl2.eField.TriggerMode;
             this.field_ComboBox1.FormattingEnabled = true;
             this.field_ComboBox1.Location = new System.Drawing.Point(226, 21);
             this.field_ComboBox1.Maximum = 0;
@@ -429,7 +429,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName6
             // 
             this.field_LabelName6.AutoSize = true;
-            this.field_LabelName6.Field = Beltevio.CLCtrl2._Common.eField.A0012_2_01_ForMINEZO;
+            this.field_LabelName6.Field = Beltevio.CLCtrl2.eField.A0012_2_01_ForMINEZO;
             this.field_LabelName6.Location = new System.Drawing.Point(6, 47);
             this.field_LabelName6.Name = "field_LabelName6";
             this.field_LabelName6.Size = new System.Drawing.Size(101, 12);
@@ -440,7 +440,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox2.Field = Beltevio.CLCtrl2._Common.eField.A0012_2_01_ForMINEZO;
+            this.field_ComboBox2.Field = Beltevio.CLCtrl2.eField.A0012_2_01_ForMINEZO;
             this.field_ComboBox2.FormattingEnabled = true;
             this.field_ComboBox2.Location = new System.Drawing.Point(226, 44);
             this.field_ComboBox2.Maximum = 0;
@@ -454,7 +454,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox9.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox9.Field = Beltevio.CLCtrl2._Common.eField.A0012_1_01_ForMINEZO;
+            this.field_ComboBox9.Field = Beltevio.CLCtrl2.eField.A0012_1_01_ForMINEZO;
             this.field_ComboBox9.FormattingEnabled = true;
             this.field_ComboBox9.Location = new System.Drawing.Point(226, 18);
             this.field_ComboBox9.Maximum = 0;
@@ -467,7 +467,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar6
             // 
             this.field_TrackBar6.AutoSize = false;
-            this.field_TrackBar6.Field = Beltevio.CLCtrl2._Common.eField.TriggerDelay;
+            this.field_TrackBar6.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_TrackBar6.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar6.Maximum = 1;
             this.field_TrackBar6.MoveNextCtrlByEnterKey = true;
@@ -478,7 +478,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo1
             // 
-            this.field_DispInfo1.DispInfo = Beltevio.CLCtrl.CLBase.eDispInfo.Shutter;
+            this.field_DispInfo1.DispInfo = Beltevio.CLCtrl2.eDispInfo.Shutter;
             this.field_DispInfo1.Location = new System.Drawing.Point(226, 91);
             this.field_DispInfo1.Name = "field_DispInfo1";
             this.field_DispInfo1.ReadOnly = true;
@@ -488,7 +488,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown8
             // 
-            this.field_NumericUpDown8.Field = Beltevio.CLCtrl2._Common.eField.A0038_0_08_ForCM;
+            this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
             this.field_NumericUpDown8.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown8.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown8.Name = "field_NumericUpDown8";
@@ -511,7 +511,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName8
             // 
             this.field_LabelName8.AutoSize = true;
-            this.field_LabelName8.Field = Beltevio.CLCtrl2._Common.eField.A0038_0_08_ForCM;
+            this.field_LabelName8.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
             this.field_LabelName8.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName8.Name = "field_LabelName8";
             this.field_LabelName8.Size = new System.Drawing.Size(96, 12);
@@ -521,7 +521,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar8
             // 
             this.field_TrackBar8.AutoSize = false;
-            this.field_TrackBar8.Field = Beltevio.CLCtrl2._Common.eField.A0038_0_08_ForCM;
+            this.field_TrackBar8.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
             this.field_TrackBar8.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar8.Maximum = 1;
             this.field_TrackBar8.MoveNextCtrlByEnterKey = true;
@@ -533,7 +533,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName23
             // 
             this.field_LabelName23.AutoSize = true;
-            this.field_LabelName23.Field = Beltevio.CLCtrl2._Common.eField.A0014_0_02_For232;
+            this.field_LabelName23.Field = Beltevio.CLCtrl2.eField.A0014_0_02_For232;
             this.field_LabelName23.Location = new System.Drawing.Point(6, 16);
             this.field_LabelName23.Name = "field_LabelName23";
             this.field_LabelName23.Size = new System.Drawing.Size(222, 12);
@@ -544,7 +544,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox3.Field = Beltevio.CLCtrl2._Common.eField.TriggerPolarity;
+            this.field_ComboBox3.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
             this.field_ComboBox3.FormattingEnabled = true;
             this.field_ComboBox3.Location = new System.Drawing.Point(226, 12);
             this.field_ComboBox3.Maximum = 0;
@@ -557,7 +557,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName15
             // 
             this.field_LabelName15.AutoSize = true;
-            this.field_LabelName15.Field = Beltevio.CLCtrl2._Common.eField.TriggerDelay;
+            this.field_LabelName15.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_LabelName15.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName15.Name = "field_LabelName15";
             this.field_LabelName15.Size = new System.Drawing.Size(102, 12);
@@ -582,7 +582,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName1
             // 
             this.field_LabelName1.AutoSize = true;
-            this.field_LabelName1.Field = Beltevio.CLCtrl2._Common.eField.A0020_0_24_ForCM;
+            this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
             this.field_LabelName1.Location = new System.Drawing.Point(6, 48);
             this.field_LabelName1.Name = "field_LabelName1";
             this.field_LabelName1.Size = new System.Drawing.Size(232, 12);
@@ -592,7 +592,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar1
             // 
             this.field_TrackBar1.AutoSize = false;
-            this.field_TrackBar1.Field = Beltevio.CLCtrl2._Common.eField.A0020_0_24_ForCM;
+            this.field_TrackBar1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
             this.field_TrackBar1.Location = new System.Drawing.Point(321, 66);
             this.field_TrackBar1.Maximum = 1;
             this.field_TrackBar1.MoveNextCtrlByEnterKey = true;
@@ -616,7 +616,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo2
             // 
-            this.field_DispInfo2.DispInfo = Beltevio.CLCtrl.CLBase.eDispInfo.TriggerDelay;
+            this.field_DispInfo2.DispInfo = Beltevio.CLCtrl2.eDispInfo.TriggerDelay;
             this.field_DispInfo2.Location = new System.Drawing.Point(226, 44);
             this.field_DispInfo2.Name = "field_DispInfo2";
             this.field_DispInfo2.ReadOnly = true;
@@ -626,7 +626,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown7
             // 
-            this.field_NumericUpDown7.Field = Beltevio.CLCtrl2._Common.eField.TriggerDelay;
+            this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_NumericUpDown7.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown7.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown7.Name = "field_NumericUpDown7";
@@ -638,7 +638,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox11.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox11.Field = Beltevio.CLCtrl2._Common.eField.A004F_7_01_ForMINEZO;
+            this.field_ComboBox11.Field = Beltevio.CLCtrl2.eField.A004F_7_01_ForMINEZO;
             this.field_ComboBox11.FormattingEnabled = true;
             this.field_ComboBox11.Location = new System.Drawing.Point(226, 61);
             this.field_ComboBox11.Maximum = 0;
@@ -651,7 +651,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName24
             // 
             this.field_LabelName24.AutoSize = true;
-            this.field_LabelName24.Field = Beltevio.CLCtrl2._Common.eField.A004F_7_01_ForMINEZO;
+            this.field_LabelName24.Field = Beltevio.CLCtrl2.eField.A004F_7_01_ForMINEZO;
             this.field_LabelName24.Location = new System.Drawing.Point(6, 46);
             this.field_LabelName24.Name = "field_LabelName24";
             this.field_LabelName24.Size = new System.Drawing.Size(238, 12);
@@ -660,7 +660,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown14
             // 
-            this.field_NumericUpDown14.Field = Beltevio.CLCtrl2._Common.eField.A004F_0_04_ForMINEZO;
+            this.field_NumericUpDown14.Field = Beltevio.CLCtrl2.eField.A004F_0_04_ForMINEZO;
             this.field_NumericUpDown14.Location = new System.Drawing.Point(226, 91);
             this.field_NumericUpDown14.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown14.Name = "field_NumericUpDown14";
@@ -671,7 +671,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar14
             // 
             this.field_TrackBar14.AutoSize = false;
-            this.field_TrackBar14.Field = Beltevio.CLCtrl2._Common.eField.A004F_0_04_ForMINEZO;
+            this.field_TrackBar14.Field = Beltevio.CLCtrl2.eField.A004F_0_04_ForMINEZO;
             this.field_TrackBar14.Location = new System.Drawing.Point(290, 91);
             this.field_TrackBar14.Maximum = 1;
             this.field_TrackBar14.MoveNextCtrlByEnterKey = true;
@@ -684,7 +684,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox15.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox15.Field = Beltevio.CLCtrl2._Common.eField.A0014_0_02_For232;
+            this.field_ComboBox15.Field = Beltevio.CLCtrl2.eField.A0014_0_02_For232;
             this.field_ComboBox15.FormattingEnabled = true;
             this.field_ComboBox15.Location = new System.Drawing.Point(226, 38);
             this.field_ComboBox15.Maximum = 0;
@@ -697,7 +697,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName5
             // 
             this.field_LabelName5.AutoSize = true;
-            this.field_LabelName5.Field = Beltevio.CLCtrl2._Common.eField.A00EE_7_01_ForMINEZOLow;
+            this.field_LabelName5.Field = Beltevio.CLCtrl2.eField.A00EE_7_01_ForMINEZOLow;
             this.field_LabelName5.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName5.Name = "field_LabelName5";
             this.field_LabelName5.Size = new System.Drawing.Size(116, 12);
@@ -707,7 +707,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName31
             // 
             this.field_LabelName31.AutoSize = true;
-            this.field_LabelName31.Field = Beltevio.CLCtrl2._Common.eField.A0010_3_01_ForMINEZO;
+            this.field_LabelName31.Field = Beltevio.CLCtrl2.eField.A0010_3_01_ForMINEZO;
             this.field_LabelName31.Location = new System.Drawing.Point(6, 190);
             this.field_LabelName31.Name = "field_LabelName31";
             this.field_LabelName31.Size = new System.Drawing.Size(97, 12);
@@ -718,7 +718,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox12.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox12.Field = Beltevio.CLCtrl2._Common.eField.A00EE_7_01_ForMINEZOLow;
+            this.field_ComboBox12.Field = Beltevio.CLCtrl2.eField.A00EE_7_01_ForMINEZOLow;
             this.field_ComboBox12.FormattingEnabled = true;
             this.field_ComboBox12.Location = new System.Drawing.Point(226, 18);
             this.field_ComboBox12.Maximum = 0;
@@ -730,7 +730,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown15
             // 
-            this.field_NumericUpDown15.Field = Beltevio.CLCtrl2._Common.eField.A0076_0_12;
+            this.field_NumericUpDown15.Field = Beltevio.CLCtrl2.eField.A0076_0_12;
             this.field_NumericUpDown15.Location = new System.Drawing.Point(226, 70);
             this.field_NumericUpDown15.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown15.Name = "field_NumericUpDown15";
@@ -741,7 +741,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar15
             // 
             this.field_TrackBar15.AutoSize = false;
-            this.field_TrackBar15.Field = Beltevio.CLCtrl2._Common.eField.A0076_0_12;
+            this.field_TrackBar15.Field = Beltevio.CLCtrl2.eField.A0076_0_12;
             this.field_TrackBar15.Location = new System.Drawing.Point(290, 70);
             this.field_TrackBar15.Maximum = 1;
             this.field_TrackBar15.MoveNextCtrlByEnterKey = true;
@@ -754,7 +754,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox16.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox16.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox16.Field = Beltevio.CLCtrl2._Common.eField.A0010_3_01_ForMINEZO;
+            this.field_ComboBox16.Field = Beltevio.CLCtrl2.eField.A0010_3_01_ForMINEZO;
             this.field_ComboBox16.FormattingEnabled = true;
             this.field_ComboBox16.Location = new System.Drawing.Point(226, 187);
             this.field_ComboBox16.Maximum = 0;
@@ -767,7 +767,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName26
             // 
             this.field_LabelName26.AutoSize = true;
-            this.field_LabelName26.Field = Beltevio.CLCtrl2._Common.eField.A0011_5_02_ForKNAHCB;
+            this.field_LabelName26.Field = Beltevio.CLCtrl2.eField.A0011_5_02_ForKNAHCB;
             this.field_LabelName26.Location = new System.Drawing.Point(6, 216);
             this.field_LabelName26.Name = "field_LabelName26";
             this.field_LabelName26.Size = new System.Drawing.Size(100, 12);
@@ -778,7 +778,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox13.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox13.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox13.Field = Beltevio.CLCtrl2._Common.eField.A0011_5_02_ForKNAHCB;
+            this.field_ComboBox13.Field = Beltevio.CLCtrl2.eField.A0011_5_02_ForKNAHCB;
             this.field_ComboBox13.FormattingEnabled = true;
             this.field_ComboBox13.Location = new System.Drawing.Point(226, 213);
             this.field_ComboBox13.Maximum = 0;
@@ -791,7 +791,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName10
             // 
             this.field_LabelName10.AutoSize = true;
-            this.field_LabelName10.Field = Beltevio.CLCtrl2._Common.eField.A0012_4_01_ForMINEZO;
+            this.field_LabelName10.Field = Beltevio.CLCtrl2.eField.A0012_4_01_ForMINEZO;
             this.field_LabelName10.Location = new System.Drawing.Point(6, 82);
             this.field_LabelName10.Name = "field_LabelName10";
             this.field_LabelName10.Size = new System.Drawing.Size(148, 12);
@@ -802,7 +802,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox6.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox6.Field = Beltevio.CLCtrl2._Common.eField.A0012_4_01_ForMINEZO;
+            this.field_ComboBox6.Field = Beltevio.CLCtrl2.eField.A0012_4_01_ForMINEZO;
             this.field_ComboBox6.FormattingEnabled = true;
             this.field_ComboBox6.Location = new System.Drawing.Point(226, 79);
             this.field_ComboBox6.Maximum = 0;
@@ -815,7 +815,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName20
             // 
             this.field_LabelName20.AutoSize = true;
-            this.field_LabelName20.Field = Beltevio.CLCtrl2._Common.eField.A0076_0_12;
+            this.field_LabelName20.Field = Beltevio.CLCtrl2.eField.A0076_0_12;
             this.field_LabelName20.Location = new System.Drawing.Point(6, 72);
             this.field_LabelName20.Name = "field_LabelName20";
             this.field_LabelName20.Size = new System.Drawing.Size(214, 12);
@@ -825,7 +825,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName25
             // 
             this.field_LabelName25.AutoSize = true;
-            this.field_LabelName25.Field = Beltevio.CLCtrl2._Common.eField.A00EE_0_07_ForHCB1TAP;
+            this.field_LabelName25.Field = Beltevio.CLCtrl2.eField.A00EE_0_07_ForHCB1TAP;
             this.field_LabelName25.Location = new System.Drawing.Point(6, 47);
             this.field_LabelName25.Name = "field_LabelName25";
             this.field_LabelName25.Size = new System.Drawing.Size(111, 12);
@@ -835,7 +835,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName21
             // 
             this.field_LabelName21.AutoSize = true;
-            this.field_LabelName21.Field = Beltevio.CLCtrl2._Common.eField.A0010_4_01_ForMINEZO;
+            this.field_LabelName21.Field = Beltevio.CLCtrl2.eField.A0010_4_01_ForMINEZO;
             this.field_LabelName21.Location = new System.Drawing.Point(6, 164);
             this.field_LabelName21.Name = "field_LabelName21";
             this.field_LabelName21.Size = new System.Drawing.Size(110, 12);
@@ -846,7 +846,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox8.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox8.Field = Beltevio.CLCtrl2._Common.eField.A0010_4_01_ForMINEZO;
+            this.field_ComboBox8.Field = Beltevio.CLCtrl2.eField.A0010_4_01_ForMINEZO;
             this.field_ComboBox8.FormattingEnabled = true;
             this.field_ComboBox8.Location = new System.Drawing.Point(226, 161);
             this.field_ComboBox8.Maximum = 0;
@@ -876,7 +876,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox4.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox4.Field = Beltevio.CLCtrl2._Common.eField.A00EE_0_07_ForHCB1TAP;
+            this.field_ComboBox4.Field = Beltevio.CLCtrl2.eField.A00EE_0_07_ForHCB1TAP;
             this.field_ComboBox4.FormattingEnabled = true;
             this.field_ComboBox4.Location = new System.Drawing.Point(226, 44);
             this.field_ComboBox4.Maximum = 0;
@@ -925,7 +925,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName17
             // 
             this.field_LabelName17.AutoSize = true;
-            this.field_LabelName17.Field = Beltevio.CLCtrl2._Common.eField.A0012_5_01_ForHCB5M;
+            this.field_LabelName17.Field = Beltevio.CLCtrl2.eField.A0012_5_01_ForHCB5M;
             this.field_LabelName17.Location = new System.Drawing.Point(6, 108);
             this.field_LabelName17.Name = "field_LabelName17";
             this.field_LabelName17.Size = new System.Drawing.Size(157, 12);
@@ -936,7 +936,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox10.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox10.Field = Beltevio.CLCtrl2._Common.eField.A0012_5_01_ForHCB5M;
+            this.field_ComboBox10.Field = Beltevio.CLCtrl2.eField.A0012_5_01_ForHCB5M;
             this.field_ComboBox10.FormattingEnabled = true;
             this.field_ComboBox10.Location = new System.Drawing.Point(226, 105);
             this.field_ComboBox10.Maximum = 0;
@@ -949,7 +949,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName22
             // 
             this.field_LabelName22.AutoSize = true;
-            this.field_LabelName22.Field = Beltevio.CLCtrl2._Common.eField.A0012_6_02_ForR8;
+            this.field_LabelName22.Field = Beltevio.CLCtrl2.eField.A0012_6_02_ForR8;
             this.field_LabelName22.Location = new System.Drawing.Point(6, 138);
             this.field_LabelName22.Name = "field_LabelName22";
             this.field_LabelName22.Size = new System.Drawing.Size(178, 12);
@@ -960,7 +960,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox14.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox14.Field = Beltevio.CLCtrl2._Common.eField.A0012_6_02_ForR8;
+            this.field_ComboBox14.Field = Beltevio.CLCtrl2.eField.A0012_6_02_ForR8;
             this.field_ComboBox14.FormattingEnabled = true;
             this.field_ComboBox14.Location = new System.Drawing.Point(226, 135);
             this.field_ComboBox14.Maximum = 0;
@@ -973,7 +973,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName7
             // 
             this.field_LabelName7.AutoSize = true;
-            this.field_LabelName7.Field = Beltevio.CLCtrl2._Common.eField.TriggerPolarity;
+            this.field_LabelName7.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
             this.field_LabelName7.Location = new System.Drawing.Point(6, 15);
             this.field_LabelName7.Name = "field_LabelName7";
             this.field_LabelName7.Size = new System.Drawing.Size(120, 12);
@@ -982,7 +982,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo5
             // 
-            this.field_DispInfo5.DispInfo = Beltevio.CLCtrl.CLBase.eDispInfo.GrGain;
+            this.field_DispInfo5.DispInfo = Beltevio.CLCtrl2.eDispInfo.GrGain;
             this.field_DispInfo5.Location = new System.Drawing.Point(147, 131);
             this.field_DispInfo5.Name = "field_DispInfo5";
             this.field_DispInfo5.ReadOnly = true;
@@ -992,7 +992,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo7
             // 
-            this.field_DispInfo7.DispInfo = Beltevio.CLCtrl.CLBase.eDispInfo.RGain;
+            this.field_DispInfo7.DispInfo = Beltevio.CLCtrl2.eDispInfo.RGain;
             this.field_DispInfo7.Location = new System.Drawing.Point(147, 31);
             this.field_DispInfo7.Name = "field_DispInfo7";
             this.field_DispInfo7.ReadOnly = true;
@@ -1003,7 +1003,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName19
             // 
             this.field_LabelName19.AutoSize = true;
-            this.field_LabelName19.Field = Beltevio.CLCtrl2._Common.eField.A0012_0_01_ForKJA;
+            this.field_LabelName19.Field = Beltevio.CLCtrl2.eField.A0012_0_01_ForKJA;
             this.field_LabelName19.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName19.Name = "field_LabelName19";
             this.field_LabelName19.Size = new System.Drawing.Size(79, 12);
@@ -1012,7 +1012,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown13
             // 
-            this.field_NumericUpDown13.Field = Beltevio.CLCtrl2._Common.eField.A0030_0_08_ForMINEZO;
+            this.field_NumericUpDown13.Field = Beltevio.CLCtrl2.eField.A0030_0_08_ForMINEZO;
             this.field_NumericUpDown13.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown13.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown13.Name = "field_NumericUpDown13";
@@ -1022,7 +1022,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown9
             // 
-            this.field_NumericUpDown9.Field = Beltevio.CLCtrl2._Common.eField.A00ED_0_08_ForJQA;
+            this.field_NumericUpDown9.Field = Beltevio.CLCtrl2.eField.A00ED_0_08_ForJQA;
             this.field_NumericUpDown9.Location = new System.Drawing.Point(226, 200);
             this.field_NumericUpDown9.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown9.Name = "field_NumericUpDown9";
@@ -1033,7 +1033,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName18
             // 
             this.field_LabelName18.AutoSize = true;
-            this.field_LabelName18.Field = Beltevio.CLCtrl2._Common.eField.A0030_0_08_ForMINEZO;
+            this.field_LabelName18.Field = Beltevio.CLCtrl2.eField.A0030_0_08_ForMINEZO;
             this.field_LabelName18.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName18.Name = "field_LabelName18";
             this.field_LabelName18.Size = new System.Drawing.Size(56, 12);
@@ -1043,7 +1043,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar9
             // 
             this.field_TrackBar9.AutoSize = false;
-            this.field_TrackBar9.Field = Beltevio.CLCtrl2._Common.eField.A00ED_0_08_ForJQA;
+            this.field_TrackBar9.Field = Beltevio.CLCtrl2.eField.A00ED_0_08_ForJQA;
             this.field_TrackBar9.Location = new System.Drawing.Point(290, 200);
             this.field_TrackBar9.Maximum = 1;
             this.field_TrackBar9.MoveNextCtrlByEnterKey = true;
@@ -1055,7 +1055,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar10
             // 
             this.field_TrackBar10.AutoSize = false;
-            this.field_TrackBar10.Field = Beltevio.CLCtrl2._Common.eField.A003D_0_08_ForJQA;
+            this.field_TrackBar10.Field = Beltevio.CLCtrl2.eField.A003D_0_08_ForJQA;
             this.field_TrackBar10.Location = new System.Drawing.Point(290, 174);
             this.field_TrackBar10.Maximum = 1;
             this.field_TrackBar10.MoveNextCtrlByEnterKey = true;
@@ -1066,7 +1066,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown11
             // 
-            this.field_NumericUpDown11.Field = Beltevio.CLCtrl2._Common.eField.A00EC_0_08_ForJQA;
+            this.field_NumericUpDown11.Field = Beltevio.CLCtrl2.eField.A00EC_0_08_ForJQA;
             this.field_NumericUpDown11.Location = new System.Drawing.Point(226, 148);
             this.field_NumericUpDown11.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown11.Name = "field_NumericUpDown11";
@@ -1076,7 +1076,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown10
             // 
-            this.field_NumericUpDown10.Field = Beltevio.CLCtrl2._Common.eField.A003D_0_08_ForJQA;
+            this.field_NumericUpDown10.Field = Beltevio.CLCtrl2.eField.A003D_0_08_ForJQA;
             this.field_NumericUpDown10.Location = new System.Drawing.Point(226, 174);
             this.field_NumericUpDown10.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown10.Name = "field_NumericUpDown10";
@@ -1087,7 +1087,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar13
             // 
             this.field_TrackBar13.AutoSize = false;
-            this.field_TrackBar13.Field = Beltevio.CLCtrl2._Common.eField.A0030_0_08_ForMINEZO;
+            this.field_TrackBar13.Field = Beltevio.CLCtrl2.eField.A0030_0_08_ForMINEZO;
             this.field_TrackBar13.Location = new System.Drawing.Point(288, 18);
             this.field_TrackBar13.Maximum = 1;
             this.field_TrackBar13.MoveNextCtrlByEnterKey = true;
@@ -1098,7 +1098,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo4
             // 
-            this.field_DispInfo4.DispInfo = Beltevio.CLCtrl.CLBase.eDispInfo.GainSWDisabled;
+            this.field_DispInfo4.DispInfo = Beltevio.CLCtrl2.eDispInfo.GainSWDisabled;
             this.field_DispInfo4.Location = new System.Drawing.Point(226, 73);
             this.field_DispInfo4.Name = "field_DispInfo4";
             this.field_DispInfo4.ReadOnly = true;
@@ -1145,7 +1145,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo6
             // 
-            this.field_DispInfo6.DispInfo = Beltevio.CLCtrl.CLBase.eDispInfo.GbGain;
+            this.field_DispInfo6.DispInfo = Beltevio.CLCtrl2.eDispInfo.GbGain;
             this.field_DispInfo6.Location = new System.Drawing.Point(147, 181);
             this.field_DispInfo6.Name = "field_DispInfo6";
             this.field_DispInfo6.ReadOnly = true;
@@ -1155,7 +1155,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo3
             // 
-            this.field_DispInfo3.DispInfo = Beltevio.CLCtrl.CLBase.eDispInfo.BGain;
+            this.field_DispInfo3.DispInfo = Beltevio.CLCtrl2.eDispInfo.BGain;
             this.field_DispInfo3.Location = new System.Drawing.Point(147, 81);
             this.field_DispInfo3.Name = "field_DispInfo3";
             this.field_DispInfo3.ReadOnly = true;
@@ -1166,7 +1166,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar11
             // 
             this.field_TrackBar11.AutoSize = false;
-            this.field_TrackBar11.Field = Beltevio.CLCtrl2._Common.eField.A00EC_0_08_ForJQA;
+            this.field_TrackBar11.Field = Beltevio.CLCtrl2.eField.A00EC_0_08_ForJQA;
             this.field_TrackBar11.Location = new System.Drawing.Point(290, 148);
             this.field_TrackBar11.Maximum = 1;
             this.field_TrackBar11.MoveNextCtrlByEnterKey = true;
@@ -1177,7 +1177,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown12
             // 
-            this.field_NumericUpDown12.Field = Beltevio.CLCtrl2._Common.eField.A003C_0_08_ForJQA;
+            this.field_NumericUpDown12.Field = Beltevio.CLCtrl2.eField.A003C_0_08_ForJQA;
             this.field_NumericUpDown12.Location = new System.Drawing.Point(226, 122);
             this.field_NumericUpDown12.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown12.Name = "field_NumericUpDown12";
@@ -1188,7 +1188,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar12
             // 
             this.field_TrackBar12.AutoSize = false;
-            this.field_TrackBar12.Field = Beltevio.CLCtrl2._Common.eField.A003C_0_08_ForJQA;
+            this.field_TrackBar12.Field = Beltevio.CLCtrl2.eField.A003C_0_08_ForJQA;
             this.field_TrackBar12.Location = new System.Drawing.Point(290, 122);
             this.field_TrackBar12.Maximum = 1;
             this.field_TrackBar12.MoveNextCtrlByEnterKey = true;
@@ -1200,7 +1200,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName9
             // 
             this.field_LabelName9.AutoSize = true;
-            this.field_LabelName9.Field = Beltevio.CLCtrl2._Common.eField.A00ED_0_08_ForJQA;
+            this.field_LabelName9.Field = Beltevio.CLCtrl2.eField.A00ED_0_08_ForJQA;
             this.field_LabelName9.Location = new System.Drawing.Point(6, 202);
             this.field_LabelName9.Name = "field_LabelName9";
             this.field_LabelName9.Size = new System.Drawing.Size(89, 12);
@@ -1210,7 +1210,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName13
             // 
             this.field_LabelName13.AutoSize = true;
-            this.field_LabelName13.Field = Beltevio.CLCtrl2._Common.eField.A003D_0_08_ForJQA;
+            this.field_LabelName13.Field = Beltevio.CLCtrl2.eField.A003D_0_08_ForJQA;
             this.field_LabelName13.Location = new System.Drawing.Point(6, 176);
             this.field_LabelName13.Name = "field_LabelName13";
             this.field_LabelName13.Size = new System.Drawing.Size(86, 12);
@@ -1220,7 +1220,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName14
             // 
             this.field_LabelName14.AutoSize = true;
-            this.field_LabelName14.Field = Beltevio.CLCtrl2._Common.eField.A00EC_0_08_ForJQA;
+            this.field_LabelName14.Field = Beltevio.CLCtrl2.eField.A00EC_0_08_ForJQA;
             this.field_LabelName14.Location = new System.Drawing.Point(6, 150);
             this.field_LabelName14.Name = "field_LabelName14";
             this.field_LabelName14.Size = new System.Drawing.Size(87, 12);
@@ -1230,7 +1230,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName16
             // 
             this.field_LabelName16.AutoSize = true;
-            this.field_LabelName16.Field = Beltevio.CLCtrl2._Common.eField.A003C_0_08_ForJQA;
+            this.field_LabelName16.Field = Beltevio.CLCtrl2.eField.A003C_0_08_ForJQA;
             this.field_LabelName16.Location = new System.Drawing.Point(6, 124);
             this.field_LabelName16.Name = "field_LabelName16";
             this.field_LabelName16.Size = new System.Drawing.Size(84, 12);
@@ -1239,7 +1239,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown6
             // 
-            this.field_NumericUpDown6.Field = Beltevio.CLCtrl2._Common.eField.A00EB_0_08_ForJQA;
+            this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.eField.A00EB_0_08_ForJQA;
             this.field_NumericUpDown6.Location = new System.Drawing.Point(226, 97);
             this.field_NumericUpDown6.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown6.Name = "field_NumericUpDown6";
@@ -1250,7 +1250,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar7
             // 
             this.field_TrackBar7.AutoSize = false;
-            this.field_TrackBar7.Field = Beltevio.CLCtrl2._Common.eField.A00EB_0_08_ForJQA;
+            this.field_TrackBar7.Field = Beltevio.CLCtrl2.eField.A00EB_0_08_ForJQA;
             this.field_TrackBar7.Location = new System.Drawing.Point(290, 97);
             this.field_TrackBar7.Maximum = 1;
             this.field_TrackBar7.MoveNextCtrlByEnterKey = true;
@@ -1261,7 +1261,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown5
             // 
-            this.field_NumericUpDown5.Field = Beltevio.CLCtrl2._Common.eField.A003B_0_08_ForJQA;
+            this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.eField.A003B_0_08_ForJQA;
             this.field_NumericUpDown5.Location = new System.Drawing.Point(226, 71);
             this.field_NumericUpDown5.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown5.Name = "field_NumericUpDown5";
@@ -1272,7 +1272,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar5
             // 
             this.field_TrackBar5.AutoSize = false;
-            this.field_TrackBar5.Field = Beltevio.CLCtrl2._Common.eField.A003B_0_08_ForJQA;
+            this.field_TrackBar5.Field = Beltevio.CLCtrl2.eField.A003B_0_08_ForJQA;
             this.field_TrackBar5.Location = new System.Drawing.Point(290, 71);
             this.field_TrackBar5.Maximum = 1;
             this.field_TrackBar5.MoveNextCtrlByEnterKey = true;
@@ -1283,7 +1283,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown4
             // 
-            this.field_NumericUpDown4.Field = Beltevio.CLCtrl2._Common.eField.A00EA_0_08_ForJQA;
+            this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.eField.A00EA_0_08_ForJQA;
             this.field_NumericUpDown4.Location = new System.Drawing.Point(226, 45);
             this.field_NumericUpDown4.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown4.Name = "field_NumericUpDown4";
@@ -1294,7 +1294,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar3
             // 
             this.field_TrackBar3.AutoSize = false;
-            this.field_TrackBar3.Field = Beltevio.CLCtrl2._Common.eField.A00EA_0_08_ForJQA;
+            this.field_TrackBar3.Field = Beltevio.CLCtrl2.eField.A00EA_0_08_ForJQA;
             this.field_TrackBar3.Location = new System.Drawing.Point(290, 45);
             this.field_TrackBar3.Maximum = 1;
             this.field_TrackBar3.MoveNextCtrlByEnterKey = true;
@@ -1305,7 +1305,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown3
             // 
-            this.field_NumericUpDown3.Field = Beltevio.CLCtrl2._Common.eField.A003A_0_08_ForJQA;
+            this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.eField.A003A_0_08_ForJQA;
             this.field_NumericUpDown3.Location = new System.Drawing.Point(226, 19);
             this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown3.Name = "field_NumericUpDown3";
@@ -1316,7 +1316,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar2
             // 
             this.field_TrackBar2.AutoSize = false;
-            this.field_TrackBar2.Field = Beltevio.CLCtrl2._Common.eField.A003A_0_08_ForJQA;
+            this.field_TrackBar2.Field = Beltevio.CLCtrl2.eField.A003A_0_08_ForJQA;
             this.field_TrackBar2.Location = new System.Drawing.Point(290, 19);
             this.field_TrackBar2.Maximum = 1;
             this.field_TrackBar2.MoveNextCtrlByEnterKey = true;
@@ -1328,7 +1328,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName27
             // 
             this.field_LabelName27.AutoSize = true;
-            this.field_LabelName27.Field = Beltevio.CLCtrl2._Common.eField.A00EB_0_08_ForJQA;
+            this.field_LabelName27.Field = Beltevio.CLCtrl2.eField.A00EB_0_08_ForJQA;
             this.field_LabelName27.Location = new System.Drawing.Point(6, 99);
             this.field_LabelName27.Name = "field_LabelName27";
             this.field_LabelName27.Size = new System.Drawing.Size(83, 12);
@@ -1338,7 +1338,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName28
             // 
             this.field_LabelName28.AutoSize = true;
-            this.field_LabelName28.Field = Beltevio.CLCtrl2._Common.eField.A003B_0_08_ForJQA;
+            this.field_LabelName28.Field = Beltevio.CLCtrl2.eField.A003B_0_08_ForJQA;
             this.field_LabelName28.Location = new System.Drawing.Point(6, 73);
             this.field_LabelName28.Name = "field_LabelName28";
             this.field_LabelName28.Size = new System.Drawing.Size(80, 12);
@@ -1348,7 +1348,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName29
             // 
             this.field_LabelName29.AutoSize = true;
-            this.field_LabelName29.Field = Beltevio.CLCtrl2._Common.eField.A00EA_0_08_ForJQA;
+            this.field_LabelName29.Field = Beltevio.CLCtrl2.eField.A00EA_0_08_ForJQA;
             this.field_LabelName29.Location = new System.Drawing.Point(6, 47);
             this.field_LabelName29.Name = "field_LabelName29";
             this.field_LabelName29.Size = new System.Drawing.Size(83, 12);
@@ -1358,7 +1358,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName30
             // 
             this.field_LabelName30.AutoSize = true;
-            this.field_LabelName30.Field = Beltevio.CLCtrl2._Common.eField.A003A_0_08_ForJQA;
+            this.field_LabelName30.Field = Beltevio.CLCtrl2.eField.A003A_0_08_ForJQA;
             this.field_LabelName30.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName30.Name = "field_LabelName30";
             this.field_LabelName30.Size = new System.Drawing.Size(80, 12);
@@ -1368,7 +1368,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar4
             // 
             this.field_TrackBar4.AutoSize = false;
-            this.field_TrackBar4.Field = Beltevio.CLCtrl2._Common.eField.A0031_0_08_ForMINEZO;
+            this.field_TrackBar4.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForMINEZO;
             this.field_TrackBar4.Location = new System.Drawing.Point(288, 48);
             this.field_TrackBar4.Maximum = 1;
             this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
@@ -1395,7 +1395,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown2
             // 
-            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2._Common.eField.A0031_0_08_ForMINEZO;
+            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForMINEZO;
             this.field_NumericUpDown2.Location = new System.Drawing.Point(226, 48);
             this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown2.Name = "field_NumericUpDown2";
@@ -1406,7 +1406,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName3
             // 
             this.field_LabelName3.AutoSize = true;
-            this.field_LabelName3.Field = Beltevio.CLCtrl2._Common.eField.A0031_0_08_ForMINEZO;
+            this.field_LabelName3.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForMINEZO;
             this.field_LabelName3.Location = new System.Drawing.Point(6, 50);
             this.field_LabelName3.Name = "field_LabelName3";
             this.field_LabelName3.Size = new System.Drawing.Size(93, 12);
@@ -1417,7 +1417,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox7.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox7.Field = Beltevio.CLCtrl2._Common.eField.A0012_0_01_ForKJA;
+            this.field_ComboBox7.Field = Beltevio.CLCtrl2.eField.A0012_0_01_ForKJA;
             this.field_ComboBox7.FormattingEnabled = true;
             this.field_ComboBox7.Location = new System.Drawing.Point(226, 17);
             this.field_ComboBox7.Maximum = 0;
@@ -1446,7 +1446,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName12
             // 
             this.field_LabelName12.AutoSize = true;
-            this.field_LabelName12.Field = Beltevio.CLCtrl2._Common.eField.A004F_0_04_ForMINEZO;
+            this.field_LabelName12.Field = Beltevio.CLCtrl2.eField.A004F_0_04_ForMINEZO;
             this.field_LabelName12.Location = new System.Drawing.Point(6, 93);
             this.field_LabelName12.Name = "field_LabelName12";
             this.field_LabelName12.Size = new System.Drawing.Size(123, 12);

@@ -172,7 +172,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName33
             // 
             this.field_LabelName33.AutoSize = true;
-            this.field_LabelName33.Field = Beltevio.GenApiDotNETTool.eField.A0038_0_08_ForCM;
+            this.field_LabelName33.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
             this.field_LabelName33.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName33.Name = "field_LabelName33";
             this.field_LabelName33.Size = new System.Drawing.Size(96, 12);
@@ -181,7 +181,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly5
             // 
-            this.field_ReadOnly5.Field = Beltevio.GenApiDotNETTool.eField.A0075_3_02;
+            this.field_ReadOnly5.Field = Beltevio.CLCtrl2.eField.A0075_3_02;
             this.field_ReadOnly5.Location = new System.Drawing.Point(226, 105);
             this.field_ReadOnly5.Name = "field_ReadOnly5";
             this.field_ReadOnly5.ReadOnly = true;
@@ -190,7 +190,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo1
             // 
-            this.field_DispInfo1.DispInfo = Beltevio.GenApiDotNETTool.eDispInfo.Shutter;
+            this.field_DispInfo1.DispInfo = Beltevio.CLCtrl2.eDispInfo.Shutter;
             this.field_DispInfo1.Location = new System.Drawing.Point(226, 101);
             this.field_DispInfo1.Name = "field_DispInfo1";
             this.field_DispInfo1.ReadOnly = true;
@@ -200,7 +200,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown1
             // 
-            this.field_NumericUpDown1.Field = Beltevio.GenApiDotNETTool.eField.ElectronicShutterClock;
+            this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.eField.ElectronicShutterClock;
             this.field_NumericUpDown1.Location = new System.Drawing.Point(226, 75);
             this.field_NumericUpDown1.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown1.Name = "field_NumericUpDown1";
@@ -210,7 +210,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly6
             // 
-            this.field_ReadOnly6.Field = Beltevio.GenApiDotNETTool.eField.A0075_5_01;
+            this.field_ReadOnly6.Field = Beltevio.CLCtrl2.eField.A0075_5_01;
             this.field_ReadOnly6.Location = new System.Drawing.Point(226, 132);
             this.field_ReadOnly6.Name = "field_ReadOnly6";
             this.field_ReadOnly6.ReadOnly = true;
@@ -220,7 +220,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName11
             // 
             this.field_LabelName11.AutoSize = true;
-            this.field_LabelName11.Field = Beltevio.GenApiDotNETTool.eField.ElectronicShutterClock;
+            this.field_LabelName11.Field = Beltevio.CLCtrl2.eField.ElectronicShutterClock;
             this.field_LabelName11.Location = new System.Drawing.Point(6, 77);
             this.field_LabelName11.Name = "field_LabelName11";
             this.field_LabelName11.Size = new System.Drawing.Size(177, 12);
@@ -230,7 +230,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar4
             // 
             this.field_TrackBar4.AutoSize = false;
-            this.field_TrackBar4.Field = Beltevio.GenApiDotNETTool.eField.ElectronicShutterClock;
+            this.field_TrackBar4.Field = Beltevio.CLCtrl2.eField.ElectronicShutterClock;
             this.field_TrackBar4.Location = new System.Drawing.Point(290, 75);
             this.field_TrackBar4.Maximum = 1;
             this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
@@ -241,7 +241,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly4
             // 
-            this.field_ReadOnly4.Field = Beltevio.GenApiDotNETTool.eField.A0075_0_03;
+            this.field_ReadOnly4.Field = Beltevio.CLCtrl2.eField.A0075_0_03;
             this.field_ReadOnly4.Location = new System.Drawing.Point(226, 80);
             this.field_ReadOnly4.Name = "field_ReadOnly4";
             this.field_ReadOnly4.ReadOnly = true;
@@ -250,7 +250,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown3
             // 
-            this.field_NumericUpDown3.Field = Beltevio.GenApiDotNETTool.eField.ElectronicShutterHigh;
+            this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.eField.ElectronicShutterHigh;
             this.field_NumericUpDown3.Location = new System.Drawing.Point(226, 46);
             this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown3.Name = "field_NumericUpDown3";
@@ -260,7 +260,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly1
             // 
-            this.field_ReadOnly1.Field = Beltevio.GenApiDotNETTool.eField.A0070_0_15;
+            this.field_ReadOnly1.Field = Beltevio.CLCtrl2.eField.A0070_0_15;
             this.field_ReadOnly1.Location = new System.Drawing.Point(226, 273);
             this.field_ReadOnly1.Name = "field_ReadOnly1";
             this.field_ReadOnly1.ReadOnly = true;
@@ -270,7 +270,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName12
             // 
             this.field_LabelName12.AutoSize = true;
-            this.field_LabelName12.Field = Beltevio.GenApiDotNETTool.eField.TriggerMode;
+            this.field_LabelName12.Field = Beltevio.CLCtrl2.eField.TriggerMode;
             this.field_LabelName12.Location = new System.Drawing.Point(6, 24);
             this.field_LabelName12.Name = "field_LabelName12";
             this.field_LabelName12.Size = new System.Drawing.Size(108, 12);
@@ -280,7 +280,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName13
             // 
             this.field_LabelName13.AutoSize = true;
-            this.field_LabelName13.Field = Beltevio.GenApiDotNETTool.eField.ElectronicShutterHigh;
+            this.field_LabelName13.Field = Beltevio.CLCtrl2.eField.ElectronicShutterHigh;
             this.field_LabelName13.Location = new System.Drawing.Point(6, 48);
             this.field_LabelName13.Name = "field_LabelName13";
             this.field_LabelName13.Size = new System.Drawing.Size(176, 12);
@@ -289,7 +289,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly7
             // 
-            this.field_ReadOnly7.Field = Beltevio.GenApiDotNETTool.eField.A0075_6_02;
+            this.field_ReadOnly7.Field = Beltevio.CLCtrl2.eField.A0075_6_02;
             this.field_ReadOnly7.Location = new System.Drawing.Point(226, 158);
             this.field_ReadOnly7.Name = "field_ReadOnly7";
             this.field_ReadOnly7.ReadOnly = true;
@@ -300,7 +300,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox10.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox10.Field = Beltevio.GenApiDotNETTool.eField.TriggerMode;
+            this.field_ComboBox10.Field = Beltevio.CLCtrl2.eField.TriggerMode;
             this.field_ComboBox10.FormattingEnabled = true;
             this.field_ComboBox10.Location = new System.Drawing.Point(226, 21);
             this.field_ComboBox10.Maximum = 0;
@@ -312,7 +312,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly8
             // 
-            this.field_ReadOnly8.Field = Beltevio.GenApiDotNETTool.eField.A0074_0_01;
+            this.field_ReadOnly8.Field = Beltevio.CLCtrl2.eField.A0074_0_01;
             this.field_ReadOnly8.Location = new System.Drawing.Point(226, 184);
             this.field_ReadOnly8.Name = "field_ReadOnly8";
             this.field_ReadOnly8.ReadOnly = true;
@@ -321,7 +321,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly9
             // 
-            this.field_ReadOnly9.Field = Beltevio.GenApiDotNETTool.eField.A0074_1_01;
+            this.field_ReadOnly9.Field = Beltevio.CLCtrl2.eField.A0074_1_01;
             this.field_ReadOnly9.Location = new System.Drawing.Point(226, 210);
             this.field_ReadOnly9.Name = "field_ReadOnly9";
             this.field_ReadOnly9.ReadOnly = true;
@@ -349,7 +349,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar1
             // 
             this.field_TrackBar1.AutoSize = false;
-            this.field_TrackBar1.Field = Beltevio.GenApiDotNETTool.eField.ElectronicShutterHigh;
+            this.field_TrackBar1.Field = Beltevio.CLCtrl2.eField.ElectronicShutterHigh;
             this.field_TrackBar1.Location = new System.Drawing.Point(290, 46);
             this.field_TrackBar1.Maximum = 1;
             this.field_TrackBar1.MoveNextCtrlByEnterKey = true;
@@ -393,7 +393,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly2
             // 
-            this.field_ReadOnly2.Field = Beltevio.GenApiDotNETTool.eField.A0070_7_01;
+            this.field_ReadOnly2.Field = Beltevio.CLCtrl2.eField.A0070_7_01;
             this.field_ReadOnly2.Location = new System.Drawing.Point(226, 248);
             this.field_ReadOnly2.Name = "field_ReadOnly2";
             this.field_ReadOnly2.ReadOnly = true;
@@ -402,7 +402,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo3
             // 
-            this.field_DispInfo3.DispInfo = Beltevio.GenApiDotNETTool.eDispInfo.GainPot;
+            this.field_DispInfo3.DispInfo = Beltevio.CLCtrl2.eDispInfo.GainPot;
             this.field_DispInfo3.Location = new System.Drawing.Point(290, 273);
             this.field_DispInfo3.Name = "field_DispInfo3";
             this.field_DispInfo3.ReadOnly = true;
@@ -412,7 +412,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown2
             // 
-            this.field_NumericUpDown2.Field = Beltevio.GenApiDotNETTool.eField.A0070_0_15;
+            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.eField.A0070_0_15;
             this.field_NumericUpDown2.Location = new System.Drawing.Point(459, 273);
             this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown2.Name = "field_NumericUpDown2";
@@ -423,7 +423,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName10
             // 
             this.field_LabelName10.AutoSize = true;
-            this.field_LabelName10.Field = Beltevio.GenApiDotNETTool.eField.A0070_0_15;
+            this.field_LabelName10.Field = Beltevio.CLCtrl2.eField.A0070_0_15;
             this.field_LabelName10.Location = new System.Drawing.Point(6, 275);
             this.field_LabelName10.Name = "field_LabelName10";
             this.field_LabelName10.Size = new System.Drawing.Size(159, 12);
@@ -433,7 +433,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName9
             // 
             this.field_LabelName9.AutoSize = true;
-            this.field_LabelName9.Field = Beltevio.GenApiDotNETTool.eField.A0070_7_01;
+            this.field_LabelName9.Field = Beltevio.CLCtrl2.eField.A0070_7_01;
             this.field_LabelName9.Location = new System.Drawing.Point(6, 250);
             this.field_LabelName9.Name = "field_LabelName9";
             this.field_LabelName9.Size = new System.Drawing.Size(155, 12);
@@ -443,7 +443,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName8
             // 
             this.field_LabelName8.AutoSize = true;
-            this.field_LabelName8.Field = Beltevio.GenApiDotNETTool.eField.A0074_1_01;
+            this.field_LabelName8.Field = Beltevio.CLCtrl2.eField.A0074_1_01;
             this.field_LabelName8.Location = new System.Drawing.Point(6, 212);
             this.field_LabelName8.Name = "field_LabelName8";
             this.field_LabelName8.Size = new System.Drawing.Size(170, 12);
@@ -453,7 +453,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName7
             // 
             this.field_LabelName7.AutoSize = true;
-            this.field_LabelName7.Field = Beltevio.GenApiDotNETTool.eField.A0074_0_01;
+            this.field_LabelName7.Field = Beltevio.CLCtrl2.eField.A0074_0_01;
             this.field_LabelName7.Location = new System.Drawing.Point(6, 186);
             this.field_LabelName7.Name = "field_LabelName7";
             this.field_LabelName7.Size = new System.Drawing.Size(211, 12);
@@ -463,7 +463,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName6
             // 
             this.field_LabelName6.AutoSize = true;
-            this.field_LabelName6.Field = Beltevio.GenApiDotNETTool.eField.A0075_6_02;
+            this.field_LabelName6.Field = Beltevio.CLCtrl2.eField.A0075_6_02;
             this.field_LabelName6.Location = new System.Drawing.Point(6, 160);
             this.field_LabelName6.Name = "field_LabelName6";
             this.field_LabelName6.Size = new System.Drawing.Size(177, 12);
@@ -473,7 +473,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName5
             // 
             this.field_LabelName5.AutoSize = true;
-            this.field_LabelName5.Field = Beltevio.GenApiDotNETTool.eField.A0075_5_01;
+            this.field_LabelName5.Field = Beltevio.CLCtrl2.eField.A0075_5_01;
             this.field_LabelName5.Location = new System.Drawing.Point(6, 134);
             this.field_LabelName5.Name = "field_LabelName5";
             this.field_LabelName5.Size = new System.Drawing.Size(180, 12);
@@ -483,7 +483,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName4
             // 
             this.field_LabelName4.AutoSize = true;
-            this.field_LabelName4.Field = Beltevio.GenApiDotNETTool.eField.A0075_3_02;
+            this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.A0075_3_02;
             this.field_LabelName4.Location = new System.Drawing.Point(6, 108);
             this.field_LabelName4.Name = "field_LabelName4";
             this.field_LabelName4.Size = new System.Drawing.Size(214, 12);
@@ -493,7 +493,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName3
             // 
             this.field_LabelName3.AutoSize = true;
-            this.field_LabelName3.Field = Beltevio.GenApiDotNETTool.eField.A0075_0_03;
+            this.field_LabelName3.Field = Beltevio.CLCtrl2.eField.A0075_0_03;
             this.field_LabelName3.Location = new System.Drawing.Point(6, 82);
             this.field_LabelName3.Name = "field_LabelName3";
             this.field_LabelName3.Size = new System.Drawing.Size(202, 12);
@@ -503,7 +503,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName2
             // 
             this.field_LabelName2.AutoSize = true;
-            this.field_LabelName2.Field = Beltevio.GenApiDotNETTool.eField.A0060_1_01;
+            this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.A0060_1_01;
             this.field_LabelName2.Location = new System.Drawing.Point(6, 47);
             this.field_LabelName2.Name = "field_LabelName2";
             this.field_LabelName2.Size = new System.Drawing.Size(180, 12);
@@ -514,7 +514,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox2.Field = Beltevio.GenApiDotNETTool.eField.A0060_1_01;
+            this.field_ComboBox2.Field = Beltevio.CLCtrl2.eField.A0060_1_01;
             this.field_ComboBox2.FormattingEnabled = true;
             this.field_ComboBox2.Location = new System.Drawing.Point(226, 44);
             this.field_ComboBox2.Maximum = 0;
@@ -527,7 +527,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName1
             // 
             this.field_LabelName1.AutoSize = true;
-            this.field_LabelName1.Field = Beltevio.GenApiDotNETTool.eField.A0060_0_01;
+            this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A0060_0_01;
             this.field_LabelName1.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName1.Name = "field_LabelName1";
             this.field_LabelName1.Size = new System.Drawing.Size(155, 12);
@@ -538,7 +538,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox1.Field = Beltevio.GenApiDotNETTool.eField.A0060_0_01;
+            this.field_ComboBox1.Field = Beltevio.CLCtrl2.eField.A0060_0_01;
             this.field_ComboBox1.FormattingEnabled = true;
             this.field_ComboBox1.Location = new System.Drawing.Point(226, 18);
             this.field_ComboBox1.Maximum = 0;
@@ -551,7 +551,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName32
             // 
             this.field_LabelName32.AutoSize = true;
-            this.field_LabelName32.Field = Beltevio.GenApiDotNETTool.eField.A0014_0_02_For232;
+            this.field_LabelName32.Field = Beltevio.CLCtrl2.eField.A0014_0_02_For232;
             this.field_LabelName32.Location = new System.Drawing.Point(6, 16);
             this.field_LabelName32.Name = "field_LabelName32";
             this.field_LabelName32.Size = new System.Drawing.Size(222, 12);
@@ -572,7 +572,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown5
             // 
-            this.field_NumericUpDown5.Field = Beltevio.GenApiDotNETTool.eField.A0038_0_08_ForCM;
+            this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
             this.field_NumericUpDown5.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown5.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown5.Name = "field_NumericUpDown5";
@@ -583,7 +583,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar9
             // 
             this.field_TrackBar9.AutoSize = false;
-            this.field_TrackBar9.Field = Beltevio.GenApiDotNETTool.eField.A0038_0_08_ForCM;
+            this.field_TrackBar9.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
             this.field_TrackBar9.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar9.Maximum = 1;
             this.field_TrackBar9.MoveNextCtrlByEnterKey = true;
@@ -596,7 +596,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox3.Field = Beltevio.GenApiDotNETTool.eField.A0014_0_02_For232;
+            this.field_ComboBox3.Field = Beltevio.CLCtrl2.eField.A0014_0_02_For232;
             this.field_ComboBox3.FormattingEnabled = true;
             this.field_ComboBox3.Location = new System.Drawing.Point(226, 38);
             this.field_ComboBox3.Maximum = 0;
@@ -620,7 +620,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName27
             // 
             this.field_LabelName27.AutoSize = true;
-            this.field_LabelName27.Field = Beltevio.GenApiDotNETTool.eField.VariablePartialLines;
+            this.field_LabelName27.Field = Beltevio.CLCtrl2.eField.VariablePartialLines;
             this.field_LabelName27.Location = new System.Drawing.Point(6, 53);
             this.field_LabelName27.Name = "field_LabelName27";
             this.field_LabelName27.Size = new System.Drawing.Size(209, 12);
@@ -630,7 +630,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar5
             // 
             this.field_TrackBar5.AutoSize = false;
-            this.field_TrackBar5.Field = Beltevio.GenApiDotNETTool.eField.VariablePartialLines;
+            this.field_TrackBar5.Field = Beltevio.CLCtrl2.eField.VariablePartialLines;
             this.field_TrackBar5.Location = new System.Drawing.Point(290, 51);
             this.field_TrackBar5.Maximum = 1;
             this.field_TrackBar5.MoveNextCtrlByEnterKey = true;
@@ -643,7 +643,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox18.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox18.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox18.Field = Beltevio.GenApiDotNETTool.eField.SyncSignalDirection;
+            this.field_ComboBox18.Field = Beltevio.CLCtrl2.eField.SyncSignalDirection;
             this.field_ComboBox18.FormattingEnabled = true;
             this.field_ComboBox18.Location = new System.Drawing.Point(226, 343);
             this.field_ComboBox18.Maximum = 0;
@@ -655,7 +655,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown9
             // 
-            this.field_NumericUpDown9.Field = Beltevio.GenApiDotNETTool.eField.VariablePartialStart;
+            this.field_NumericUpDown9.Field = Beltevio.CLCtrl2.eField.VariablePartialStart;
             this.field_NumericUpDown9.Location = new System.Drawing.Point(226, 22);
             this.field_NumericUpDown9.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown9.Name = "field_NumericUpDown9";
@@ -666,7 +666,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName28
             // 
             this.field_LabelName28.AutoSize = true;
-            this.field_LabelName28.Field = Beltevio.GenApiDotNETTool.eField.VariablePartialStart;
+            this.field_LabelName28.Field = Beltevio.CLCtrl2.eField.VariablePartialStart;
             this.field_LabelName28.Location = new System.Drawing.Point(6, 24);
             this.field_LabelName28.Name = "field_LabelName28";
             this.field_LabelName28.Size = new System.Drawing.Size(188, 12);
@@ -688,7 +688,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo2
             // 
-            this.field_DispInfo2.DispInfo = Beltevio.GenApiDotNETTool.eDispInfo.TriggerDelay;
+            this.field_DispInfo2.DispInfo = Beltevio.CLCtrl2.eDispInfo.TriggerDelay;
             this.field_DispInfo2.Location = new System.Drawing.Point(226, 43);
             this.field_DispInfo2.Name = "field_DispInfo2";
             this.field_DispInfo2.ReadOnly = true;
@@ -698,7 +698,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown7
             // 
-            this.field_NumericUpDown7.Field = Beltevio.GenApiDotNETTool.eField.TriggerDelay;
+            this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_NumericUpDown7.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown7.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown7.Name = "field_NumericUpDown7";
@@ -709,7 +709,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName26
             // 
             this.field_LabelName26.AutoSize = true;
-            this.field_LabelName26.Field = Beltevio.GenApiDotNETTool.eField.TriggerDelay;
+            this.field_LabelName26.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_LabelName26.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName26.Name = "field_LabelName26";
             this.field_LabelName26.Size = new System.Drawing.Size(102, 12);
@@ -719,7 +719,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar6
             // 
             this.field_TrackBar6.AutoSize = false;
-            this.field_TrackBar6.Field = Beltevio.GenApiDotNETTool.eField.TriggerDelay;
+            this.field_TrackBar6.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_TrackBar6.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar6.Maximum = 1;
             this.field_TrackBar6.MoveNextCtrlByEnterKey = true;
@@ -731,7 +731,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar7
             // 
             this.field_TrackBar7.AutoSize = false;
-            this.field_TrackBar7.Field = Beltevio.GenApiDotNETTool.eField.VariablePartialStart;
+            this.field_TrackBar7.Field = Beltevio.CLCtrl2.eField.VariablePartialStart;
             this.field_TrackBar7.Location = new System.Drawing.Point(290, 22);
             this.field_TrackBar7.Maximum = 1;
             this.field_TrackBar7.MoveNextCtrlByEnterKey = true;
@@ -742,7 +742,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_ReadOnly3
             // 
-            this.field_ReadOnly3.Field = Beltevio.GenApiDotNETTool.eField.A0072_0_08;
+            this.field_ReadOnly3.Field = Beltevio.CLCtrl2.eField.A0072_0_08;
             this.field_ReadOnly3.Location = new System.Drawing.Point(224, 17);
             this.field_ReadOnly3.Name = "field_ReadOnly3";
             this.field_ReadOnly3.ReadOnly = true;
@@ -763,7 +763,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName25
             // 
             this.field_LabelName25.AutoSize = true;
-            this.field_LabelName25.Field = Beltevio.GenApiDotNETTool.eField.A0011_5_02_ForVGA;
+            this.field_LabelName25.Field = Beltevio.CLCtrl2.eField.A0011_5_02_ForVGA;
             this.field_LabelName25.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName25.Name = "field_LabelName25";
             this.field_LabelName25.Size = new System.Drawing.Size(113, 12);
@@ -774,7 +774,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox19.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox19.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox19.Field = Beltevio.GenApiDotNETTool.eField.A0011_5_02_ForVGA;
+            this.field_ComboBox19.Field = Beltevio.CLCtrl2.eField.A0011_5_02_ForVGA;
             this.field_ComboBox19.FormattingEnabled = true;
             this.field_ComboBox19.Location = new System.Drawing.Point(226, 18);
             this.field_ComboBox19.Maximum = 0;
@@ -786,7 +786,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo6
             // 
-            this.field_DispInfo6.DispInfo = Beltevio.GenApiDotNETTool.eDispInfo.GainSWEnabled;
+            this.field_DispInfo6.DispInfo = Beltevio.CLCtrl2.eDispInfo.GainSWEnabled;
             this.field_DispInfo6.Location = new System.Drawing.Point(226, 138);
             this.field_DispInfo6.Name = "field_DispInfo6";
             this.field_DispInfo6.ReadOnly = true;
@@ -796,7 +796,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo5
             // 
-            this.field_DispInfo5.DispInfo = Beltevio.GenApiDotNETTool.eDispInfo.GainSWDisabled;
+            this.field_DispInfo5.DispInfo = Beltevio.CLCtrl2.eDispInfo.GainSWDisabled;
             this.field_DispInfo5.Location = new System.Drawing.Point(226, 86);
             this.field_DispInfo5.Name = "field_DispInfo5";
             this.field_DispInfo5.ReadOnly = true;
@@ -806,7 +806,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown8
             // 
-            this.field_NumericUpDown8.Field = Beltevio.GenApiDotNETTool.eField.VariablePartialLines;
+            this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.eField.VariablePartialLines;
             this.field_NumericUpDown8.Location = new System.Drawing.Point(226, 51);
             this.field_NumericUpDown8.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown8.Name = "field_NumericUpDown8";
@@ -816,7 +816,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo4
             // 
-            this.field_DispInfo4.DispInfo = Beltevio.GenApiDotNETTool.eDispInfo.CurrentGain;
+            this.field_DispInfo4.DispInfo = Beltevio.CLCtrl2.eDispInfo.CurrentGain;
             this.field_DispInfo4.Location = new System.Drawing.Point(291, 18);
             this.field_DispInfo4.Name = "field_DispInfo4";
             this.field_DispInfo4.ReadOnly = true;
@@ -826,7 +826,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown6
             // 
-            this.field_NumericUpDown6.Field = Beltevio.GenApiDotNETTool.eField.A0062_0_08;
+            this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.eField.A0062_0_08;
             this.field_NumericUpDown6.Location = new System.Drawing.Point(226, 113);
             this.field_NumericUpDown6.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown6.Name = "field_NumericUpDown6";
@@ -852,7 +852,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName24
             // 
             this.field_LabelName24.AutoSize = true;
-            this.field_LabelName24.Field = Beltevio.GenApiDotNETTool.eField.A0062_0_08;
+            this.field_LabelName24.Field = Beltevio.CLCtrl2.eField.A0062_0_08;
             this.field_LabelName24.Location = new System.Drawing.Point(6, 115);
             this.field_LabelName24.Name = "field_LabelName24";
             this.field_LabelName24.Size = new System.Drawing.Size(174, 12);
@@ -883,7 +883,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar2
             // 
             this.field_TrackBar2.AutoSize = false;
-            this.field_TrackBar2.Field = Beltevio.GenApiDotNETTool.eField.A0062_0_08;
+            this.field_TrackBar2.Field = Beltevio.CLCtrl2.eField.A0062_0_08;
             this.field_TrackBar2.Location = new System.Drawing.Point(290, 113);
             this.field_TrackBar2.Maximum = 1;
             this.field_TrackBar2.MoveNextCtrlByEnterKey = true;
@@ -894,7 +894,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown4
             // 
-            this.field_NumericUpDown4.Field = Beltevio.GenApiDotNETTool.eField.A0030_0_08;
+            this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.eField.A0030_0_08;
             this.field_NumericUpDown4.Location = new System.Drawing.Point(226, 61);
             this.field_NumericUpDown4.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown4.Name = "field_NumericUpDown4";
@@ -905,7 +905,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName22
             // 
             this.field_LabelName22.AutoSize = true;
-            this.field_LabelName22.Field = Beltevio.GenApiDotNETTool.eField.A0030_0_08;
+            this.field_LabelName22.Field = Beltevio.CLCtrl2.eField.A0030_0_08;
             this.field_LabelName22.Location = new System.Drawing.Point(6, 63);
             this.field_LabelName22.Name = "field_LabelName22";
             this.field_LabelName22.Size = new System.Drawing.Size(178, 12);
@@ -915,7 +915,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar3
             // 
             this.field_TrackBar3.AutoSize = false;
-            this.field_TrackBar3.Field = Beltevio.GenApiDotNETTool.eField.A0030_0_08;
+            this.field_TrackBar3.Field = Beltevio.CLCtrl2.eField.A0030_0_08;
             this.field_TrackBar3.Location = new System.Drawing.Point(290, 61);
             this.field_TrackBar3.Maximum = 1;
             this.field_TrackBar3.MoveNextCtrlByEnterKey = true;
@@ -927,7 +927,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName23
             // 
             this.field_LabelName23.AutoSize = true;
-            this.field_LabelName23.Field = Beltevio.GenApiDotNETTool.eField.A0072_0_08;
+            this.field_LabelName23.Field = Beltevio.CLCtrl2.eField.A0072_0_08;
             this.field_LabelName23.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName23.Name = "field_LabelName23";
             this.field_LabelName23.Size = new System.Drawing.Size(98, 12);
@@ -937,7 +937,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName31
             // 
             this.field_LabelName31.AutoSize = true;
-            this.field_LabelName31.Field = Beltevio.GenApiDotNETTool.eField.A0012_0_02;
+            this.field_LabelName31.Field = Beltevio.CLCtrl2.eField.A0012_0_02;
             this.field_LabelName31.Location = new System.Drawing.Point(4, 413);
             this.field_LabelName31.Name = "field_LabelName31";
             this.field_LabelName31.Size = new System.Drawing.Size(91, 12);
@@ -948,7 +948,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox21.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox21.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox21.Field = Beltevio.GenApiDotNETTool.eField.A0012_0_02;
+            this.field_ComboBox21.Field = Beltevio.CLCtrl2.eField.A0012_0_02;
             this.field_ComboBox21.FormattingEnabled = true;
             this.field_ComboBox21.Location = new System.Drawing.Point(224, 410);
             this.field_ComboBox21.Maximum = 0;
@@ -960,7 +960,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown10
             // 
-            this.field_NumericUpDown10.Field = Beltevio.GenApiDotNETTool.eField.SyncPhaseAdjustment;
+            this.field_NumericUpDown10.Field = Beltevio.CLCtrl2.eField.SyncPhaseAdjustment;
             this.field_NumericUpDown10.Location = new System.Drawing.Point(226, 371);
             this.field_NumericUpDown10.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown10.Name = "field_NumericUpDown10";
@@ -971,7 +971,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName30
             // 
             this.field_LabelName30.AutoSize = true;
-            this.field_LabelName30.Field = Beltevio.GenApiDotNETTool.eField.SyncPhaseAdjustment;
+            this.field_LabelName30.Field = Beltevio.CLCtrl2.eField.SyncPhaseAdjustment;
             this.field_LabelName30.Location = new System.Drawing.Point(6, 373);
             this.field_LabelName30.Name = "field_LabelName30";
             this.field_LabelName30.Size = new System.Drawing.Size(221, 12);
@@ -981,7 +981,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar8
             // 
             this.field_TrackBar8.AutoSize = false;
-            this.field_TrackBar8.Field = Beltevio.GenApiDotNETTool.eField.SyncPhaseAdjustment;
+            this.field_TrackBar8.Field = Beltevio.CLCtrl2.eField.SyncPhaseAdjustment;
             this.field_TrackBar8.Location = new System.Drawing.Point(290, 371);
             this.field_TrackBar8.Maximum = 1;
             this.field_TrackBar8.MoveNextCtrlByEnterKey = true;
@@ -993,7 +993,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName21
             // 
             this.field_LabelName21.AutoSize = true;
-            this.field_LabelName21.Field = Beltevio.GenApiDotNETTool.eField.SyncSignalDirection;
+            this.field_LabelName21.Field = Beltevio.CLCtrl2.eField.SyncSignalDirection;
             this.field_LabelName21.Location = new System.Drawing.Point(6, 346);
             this.field_LabelName21.Name = "field_LabelName21";
             this.field_LabelName21.Size = new System.Drawing.Size(151, 12);
@@ -1003,7 +1003,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName14
             // 
             this.field_LabelName14.AutoSize = true;
-            this.field_LabelName14.Field = Beltevio.GenApiDotNETTool.eField.BinningMode;
+            this.field_LabelName14.Field = Beltevio.CLCtrl2.eField.BinningMode;
             this.field_LabelName14.Location = new System.Drawing.Point(6, 305);
             this.field_LabelName14.Name = "field_LabelName14";
             this.field_LabelName14.Size = new System.Drawing.Size(110, 12);
@@ -1014,7 +1014,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox11.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox11.Field = Beltevio.GenApiDotNETTool.eField.BinningMode;
+            this.field_ComboBox11.Field = Beltevio.CLCtrl2.eField.BinningMode;
             this.field_ComboBox11.FormattingEnabled = true;
             this.field_ComboBox11.Location = new System.Drawing.Point(226, 302);
             this.field_ComboBox11.Maximum = 0;
@@ -1027,7 +1027,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName15
             // 
             this.field_LabelName15.AutoSize = true;
-            this.field_LabelName15.Field = Beltevio.GenApiDotNETTool.eField.ScanMode;
+            this.field_LabelName15.Field = Beltevio.CLCtrl2.eField.ScanMode;
             this.field_LabelName15.Location = new System.Drawing.Point(8, 279);
             this.field_LabelName15.Name = "field_LabelName15";
             this.field_LabelName15.Size = new System.Drawing.Size(97, 12);
@@ -1038,7 +1038,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox12.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox12.Field = Beltevio.GenApiDotNETTool.eField.ScanMode;
+            this.field_ComboBox12.Field = Beltevio.CLCtrl2.eField.ScanMode;
             this.field_ComboBox12.FormattingEnabled = true;
             this.field_ComboBox12.Location = new System.Drawing.Point(226, 276);
             this.field_ComboBox12.Maximum = 0;
@@ -1051,7 +1051,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName16
             // 
             this.field_LabelName16.AutoSize = true;
-            this.field_LabelName16.Field = Beltevio.GenApiDotNETTool.eField.PartialMode;
+            this.field_LabelName16.Field = Beltevio.CLCtrl2.eField.PartialMode;
             this.field_LabelName16.Location = new System.Drawing.Point(6, 253);
             this.field_LabelName16.Name = "field_LabelName16";
             this.field_LabelName16.Size = new System.Drawing.Size(117, 12);
@@ -1062,7 +1062,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox13.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox13.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox13.Field = Beltevio.GenApiDotNETTool.eField.PartialMode;
+            this.field_ComboBox13.Field = Beltevio.CLCtrl2.eField.PartialMode;
             this.field_ComboBox13.FormattingEnabled = true;
             this.field_ComboBox13.Location = new System.Drawing.Point(226, 250);
             this.field_ComboBox13.Maximum = 0;
@@ -1075,7 +1075,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName17
             // 
             this.field_LabelName17.AutoSize = true;
-            this.field_LabelName17.Field = Beltevio.GenApiDotNETTool.eField.ContinueTriggerShutterMode;
+            this.field_LabelName17.Field = Beltevio.CLCtrl2.eField.ContinueTriggerShutterMode;
             this.field_LabelName17.Location = new System.Drawing.Point(6, 70);
             this.field_LabelName17.Name = "field_LabelName17";
             this.field_LabelName17.Size = new System.Drawing.Size(291, 12);
@@ -1086,7 +1086,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox14.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox14.Field = Beltevio.GenApiDotNETTool.eField.ContinueTriggerShutterMode;
+            this.field_ComboBox14.Field = Beltevio.CLCtrl2.eField.ContinueTriggerShutterMode;
             this.field_ComboBox14.FormattingEnabled = true;
             this.field_ComboBox14.Location = new System.Drawing.Point(226, 88);
             this.field_ComboBox14.Maximum = 0;
@@ -1099,7 +1099,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName18
             // 
             this.field_LabelName18.AutoSize = true;
-            this.field_LabelName18.Field = Beltevio.GenApiDotNETTool.eField.ShutterModeSwitching;
+            this.field_LabelName18.Field = Beltevio.CLCtrl2.eField.ShutterModeSwitching;
             this.field_LabelName18.Location = new System.Drawing.Point(6, 25);
             this.field_LabelName18.Name = "field_LabelName18";
             this.field_LabelName18.Size = new System.Drawing.Size(253, 12);
@@ -1110,7 +1110,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox15.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox15.Field = Beltevio.GenApiDotNETTool.eField.ShutterModeSwitching;
+            this.field_ComboBox15.Field = Beltevio.CLCtrl2.eField.ShutterModeSwitching;
             this.field_ComboBox15.FormattingEnabled = true;
             this.field_ComboBox15.Location = new System.Drawing.Point(226, 43);
             this.field_ComboBox15.Maximum = 0;
@@ -1123,7 +1123,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName19
             // 
             this.field_LabelName19.AutoSize = true;
-            this.field_LabelName19.Field = Beltevio.GenApiDotNETTool.eField.TriggerPolarity;
+            this.field_LabelName19.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
             this.field_LabelName19.Location = new System.Drawing.Point(6, 162);
             this.field_LabelName19.Name = "field_LabelName19";
             this.field_LabelName19.Size = new System.Drawing.Size(120, 12);
@@ -1134,7 +1134,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox16.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox16.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox16.Field = Beltevio.GenApiDotNETTool.eField.TriggerPolarity;
+            this.field_ComboBox16.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
             this.field_ComboBox16.FormattingEnabled = true;
             this.field_ComboBox16.Location = new System.Drawing.Point(226, 159);
             this.field_ComboBox16.Maximum = 0;
@@ -1147,7 +1147,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName20
             // 
             this.field_LabelName20.AutoSize = true;
-            this.field_LabelName20.Field = Beltevio.GenApiDotNETTool.eField.A0010_0_03_ForAnalog;
+            this.field_LabelName20.Field = Beltevio.CLCtrl2.eField.A0010_0_03_ForAnalog;
             this.field_LabelName20.Location = new System.Drawing.Point(6, 136);
             this.field_LabelName20.Name = "field_LabelName20";
             this.field_LabelName20.Size = new System.Drawing.Size(154, 12);
@@ -1195,7 +1195,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName34
             // 
             this.field_LabelName34.AutoSize = true;
-            this.field_LabelName34.Field = Beltevio.GenApiDotNETTool.eField.A0015_0_07_ForHCBAnalog;
+            this.field_LabelName34.Field = Beltevio.CLCtrl2.eField.A0015_0_07_ForHCBAnalog;
             this.field_LabelName34.Location = new System.Drawing.Point(6, 214);
             this.field_LabelName34.Name = "field_LabelName34";
             this.field_LabelName34.Size = new System.Drawing.Size(153, 12);
@@ -1206,7 +1206,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox4.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox4.Field = Beltevio.GenApiDotNETTool.eField.A0015_0_07_ForHCBAnalog;
+            this.field_ComboBox4.Field = Beltevio.CLCtrl2.eField.A0015_0_07_ForHCBAnalog;
             this.field_ComboBox4.FormattingEnabled = true;
             this.field_ComboBox4.Location = new System.Drawing.Point(226, 211);
             this.field_ComboBox4.Maximum = 0;
@@ -1219,7 +1219,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName35
             // 
             this.field_LabelName35.AutoSize = true;
-            this.field_LabelName35.Field = Beltevio.GenApiDotNETTool.eField.A0015_7_01_ForHCBAnalog;
+            this.field_LabelName35.Field = Beltevio.CLCtrl2.eField.A0015_7_01_ForHCBAnalog;
             this.field_LabelName35.Location = new System.Drawing.Point(6, 188);
             this.field_LabelName35.Name = "field_LabelName35";
             this.field_LabelName35.Size = new System.Drawing.Size(108, 12);
@@ -1230,7 +1230,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox5.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox5.Field = Beltevio.GenApiDotNETTool.eField.A0015_7_01_ForHCBAnalog;
+            this.field_ComboBox5.Field = Beltevio.CLCtrl2.eField.A0015_7_01_ForHCBAnalog;
             this.field_ComboBox5.FormattingEnabled = true;
             this.field_ComboBox5.Location = new System.Drawing.Point(226, 185);
             this.field_ComboBox5.Maximum = 0;
@@ -1244,7 +1244,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox17.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox17.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox17.Field = Beltevio.GenApiDotNETTool.eField.A0010_0_03_ForAnalog;
+            this.field_ComboBox17.Field = Beltevio.CLCtrl2.eField.A0010_0_03_ForAnalog;
             this.field_ComboBox17.FormattingEnabled = true;
             this.field_ComboBox17.Location = new System.Drawing.Point(226, 133);
             this.field_ComboBox17.Maximum = 0;
@@ -1272,7 +1272,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown11
             // 
-            this.field_NumericUpDown11.Field = Beltevio.GenApiDotNETTool.eField.A001D_0_08_ForHCBAnalog;
+            this.field_NumericUpDown11.Field = Beltevio.CLCtrl2.eField.A001D_0_08_ForHCBAnalog;
             this.field_NumericUpDown11.Location = new System.Drawing.Point(226, 70);
             this.field_NumericUpDown11.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown11.Name = "field_NumericUpDown11";
@@ -1283,7 +1283,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName29
             // 
             this.field_LabelName29.AutoSize = true;
-            this.field_LabelName29.Field = Beltevio.GenApiDotNETTool.eField.A001D_0_08_ForHCBAnalog;
+            this.field_LabelName29.Field = Beltevio.CLCtrl2.eField.A001D_0_08_ForHCBAnalog;
             this.field_LabelName29.Location = new System.Drawing.Point(6, 72);
             this.field_LabelName29.Name = "field_LabelName29";
             this.field_LabelName29.Size = new System.Drawing.Size(125, 12);
@@ -1293,7 +1293,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar10
             // 
             this.field_TrackBar10.AutoSize = false;
-            this.field_TrackBar10.Field = Beltevio.GenApiDotNETTool.eField.A001D_0_08_ForHCBAnalog;
+            this.field_TrackBar10.Field = Beltevio.CLCtrl2.eField.A001D_0_08_ForHCBAnalog;
             this.field_TrackBar10.Location = new System.Drawing.Point(290, 70);
             this.field_TrackBar10.Maximum = 1;
             this.field_TrackBar10.MoveNextCtrlByEnterKey = true;
@@ -1305,7 +1305,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName36
             // 
             this.field_LabelName36.AutoSize = true;
-            this.field_LabelName36.Field = Beltevio.GenApiDotNETTool.eField.A001E_0_01_ForHCBAnalog;
+            this.field_LabelName36.Field = Beltevio.CLCtrl2.eField.A001E_0_01_ForHCBAnalog;
             this.field_LabelName36.Location = new System.Drawing.Point(6, 47);
             this.field_LabelName36.Name = "field_LabelName36";
             this.field_LabelName36.Size = new System.Drawing.Size(168, 12);
@@ -1316,7 +1316,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox6.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox6.Field = Beltevio.GenApiDotNETTool.eField.A001E_0_01_ForHCBAnalog;
+            this.field_ComboBox6.Field = Beltevio.CLCtrl2.eField.A001E_0_01_ForHCBAnalog;
             this.field_ComboBox6.FormattingEnabled = true;
             this.field_ComboBox6.Location = new System.Drawing.Point(226, 44);
             this.field_ComboBox6.Maximum = 0;
@@ -1329,7 +1329,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName37
             // 
             this.field_LabelName37.AutoSize = true;
-            this.field_LabelName37.Field = Beltevio.GenApiDotNETTool.eField.A001E_1_01_ForHCBAnalog;
+            this.field_LabelName37.Field = Beltevio.CLCtrl2.eField.A001E_1_01_ForHCBAnalog;
             this.field_LabelName37.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName37.Name = "field_LabelName37";
             this.field_LabelName37.Size = new System.Drawing.Size(127, 12);
@@ -1340,7 +1340,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox7.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox7.Field = Beltevio.GenApiDotNETTool.eField.A001E_1_01_ForHCBAnalog;
+            this.field_ComboBox7.Field = Beltevio.CLCtrl2.eField.A001E_1_01_ForHCBAnalog;
             this.field_ComboBox7.FormattingEnabled = true;
             this.field_ComboBox7.Location = new System.Drawing.Point(226, 18);
             this.field_ComboBox7.Maximum = 0;

@@ -129,110 +129,110 @@ namespace Beltevio.CLCtrl2.TabPage {
 		/// コード エディタで変更しないでください。
 		/// </summary>
 		private void InitializeComponent() {
-			this.field_DispInfo6 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-			this.field_LabelName31 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_ComboBox21 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+			this.field_DispInfo6 = new Beltevio.CLCtrl2.Field_DispInfo();
+			this.field_LabelName31 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_ComboBox21 = new Beltevio.CLCtrl2.Field_ComboBox();
 			this.groupBox7 = new System.Windows.Forms.GroupBox();
-			this.field_NumericUpDown8 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName27 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_TrackBar5 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-			this.field_NumericUpDown9 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName28 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_TrackBar7 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+			this.field_NumericUpDown8 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName27 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_TrackBar5 = new Beltevio.CLCtrl2.Field_TrackBar();
+			this.field_NumericUpDown9 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName28 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_TrackBar7 = new Beltevio.CLCtrl2.Field_TrackBar();
 			this.groupBox3 = new System.Windows.Forms.GroupBox();
-			this.field_ReadOnly3 = new Beltevio.CLCtrl2.TabPage.Field_ReadOnly();
-			this.field_DispInfo5 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-			this.field_DispInfo4 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-			this.field_NumericUpDown6 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName24 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_TrackBar2 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-			this.field_NumericUpDown4 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName22 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_TrackBar3 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-			this.field_LabelName23 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_NumericUpDown10 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_TrackBar8 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-			this.field_LabelName21 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_LabelName14 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_LabelName34 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_LabelName25 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_ComboBox19 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+			this.field_ReadOnly3 = new Beltevio.CLCtrl2.Field_ReadOnly();
+			this.field_DispInfo5 = new Beltevio.CLCtrl2.Field_DispInfo();
+			this.field_DispInfo4 = new Beltevio.CLCtrl2.Field_DispInfo();
+			this.field_NumericUpDown6 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName24 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_TrackBar2 = new Beltevio.CLCtrl2.Field_TrackBar();
+			this.field_NumericUpDown4 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName22 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_TrackBar3 = new Beltevio.CLCtrl2.Field_TrackBar();
+			this.field_LabelName23 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_NumericUpDown10 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_TrackBar8 = new Beltevio.CLCtrl2.Field_TrackBar();
+			this.field_LabelName21 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_LabelName14 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_LabelName34 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_LabelName25 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_ComboBox19 = new Beltevio.CLCtrl2.Field_ComboBox();
 			this.groupBox4 = new System.Windows.Forms.GroupBox();
-			this.field_ComboBox4 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_LabelName35 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_ComboBox5 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_LabelName30 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_NumericUpDown11 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
+			this.field_ComboBox4 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_LabelName35 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_ComboBox5 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_LabelName30 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_NumericUpDown11 = new Beltevio.CLCtrl2.Field_NumericUpDown();
 			this.groupBox10 = new System.Windows.Forms.GroupBox();
-			this.field_LabelName39 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_ComboBox9 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_LabelName29 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_TrackBar10 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-			this.field_LabelName36 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_ComboBox6 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_LabelName37 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_ComboBox7 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+			this.field_LabelName39 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_ComboBox9 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_LabelName29 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_TrackBar10 = new Beltevio.CLCtrl2.Field_TrackBar();
+			this.field_LabelName36 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_ComboBox6 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_LabelName37 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_ComboBox7 = new Beltevio.CLCtrl2.Field_ComboBox();
 			this.groupBox2 = new System.Windows.Forms.GroupBox();
-			this.field_LabelName38 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_ComboBox8 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_ComboBox18 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_ComboBox11 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_LabelName15 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_ComboBox12 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_LabelName16 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_ComboBox13 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_LabelName17 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_ComboBox14 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_LabelName18 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_ComboBox15 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_LabelName19 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_ComboBox16 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_LabelName20 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_ComboBox17 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_DispInfo2 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
+			this.field_LabelName38 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_ComboBox8 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_ComboBox18 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_ComboBox11 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_LabelName15 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_ComboBox12 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_LabelName16 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_ComboBox13 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_LabelName17 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_ComboBox14 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_LabelName18 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_ComboBox15 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_LabelName19 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_ComboBox16 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_LabelName20 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_ComboBox17 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_DispInfo2 = new Beltevio.CLCtrl2.Field_DispInfo();
 			this.groupBox5 = new System.Windows.Forms.GroupBox();
-			this.field_NumericUpDown7 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName26 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_TrackBar6 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-			this.field_DispInfo1 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-			this.field_NumericUpDown1 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_ReadOnly8 = new Beltevio.CLCtrl2.TabPage.Field_ReadOnly();
-			this.field_TrackBar4 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-			this.field_ReadOnly9 = new Beltevio.CLCtrl2.TabPage.Field_ReadOnly();
+			this.field_NumericUpDown7 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName26 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_TrackBar6 = new Beltevio.CLCtrl2.Field_TrackBar();
+			this.field_DispInfo1 = new Beltevio.CLCtrl2.Field_DispInfo();
+			this.field_NumericUpDown1 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_ReadOnly8 = new Beltevio.CLCtrl2.Field_ReadOnly();
+			this.field_TrackBar4 = new Beltevio.CLCtrl2.Field_TrackBar();
+			this.field_ReadOnly9 = new Beltevio.CLCtrl2.Field_ReadOnly();
 			this.groupBox1 = new System.Windows.Forms.GroupBox();
-			this.field_LabelName11 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_NumericUpDown3 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName12 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_ComboBox10 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_LabelName13 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_TrackBar1 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+			this.field_LabelName11 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_NumericUpDown3 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName12 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_ComboBox10 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_LabelName13 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_TrackBar1 = new Beltevio.CLCtrl2.Field_TrackBar();
 			this.groupBox6 = new System.Windows.Forms.GroupBox();
-			this.field_ReadOnly2 = new Beltevio.CLCtrl2.TabPage.Field_ReadOnly();
-			this.field_ReadOnly7 = new Beltevio.CLCtrl2.TabPage.Field_ReadOnly();
-			this.field_ReadOnly6 = new Beltevio.CLCtrl2.TabPage.Field_ReadOnly();
-			this.field_ReadOnly5 = new Beltevio.CLCtrl2.TabPage.Field_ReadOnly();
-			this.field_ReadOnly4 = new Beltevio.CLCtrl2.TabPage.Field_ReadOnly();
-			this.field_ReadOnly1 = new Beltevio.CLCtrl2.TabPage.Field_ReadOnly();
-			this.field_DispInfo3 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-			this.field_NumericUpDown2 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName10 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_LabelName9 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_LabelName8 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_LabelName7 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_LabelName6 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_LabelName5 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_LabelName4 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_LabelName3 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_LabelName2 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_ComboBox2 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_LabelName1 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_ComboBox1 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_LabelName33 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+			this.field_ReadOnly2 = new Beltevio.CLCtrl2.Field_ReadOnly();
+			this.field_ReadOnly7 = new Beltevio.CLCtrl2.Field_ReadOnly();
+			this.field_ReadOnly6 = new Beltevio.CLCtrl2.Field_ReadOnly();
+			this.field_ReadOnly5 = new Beltevio.CLCtrl2.Field_ReadOnly();
+			this.field_ReadOnly4 = new Beltevio.CLCtrl2.Field_ReadOnly();
+			this.field_ReadOnly1 = new Beltevio.CLCtrl2.Field_ReadOnly();
+			this.field_DispInfo3 = new Beltevio.CLCtrl2.Field_DispInfo();
+			this.field_NumericUpDown2 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName10 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_LabelName9 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_LabelName8 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_LabelName7 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_LabelName6 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_LabelName5 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_LabelName4 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_LabelName3 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_LabelName2 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_ComboBox2 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_LabelName1 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_ComboBox1 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_LabelName33 = new Beltevio.CLCtrl2.Field_LabelName();
 			this.groupBox8 = new System.Windows.Forms.GroupBox();
-			this.field_LabelName32 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_ComboBox3 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_NumericUpDown5 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_TrackBar9 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+			this.field_LabelName32 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_ComboBox3 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_NumericUpDown5 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_TrackBar9 = new Beltevio.CLCtrl2.Field_TrackBar();
 			this.groupBox9 = new System.Windows.Forms.GroupBox();
 			System.Windows.Forms.Label label5 = new System.Windows.Forms.Label();
 			System.Windows.Forms.Label label7 = new System.Windows.Forms.Label();
@@ -332,7 +332,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_DispInfo6
 			// 
-			this.field_DispInfo6.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.GainSWEnabled;
+			this.field_DispInfo6.DispInfo = Beltevio.CLCtrl2.eDispInfo.GainSWEnabled;
 			this.field_DispInfo6.Location = new System.Drawing.Point(226, 138);
 			this.field_DispInfo6.Name = "field_DispInfo6";
 			this.field_DispInfo6.ReadOnly = true;
@@ -343,7 +343,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName31
 			// 
 			this.field_LabelName31.AutoSize = true;
-			this.field_LabelName31.Field = Beltevio.CLCtrl2.TabPage.eField.A0012_0_02;
+			this.field_LabelName31.Field = Beltevio.CLCtrl2.eField.A0012_0_02;
 			this.field_LabelName31.Location = new System.Drawing.Point(4, 413);
 			this.field_LabelName31.Name = "field_LabelName31";
 			this.field_LabelName31.Size = new System.Drawing.Size(91, 12);
@@ -354,7 +354,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			this.field_ComboBox21.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox21.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox21.Field = Beltevio.CLCtrl2.TabPage.eField.A0012_0_02;
+			this.field_ComboBox21.Field = Beltevio.CLCtrl2.eField.A0012_0_02;
 			this.field_ComboBox21.FormattingEnabled = true;
 			this.field_ComboBox21.Location = new System.Drawing.Point(224, 410);
 			this.field_ComboBox21.Maximum = 0;
@@ -381,7 +381,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_NumericUpDown8
 			// 
-			this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.TabPage.eField.VariablePartialLines;
+			this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.eField.VariablePartialLines;
 			this.field_NumericUpDown8.Location = new System.Drawing.Point(226, 51);
 			this.field_NumericUpDown8.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown8.Name = "field_NumericUpDown8";
@@ -392,7 +392,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName27
 			// 
 			this.field_LabelName27.AutoSize = true;
-			this.field_LabelName27.Field = Beltevio.CLCtrl2.TabPage.eField.VariablePartialLines;
+			this.field_LabelName27.Field = Beltevio.CLCtrl2.eField.VariablePartialLines;
 			this.field_LabelName27.Location = new System.Drawing.Point(6, 53);
 			this.field_LabelName27.Name = "field_LabelName27";
 			this.field_LabelName27.Size = new System.Drawing.Size(215, 12);
@@ -402,7 +402,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_TrackBar5
 			// 
 			this.field_TrackBar5.AutoSize = false;
-			this.field_TrackBar5.Field = Beltevio.CLCtrl2.TabPage.eField.VariablePartialLines;
+			this.field_TrackBar5.Field = Beltevio.CLCtrl2.eField.VariablePartialLines;
 			this.field_TrackBar5.Location = new System.Drawing.Point(290, 51);
 			this.field_TrackBar5.Maximum = 1;
 			this.field_TrackBar5.MoveNextCtrlByEnterKey = true;
@@ -413,7 +413,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_NumericUpDown9
 			// 
-			this.field_NumericUpDown9.Field = Beltevio.CLCtrl2.TabPage.eField.VariablePartialStart;
+			this.field_NumericUpDown9.Field = Beltevio.CLCtrl2.eField.VariablePartialStart;
 			this.field_NumericUpDown9.Location = new System.Drawing.Point(226, 22);
 			this.field_NumericUpDown9.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown9.Name = "field_NumericUpDown9";
@@ -424,7 +424,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName28
 			// 
 			this.field_LabelName28.AutoSize = true;
-			this.field_LabelName28.Field = Beltevio.CLCtrl2.TabPage.eField.VariablePartialStart;
+			this.field_LabelName28.Field = Beltevio.CLCtrl2.eField.VariablePartialStart;
 			this.field_LabelName28.Location = new System.Drawing.Point(6, 24);
 			this.field_LabelName28.Name = "field_LabelName28";
 			this.field_LabelName28.Size = new System.Drawing.Size(194, 12);
@@ -434,7 +434,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_TrackBar7
 			// 
 			this.field_TrackBar7.AutoSize = false;
-			this.field_TrackBar7.Field = Beltevio.CLCtrl2.TabPage.eField.VariablePartialStart;
+			this.field_TrackBar7.Field = Beltevio.CLCtrl2.eField.VariablePartialStart;
 			this.field_TrackBar7.Location = new System.Drawing.Point(290, 22);
 			this.field_TrackBar7.Maximum = 1;
 			this.field_TrackBar7.MoveNextCtrlByEnterKey = true;
@@ -466,7 +466,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_ReadOnly3
 			// 
-			this.field_ReadOnly3.Field = Beltevio.CLCtrl2.TabPage.eField.A0072_0_08;
+			this.field_ReadOnly3.Field = Beltevio.CLCtrl2.eField.A0072_0_08;
 			this.field_ReadOnly3.Location = new System.Drawing.Point(224, 17);
 			this.field_ReadOnly3.Name = "field_ReadOnly3";
 			this.field_ReadOnly3.ReadOnly = true;
@@ -475,7 +475,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_DispInfo5
 			// 
-			this.field_DispInfo5.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.GainSWDisabled;
+			this.field_DispInfo5.DispInfo = Beltevio.CLCtrl2.eDispInfo.GainSWDisabled;
 			this.field_DispInfo5.Location = new System.Drawing.Point(226, 86);
 			this.field_DispInfo5.Name = "field_DispInfo5";
 			this.field_DispInfo5.ReadOnly = true;
@@ -485,7 +485,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_DispInfo4
 			// 
-			this.field_DispInfo4.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.CurrentGain;
+			this.field_DispInfo4.DispInfo = Beltevio.CLCtrl2.eDispInfo.CurrentGain;
 			this.field_DispInfo4.Location = new System.Drawing.Point(291, 18);
 			this.field_DispInfo4.Name = "field_DispInfo4";
 			this.field_DispInfo4.ReadOnly = true;
@@ -495,7 +495,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_NumericUpDown6
 			// 
-			this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.TabPage.eField.A0062_0_08;
+			this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.eField.A0062_0_08;
 			this.field_NumericUpDown6.Location = new System.Drawing.Point(226, 113);
 			this.field_NumericUpDown6.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown6.Name = "field_NumericUpDown6";
@@ -506,7 +506,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName24
 			// 
 			this.field_LabelName24.AutoSize = true;
-			this.field_LabelName24.Field = Beltevio.CLCtrl2.TabPage.eField.A0062_0_08;
+			this.field_LabelName24.Field = Beltevio.CLCtrl2.eField.A0062_0_08;
 			this.field_LabelName24.Location = new System.Drawing.Point(6, 115);
 			this.field_LabelName24.Name = "field_LabelName24";
 			this.field_LabelName24.Size = new System.Drawing.Size(174, 12);
@@ -516,7 +516,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_TrackBar2
 			// 
 			this.field_TrackBar2.AutoSize = false;
-			this.field_TrackBar2.Field = Beltevio.CLCtrl2.TabPage.eField.A0062_0_08;
+			this.field_TrackBar2.Field = Beltevio.CLCtrl2.eField.A0062_0_08;
 			this.field_TrackBar2.Location = new System.Drawing.Point(290, 113);
 			this.field_TrackBar2.Maximum = 1;
 			this.field_TrackBar2.MoveNextCtrlByEnterKey = true;
@@ -527,7 +527,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_NumericUpDown4
 			// 
-			this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.TabPage.eField.A0030_0_08;
+			this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.eField.A0030_0_08;
 			this.field_NumericUpDown4.Location = new System.Drawing.Point(226, 61);
 			this.field_NumericUpDown4.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown4.Name = "field_NumericUpDown4";
@@ -538,7 +538,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName22
 			// 
 			this.field_LabelName22.AutoSize = true;
-			this.field_LabelName22.Field = Beltevio.CLCtrl2.TabPage.eField.A0030_0_08;
+			this.field_LabelName22.Field = Beltevio.CLCtrl2.eField.A0030_0_08;
 			this.field_LabelName22.Location = new System.Drawing.Point(6, 63);
 			this.field_LabelName22.Name = "field_LabelName22";
 			this.field_LabelName22.Size = new System.Drawing.Size(178, 12);
@@ -548,7 +548,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_TrackBar3
 			// 
 			this.field_TrackBar3.AutoSize = false;
-			this.field_TrackBar3.Field = Beltevio.CLCtrl2.TabPage.eField.A0030_0_08;
+			this.field_TrackBar3.Field = Beltevio.CLCtrl2.eField.A0030_0_08;
 			this.field_TrackBar3.Location = new System.Drawing.Point(290, 61);
 			this.field_TrackBar3.Maximum = 1;
 			this.field_TrackBar3.MoveNextCtrlByEnterKey = true;
@@ -560,7 +560,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName23
 			// 
 			this.field_LabelName23.AutoSize = true;
-			this.field_LabelName23.Field = Beltevio.CLCtrl2.TabPage.eField.A0072_0_08;
+			this.field_LabelName23.Field = Beltevio.CLCtrl2.eField.A0072_0_08;
 			this.field_LabelName23.Location = new System.Drawing.Point(6, 20);
 			this.field_LabelName23.Name = "field_LabelName23";
 			this.field_LabelName23.Size = new System.Drawing.Size(98, 12);
@@ -569,7 +569,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_NumericUpDown10
 			// 
-			this.field_NumericUpDown10.Field = Beltevio.CLCtrl2.TabPage.eField.SyncPhaseAdjustment;
+			this.field_NumericUpDown10.Field = Beltevio.CLCtrl2.eField.SyncPhaseAdjustment;
 			this.field_NumericUpDown10.Location = new System.Drawing.Point(226, 371);
 			this.field_NumericUpDown10.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown10.Name = "field_NumericUpDown10";
@@ -580,7 +580,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_TrackBar8
 			// 
 			this.field_TrackBar8.AutoSize = false;
-			this.field_TrackBar8.Field = Beltevio.CLCtrl2.TabPage.eField.SyncPhaseAdjustment;
+			this.field_TrackBar8.Field = Beltevio.CLCtrl2.eField.SyncPhaseAdjustment;
 			this.field_TrackBar8.Location = new System.Drawing.Point(290, 371);
 			this.field_TrackBar8.Maximum = 1;
 			this.field_TrackBar8.MoveNextCtrlByEnterKey = true;
@@ -592,7 +592,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName21
 			// 
 			this.field_LabelName21.AutoSize = true;
-			this.field_LabelName21.Field = Beltevio.CLCtrl2.TabPage.eField.SyncSignalDirection;
+			this.field_LabelName21.Field = Beltevio.CLCtrl2.eField.SyncSignalDirection;
 			this.field_LabelName21.Location = new System.Drawing.Point(6, 346);
 			this.field_LabelName21.Name = "field_LabelName21";
 			this.field_LabelName21.Size = new System.Drawing.Size(151, 12);
@@ -602,7 +602,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName14
 			// 
 			this.field_LabelName14.AutoSize = true;
-			this.field_LabelName14.Field = Beltevio.CLCtrl2.TabPage.eField.BinningMode;
+			this.field_LabelName14.Field = Beltevio.CLCtrl2.eField.BinningMode;
 			this.field_LabelName14.Location = new System.Drawing.Point(6, 305);
 			this.field_LabelName14.Name = "field_LabelName14";
 			this.field_LabelName14.Size = new System.Drawing.Size(110, 12);
@@ -612,7 +612,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName34
 			// 
 			this.field_LabelName34.AutoSize = true;
-			this.field_LabelName34.Field = Beltevio.CLCtrl2.TabPage.eField.A0015_0_07_ForHCBAnalog;
+			this.field_LabelName34.Field = Beltevio.CLCtrl2.eField.A0015_0_07_ForHCBAnalog;
 			this.field_LabelName34.Location = new System.Drawing.Point(6, 214);
 			this.field_LabelName34.Name = "field_LabelName34";
 			this.field_LabelName34.Size = new System.Drawing.Size(153, 12);
@@ -622,7 +622,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName25
 			// 
 			this.field_LabelName25.AutoSize = true;
-			this.field_LabelName25.Field = Beltevio.CLCtrl2.TabPage.eField.A0011_5_02_ForVGA;
+			this.field_LabelName25.Field = Beltevio.CLCtrl2.eField.A0011_5_02_ForVGA;
 			this.field_LabelName25.Location = new System.Drawing.Point(6, 21);
 			this.field_LabelName25.Name = "field_LabelName25";
 			this.field_LabelName25.Size = new System.Drawing.Size(113, 12);
@@ -633,7 +633,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			this.field_ComboBox19.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox19.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox19.Field = Beltevio.CLCtrl2.TabPage.eField.A0011_5_02_ForVGA;
+			this.field_ComboBox19.Field = Beltevio.CLCtrl2.eField.A0011_5_02_ForVGA;
 			this.field_ComboBox19.FormattingEnabled = true;
 			this.field_ComboBox19.Location = new System.Drawing.Point(226, 18);
 			this.field_ComboBox19.Maximum = 0;
@@ -658,7 +658,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			this.field_ComboBox4.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox4.Field = Beltevio.CLCtrl2.TabPage.eField.A0015_0_07_ForHCBAnalog;
+			this.field_ComboBox4.Field = Beltevio.CLCtrl2.eField.A0015_0_07_ForHCBAnalog;
 			this.field_ComboBox4.FormattingEnabled = true;
 			this.field_ComboBox4.Location = new System.Drawing.Point(226, 211);
 			this.field_ComboBox4.Maximum = 0;
@@ -671,7 +671,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName35
 			// 
 			this.field_LabelName35.AutoSize = true;
-			this.field_LabelName35.Field = Beltevio.CLCtrl2.TabPage.eField.A0015_7_01_ForHCBAnalog;
+			this.field_LabelName35.Field = Beltevio.CLCtrl2.eField.A0015_7_01_ForHCBAnalog;
 			this.field_LabelName35.Location = new System.Drawing.Point(6, 188);
 			this.field_LabelName35.Name = "field_LabelName35";
 			this.field_LabelName35.Size = new System.Drawing.Size(108, 12);
@@ -682,7 +682,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			this.field_ComboBox5.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox5.Field = Beltevio.CLCtrl2.TabPage.eField.A0015_7_01_ForHCBAnalog;
+			this.field_ComboBox5.Field = Beltevio.CLCtrl2.eField.A0015_7_01_ForHCBAnalog;
 			this.field_ComboBox5.FormattingEnabled = true;
 			this.field_ComboBox5.Location = new System.Drawing.Point(226, 185);
 			this.field_ComboBox5.Maximum = 0;
@@ -695,7 +695,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName30
 			// 
 			this.field_LabelName30.AutoSize = true;
-			this.field_LabelName30.Field = Beltevio.CLCtrl2.TabPage.eField.SyncPhaseAdjustment;
+			this.field_LabelName30.Field = Beltevio.CLCtrl2.eField.SyncPhaseAdjustment;
 			this.field_LabelName30.Location = new System.Drawing.Point(6, 373);
 			this.field_LabelName30.Name = "field_LabelName30";
 			this.field_LabelName30.Size = new System.Drawing.Size(221, 12);
@@ -704,7 +704,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_NumericUpDown11
 			// 
-			this.field_NumericUpDown11.Field = Beltevio.CLCtrl2.TabPage.eField.A001D_0_08_ForHCBAnalog;
+			this.field_NumericUpDown11.Field = Beltevio.CLCtrl2.eField.A001D_0_08_ForHCBAnalog;
 			this.field_NumericUpDown11.Location = new System.Drawing.Point(226, 70);
 			this.field_NumericUpDown11.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown11.Name = "field_NumericUpDown11";
@@ -733,7 +733,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName39
 			// 
 			this.field_LabelName39.AutoSize = true;
-			this.field_LabelName39.Field = Beltevio.CLCtrl2.TabPage.eField.A001E_7_01_ForHCBAnalog;
+			this.field_LabelName39.Field = Beltevio.CLCtrl2.eField.A001E_7_01_ForHCBAnalog;
 			this.field_LabelName39.Location = new System.Drawing.Point(7, 100);
 			this.field_LabelName39.Name = "field_LabelName39";
 			this.field_LabelName39.Size = new System.Drawing.Size(148, 12);
@@ -744,7 +744,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			this.field_ComboBox9.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox9.Field = Beltevio.CLCtrl2.TabPage.eField.A001E_7_01_ForHCBAnalog;
+			this.field_ComboBox9.Field = Beltevio.CLCtrl2.eField.A001E_7_01_ForHCBAnalog;
 			this.field_ComboBox9.FormattingEnabled = true;
 			this.field_ComboBox9.Location = new System.Drawing.Point(227, 97);
 			this.field_ComboBox9.Maximum = 0;
@@ -757,7 +757,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName29
 			// 
 			this.field_LabelName29.AutoSize = true;
-			this.field_LabelName29.Field = Beltevio.CLCtrl2.TabPage.eField.A001D_0_08_ForHCBAnalog;
+			this.field_LabelName29.Field = Beltevio.CLCtrl2.eField.A001D_0_08_ForHCBAnalog;
 			this.field_LabelName29.Location = new System.Drawing.Point(6, 72);
 			this.field_LabelName29.Name = "field_LabelName29";
 			this.field_LabelName29.Size = new System.Drawing.Size(125, 12);
@@ -767,7 +767,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_TrackBar10
 			// 
 			this.field_TrackBar10.AutoSize = false;
-			this.field_TrackBar10.Field = Beltevio.CLCtrl2.TabPage.eField.A001D_0_08_ForHCBAnalog;
+			this.field_TrackBar10.Field = Beltevio.CLCtrl2.eField.A001D_0_08_ForHCBAnalog;
 			this.field_TrackBar10.Location = new System.Drawing.Point(290, 70);
 			this.field_TrackBar10.Maximum = 1;
 			this.field_TrackBar10.MoveNextCtrlByEnterKey = true;
@@ -779,7 +779,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName36
 			// 
 			this.field_LabelName36.AutoSize = true;
-			this.field_LabelName36.Field = Beltevio.CLCtrl2.TabPage.eField.A001E_0_01_ForHCBAnalog;
+			this.field_LabelName36.Field = Beltevio.CLCtrl2.eField.A001E_0_01_ForHCBAnalog;
 			this.field_LabelName36.Location = new System.Drawing.Point(6, 47);
 			this.field_LabelName36.Name = "field_LabelName36";
 			this.field_LabelName36.Size = new System.Drawing.Size(168, 12);
@@ -790,7 +790,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			this.field_ComboBox6.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox6.Field = Beltevio.CLCtrl2.TabPage.eField.A001E_0_01_ForHCBAnalog;
+			this.field_ComboBox6.Field = Beltevio.CLCtrl2.eField.A001E_0_01_ForHCBAnalog;
 			this.field_ComboBox6.FormattingEnabled = true;
 			this.field_ComboBox6.Location = new System.Drawing.Point(226, 44);
 			this.field_ComboBox6.Maximum = 0;
@@ -803,7 +803,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName37
 			// 
 			this.field_LabelName37.AutoSize = true;
-			this.field_LabelName37.Field = Beltevio.CLCtrl2.TabPage.eField.A001E_1_01_ForHCBAnalog;
+			this.field_LabelName37.Field = Beltevio.CLCtrl2.eField.A001E_1_01_ForHCBAnalog;
 			this.field_LabelName37.Location = new System.Drawing.Point(6, 21);
 			this.field_LabelName37.Name = "field_LabelName37";
 			this.field_LabelName37.Size = new System.Drawing.Size(127, 12);
@@ -814,7 +814,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			this.field_ComboBox7.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox7.Field = Beltevio.CLCtrl2.TabPage.eField.A001E_1_01_ForHCBAnalog;
+			this.field_ComboBox7.Field = Beltevio.CLCtrl2.eField.A001E_1_01_ForHCBAnalog;
 			this.field_ComboBox7.FormattingEnabled = true;
 			this.field_ComboBox7.Location = new System.Drawing.Point(226, 18);
 			this.field_ComboBox7.Maximum = 0;
@@ -867,7 +867,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName38
 			// 
 			this.field_LabelName38.AutoSize = true;
-			this.field_LabelName38.Field = Beltevio.CLCtrl2.TabPage.eField.A0012_3_02_HCBAnalog;
+			this.field_LabelName38.Field = Beltevio.CLCtrl2.eField.A0012_3_02_HCBAnalog;
 			this.field_LabelName38.Location = new System.Drawing.Point(5, 441);
 			this.field_LabelName38.Name = "field_LabelName38";
 			this.field_LabelName38.Size = new System.Drawing.Size(200, 12);
@@ -878,7 +878,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			this.field_ComboBox8.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox8.Field = Beltevio.CLCtrl2.TabPage.eField.A0012_3_02_HCBAnalog;
+			this.field_ComboBox8.Field = Beltevio.CLCtrl2.eField.A0012_3_02_HCBAnalog;
 			this.field_ComboBox8.FormattingEnabled = true;
 			this.field_ComboBox8.Location = new System.Drawing.Point(225, 438);
 			this.field_ComboBox8.Maximum = 0;
@@ -892,7 +892,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			this.field_ComboBox18.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox18.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox18.Field = Beltevio.CLCtrl2.TabPage.eField.SyncSignalDirection;
+			this.field_ComboBox18.Field = Beltevio.CLCtrl2.eField.SyncSignalDirection;
 			this.field_ComboBox18.FormattingEnabled = true;
 			this.field_ComboBox18.Location = new System.Drawing.Point(226, 343);
 			this.field_ComboBox18.Maximum = 0;
@@ -906,7 +906,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			this.field_ComboBox11.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox11.Field = Beltevio.CLCtrl2.TabPage.eField.BinningMode;
+			this.field_ComboBox11.Field = Beltevio.CLCtrl2.eField.BinningMode;
 			this.field_ComboBox11.FormattingEnabled = true;
 			this.field_ComboBox11.Location = new System.Drawing.Point(226, 302);
 			this.field_ComboBox11.Maximum = 0;
@@ -919,7 +919,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName15
 			// 
 			this.field_LabelName15.AutoSize = true;
-			this.field_LabelName15.Field = Beltevio.CLCtrl2.TabPage.eField.ScanMode;
+			this.field_LabelName15.Field = Beltevio.CLCtrl2.eField.ScanMode;
 			this.field_LabelName15.Location = new System.Drawing.Point(8, 279);
 			this.field_LabelName15.Name = "field_LabelName15";
 			this.field_LabelName15.Size = new System.Drawing.Size(97, 12);
@@ -930,7 +930,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			this.field_ComboBox12.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox12.Field = Beltevio.CLCtrl2.TabPage.eField.ScanMode;
+			this.field_ComboBox12.Field = Beltevio.CLCtrl2.eField.ScanMode;
 			this.field_ComboBox12.FormattingEnabled = true;
 			this.field_ComboBox12.Location = new System.Drawing.Point(226, 276);
 			this.field_ComboBox12.Maximum = 0;
@@ -943,7 +943,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName16
 			// 
 			this.field_LabelName16.AutoSize = true;
-			this.field_LabelName16.Field = Beltevio.CLCtrl2.TabPage.eField.PartialMode;
+			this.field_LabelName16.Field = Beltevio.CLCtrl2.eField.PartialMode;
 			this.field_LabelName16.Location = new System.Drawing.Point(6, 253);
 			this.field_LabelName16.Name = "field_LabelName16";
 			this.field_LabelName16.Size = new System.Drawing.Size(117, 12);
@@ -954,7 +954,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			this.field_ComboBox13.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox13.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox13.Field = Beltevio.CLCtrl2.TabPage.eField.PartialMode;
+			this.field_ComboBox13.Field = Beltevio.CLCtrl2.eField.PartialMode;
 			this.field_ComboBox13.FormattingEnabled = true;
 			this.field_ComboBox13.Location = new System.Drawing.Point(226, 250);
 			this.field_ComboBox13.Maximum = 0;
@@ -967,7 +967,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName17
 			// 
 			this.field_LabelName17.AutoSize = true;
-			this.field_LabelName17.Field = Beltevio.CLCtrl2.TabPage.eField.ContinueTriggerShutterMode;
+			this.field_LabelName17.Field = Beltevio.CLCtrl2.eField.ContinueTriggerShutterMode;
 			this.field_LabelName17.Location = new System.Drawing.Point(6, 70);
 			this.field_LabelName17.Name = "field_LabelName17";
 			this.field_LabelName17.Size = new System.Drawing.Size(344, 12);
@@ -978,7 +978,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			this.field_ComboBox14.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox14.Field = Beltevio.CLCtrl2.TabPage.eField.ContinueTriggerShutterMode;
+			this.field_ComboBox14.Field = Beltevio.CLCtrl2.eField.ContinueTriggerShutterMode;
 			this.field_ComboBox14.FormattingEnabled = true;
 			this.field_ComboBox14.Location = new System.Drawing.Point(226, 88);
 			this.field_ComboBox14.Maximum = 0;
@@ -991,7 +991,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName18
 			// 
 			this.field_LabelName18.AutoSize = true;
-			this.field_LabelName18.Field = Beltevio.CLCtrl2.TabPage.eField.ShutterModeSwitching;
+			this.field_LabelName18.Field = Beltevio.CLCtrl2.eField.ShutterModeSwitching;
 			this.field_LabelName18.Location = new System.Drawing.Point(6, 25);
 			this.field_LabelName18.Name = "field_LabelName18";
 			this.field_LabelName18.Size = new System.Drawing.Size(253, 12);
@@ -1002,7 +1002,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			this.field_ComboBox15.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox15.Field = Beltevio.CLCtrl2.TabPage.eField.ShutterModeSwitching;
+			this.field_ComboBox15.Field = Beltevio.CLCtrl2.eField.ShutterModeSwitching;
 			this.field_ComboBox15.FormattingEnabled = true;
 			this.field_ComboBox15.Location = new System.Drawing.Point(226, 43);
 			this.field_ComboBox15.Maximum = 0;
@@ -1015,7 +1015,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName19
 			// 
 			this.field_LabelName19.AutoSize = true;
-			this.field_LabelName19.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerPolarity;
+			this.field_LabelName19.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
 			this.field_LabelName19.Location = new System.Drawing.Point(6, 162);
 			this.field_LabelName19.Name = "field_LabelName19";
 			this.field_LabelName19.Size = new System.Drawing.Size(120, 12);
@@ -1026,7 +1026,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			this.field_ComboBox16.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox16.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox16.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerPolarity;
+			this.field_ComboBox16.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
 			this.field_ComboBox16.FormattingEnabled = true;
 			this.field_ComboBox16.Location = new System.Drawing.Point(226, 159);
 			this.field_ComboBox16.Maximum = 0;
@@ -1039,7 +1039,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName20
 			// 
 			this.field_LabelName20.AutoSize = true;
-			this.field_LabelName20.Field = Beltevio.CLCtrl2.TabPage.eField.A0010_0_03_ForAnalog;
+			this.field_LabelName20.Field = Beltevio.CLCtrl2.eField.A0010_0_03_ForAnalog;
 			this.field_LabelName20.Location = new System.Drawing.Point(6, 136);
 			this.field_LabelName20.Name = "field_LabelName20";
 			this.field_LabelName20.Size = new System.Drawing.Size(154, 12);
@@ -1050,7 +1050,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			this.field_ComboBox17.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox17.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox17.Field = Beltevio.CLCtrl2.TabPage.eField.A0010_0_03_ForAnalog;
+			this.field_ComboBox17.Field = Beltevio.CLCtrl2.eField.A0010_0_03_ForAnalog;
 			this.field_ComboBox17.FormattingEnabled = true;
 			this.field_ComboBox17.Location = new System.Drawing.Point(226, 133);
 			this.field_ComboBox17.Maximum = 0;
@@ -1062,7 +1062,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_DispInfo2
 			// 
-			this.field_DispInfo2.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.TriggerDelay;
+			this.field_DispInfo2.DispInfo = Beltevio.CLCtrl2.eDispInfo.TriggerDelay;
 			this.field_DispInfo2.Location = new System.Drawing.Point(226, 43);
 			this.field_DispInfo2.Name = "field_DispInfo2";
 			this.field_DispInfo2.ReadOnly = true;
@@ -1085,7 +1085,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_NumericUpDown7
 			// 
-			this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerDelay;
+			this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
 			this.field_NumericUpDown7.Location = new System.Drawing.Point(226, 18);
 			this.field_NumericUpDown7.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown7.Name = "field_NumericUpDown7";
@@ -1096,7 +1096,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName26
 			// 
 			this.field_LabelName26.AutoSize = true;
-			this.field_LabelName26.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerDelay;
+			this.field_LabelName26.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
 			this.field_LabelName26.Location = new System.Drawing.Point(6, 20);
 			this.field_LabelName26.Name = "field_LabelName26";
 			this.field_LabelName26.Size = new System.Drawing.Size(102, 12);
@@ -1106,7 +1106,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_TrackBar6
 			// 
 			this.field_TrackBar6.AutoSize = false;
-			this.field_TrackBar6.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerDelay;
+			this.field_TrackBar6.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
 			this.field_TrackBar6.Location = new System.Drawing.Point(290, 18);
 			this.field_TrackBar6.Maximum = 1;
 			this.field_TrackBar6.MoveNextCtrlByEnterKey = true;
@@ -1117,7 +1117,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_DispInfo1
 			// 
-			this.field_DispInfo1.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.Shutter;
+			this.field_DispInfo1.DispInfo = Beltevio.CLCtrl2.eDispInfo.Shutter;
 			this.field_DispInfo1.Location = new System.Drawing.Point(226, 101);
 			this.field_DispInfo1.Name = "field_DispInfo1";
 			this.field_DispInfo1.ReadOnly = true;
@@ -1127,7 +1127,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_NumericUpDown1
 			// 
-			this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.TabPage.eField.ElectronicShutterClock;
+			this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.eField.ElectronicShutterClock;
 			this.field_NumericUpDown1.Location = new System.Drawing.Point(226, 75);
 			this.field_NumericUpDown1.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown1.Name = "field_NumericUpDown1";
@@ -1137,7 +1137,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_ReadOnly8
 			// 
-			this.field_ReadOnly8.Field = Beltevio.CLCtrl2.TabPage.eField.A0074_0_01;
+			this.field_ReadOnly8.Field = Beltevio.CLCtrl2.eField.A0074_0_01;
 			this.field_ReadOnly8.Location = new System.Drawing.Point(226, 184);
 			this.field_ReadOnly8.Name = "field_ReadOnly8";
 			this.field_ReadOnly8.ReadOnly = true;
@@ -1147,7 +1147,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_TrackBar4
 			// 
 			this.field_TrackBar4.AutoSize = false;
-			this.field_TrackBar4.Field = Beltevio.CLCtrl2.TabPage.eField.ElectronicShutterClock;
+			this.field_TrackBar4.Field = Beltevio.CLCtrl2.eField.ElectronicShutterClock;
 			this.field_TrackBar4.Location = new System.Drawing.Point(290, 75);
 			this.field_TrackBar4.Maximum = 1;
 			this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
@@ -1158,7 +1158,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_ReadOnly9
 			// 
-			this.field_ReadOnly9.Field = Beltevio.CLCtrl2.TabPage.eField.A0074_1_01;
+			this.field_ReadOnly9.Field = Beltevio.CLCtrl2.eField.A0074_1_01;
 			this.field_ReadOnly9.Location = new System.Drawing.Point(226, 210);
 			this.field_ReadOnly9.Name = "field_ReadOnly9";
 			this.field_ReadOnly9.ReadOnly = true;
@@ -1186,7 +1186,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName11
 			// 
 			this.field_LabelName11.AutoSize = true;
-			this.field_LabelName11.Field = Beltevio.CLCtrl2.TabPage.eField.ElectronicShutterClock;
+			this.field_LabelName11.Field = Beltevio.CLCtrl2.eField.ElectronicShutterClock;
 			this.field_LabelName11.Location = new System.Drawing.Point(6, 77);
 			this.field_LabelName11.Name = "field_LabelName11";
 			this.field_LabelName11.Size = new System.Drawing.Size(261, 12);
@@ -1195,7 +1195,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_NumericUpDown3
 			// 
-			this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.TabPage.eField.ElectronicShutterHigh;
+			this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.eField.ElectronicShutterHigh;
 			this.field_NumericUpDown3.Location = new System.Drawing.Point(226, 46);
 			this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown3.Name = "field_NumericUpDown3";
@@ -1206,7 +1206,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName12
 			// 
 			this.field_LabelName12.AutoSize = true;
-			this.field_LabelName12.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerMode;
+			this.field_LabelName12.Field = Beltevio.CLCtrl2.eField.TriggerMode;
 			this.field_LabelName12.Location = new System.Drawing.Point(6, 24);
 			this.field_LabelName12.Name = "field_LabelName12";
 			this.field_LabelName12.Size = new System.Drawing.Size(108, 12);
@@ -1217,7 +1217,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			this.field_ComboBox10.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox10.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerMode;
+			this.field_ComboBox10.Field = Beltevio.CLCtrl2.eField.TriggerMode;
 			this.field_ComboBox10.FormattingEnabled = true;
 			this.field_ComboBox10.Location = new System.Drawing.Point(226, 21);
 			this.field_ComboBox10.Maximum = 0;
@@ -1230,7 +1230,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName13
 			// 
 			this.field_LabelName13.AutoSize = true;
-			this.field_LabelName13.Field = Beltevio.CLCtrl2.TabPage.eField.ElectronicShutterHigh;
+			this.field_LabelName13.Field = Beltevio.CLCtrl2.eField.ElectronicShutterHigh;
 			this.field_LabelName13.Location = new System.Drawing.Point(6, 48);
 			this.field_LabelName13.Name = "field_LabelName13";
 			this.field_LabelName13.Size = new System.Drawing.Size(260, 12);
@@ -1240,7 +1240,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_TrackBar1
 			// 
 			this.field_TrackBar1.AutoSize = false;
-			this.field_TrackBar1.Field = Beltevio.CLCtrl2.TabPage.eField.ElectronicShutterHigh;
+			this.field_TrackBar1.Field = Beltevio.CLCtrl2.eField.ElectronicShutterHigh;
 			this.field_TrackBar1.Location = new System.Drawing.Point(290, 46);
 			this.field_TrackBar1.Maximum = 1;
 			this.field_TrackBar1.MoveNextCtrlByEnterKey = true;
@@ -1284,7 +1284,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_ReadOnly2
 			// 
-			this.field_ReadOnly2.Field = Beltevio.CLCtrl2.TabPage.eField.A0070_7_01;
+			this.field_ReadOnly2.Field = Beltevio.CLCtrl2.eField.A0070_7_01;
 			this.field_ReadOnly2.Location = new System.Drawing.Point(226, 248);
 			this.field_ReadOnly2.Name = "field_ReadOnly2";
 			this.field_ReadOnly2.ReadOnly = true;
@@ -1293,7 +1293,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_ReadOnly7
 			// 
-			this.field_ReadOnly7.Field = Beltevio.CLCtrl2.TabPage.eField.A0075_6_02;
+			this.field_ReadOnly7.Field = Beltevio.CLCtrl2.eField.A0075_6_02;
 			this.field_ReadOnly7.Location = new System.Drawing.Point(226, 158);
 			this.field_ReadOnly7.Name = "field_ReadOnly7";
 			this.field_ReadOnly7.ReadOnly = true;
@@ -1302,7 +1302,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_ReadOnly6
 			// 
-			this.field_ReadOnly6.Field = Beltevio.CLCtrl2.TabPage.eField.A0075_5_01;
+			this.field_ReadOnly6.Field = Beltevio.CLCtrl2.eField.A0075_5_01;
 			this.field_ReadOnly6.Location = new System.Drawing.Point(226, 132);
 			this.field_ReadOnly6.Name = "field_ReadOnly6";
 			this.field_ReadOnly6.ReadOnly = true;
@@ -1311,7 +1311,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_ReadOnly5
 			// 
-			this.field_ReadOnly5.Field = Beltevio.CLCtrl2.TabPage.eField.A0075_3_02;
+			this.field_ReadOnly5.Field = Beltevio.CLCtrl2.eField.A0075_3_02;
 			this.field_ReadOnly5.Location = new System.Drawing.Point(226, 105);
 			this.field_ReadOnly5.Name = "field_ReadOnly5";
 			this.field_ReadOnly5.ReadOnly = true;
@@ -1320,7 +1320,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_ReadOnly4
 			// 
-			this.field_ReadOnly4.Field = Beltevio.CLCtrl2.TabPage.eField.A0075_0_03;
+			this.field_ReadOnly4.Field = Beltevio.CLCtrl2.eField.A0075_0_03;
 			this.field_ReadOnly4.Location = new System.Drawing.Point(226, 80);
 			this.field_ReadOnly4.Name = "field_ReadOnly4";
 			this.field_ReadOnly4.ReadOnly = true;
@@ -1329,7 +1329,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_ReadOnly1
 			// 
-			this.field_ReadOnly1.Field = Beltevio.CLCtrl2.TabPage.eField.A0070_0_15;
+			this.field_ReadOnly1.Field = Beltevio.CLCtrl2.eField.A0070_0_15;
 			this.field_ReadOnly1.Location = new System.Drawing.Point(226, 273);
 			this.field_ReadOnly1.Name = "field_ReadOnly1";
 			this.field_ReadOnly1.ReadOnly = true;
@@ -1338,7 +1338,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_DispInfo3
 			// 
-			this.field_DispInfo3.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.GainPot;
+			this.field_DispInfo3.DispInfo = Beltevio.CLCtrl2.eDispInfo.GainPot;
 			this.field_DispInfo3.Location = new System.Drawing.Point(290, 273);
 			this.field_DispInfo3.Name = "field_DispInfo3";
 			this.field_DispInfo3.ReadOnly = true;
@@ -1348,7 +1348,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_NumericUpDown2
 			// 
-			this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.TabPage.eField.A0070_0_15;
+			this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.eField.A0070_0_15;
 			this.field_NumericUpDown2.Location = new System.Drawing.Point(459, 273);
 			this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown2.Name = "field_NumericUpDown2";
@@ -1359,7 +1359,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName10
 			// 
 			this.field_LabelName10.AutoSize = true;
-			this.field_LabelName10.Field = Beltevio.CLCtrl2.TabPage.eField.A0070_0_15;
+			this.field_LabelName10.Field = Beltevio.CLCtrl2.eField.A0070_0_15;
 			this.field_LabelName10.Location = new System.Drawing.Point(6, 275);
 			this.field_LabelName10.Name = "field_LabelName10";
 			this.field_LabelName10.Size = new System.Drawing.Size(159, 12);
@@ -1369,7 +1369,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName9
 			// 
 			this.field_LabelName9.AutoSize = true;
-			this.field_LabelName9.Field = Beltevio.CLCtrl2.TabPage.eField.A0070_7_01;
+			this.field_LabelName9.Field = Beltevio.CLCtrl2.eField.A0070_7_01;
 			this.field_LabelName9.Location = new System.Drawing.Point(6, 250);
 			this.field_LabelName9.Name = "field_LabelName9";
 			this.field_LabelName9.Size = new System.Drawing.Size(155, 12);
@@ -1379,7 +1379,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName8
 			// 
 			this.field_LabelName8.AutoSize = true;
-			this.field_LabelName8.Field = Beltevio.CLCtrl2.TabPage.eField.A0074_1_01;
+			this.field_LabelName8.Field = Beltevio.CLCtrl2.eField.A0074_1_01;
 			this.field_LabelName8.Location = new System.Drawing.Point(6, 212);
 			this.field_LabelName8.Name = "field_LabelName8";
 			this.field_LabelName8.Size = new System.Drawing.Size(170, 12);
@@ -1389,7 +1389,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName7
 			// 
 			this.field_LabelName7.AutoSize = true;
-			this.field_LabelName7.Field = Beltevio.CLCtrl2.TabPage.eField.A0074_0_01;
+			this.field_LabelName7.Field = Beltevio.CLCtrl2.eField.A0074_0_01;
 			this.field_LabelName7.Location = new System.Drawing.Point(6, 186);
 			this.field_LabelName7.Name = "field_LabelName7";
 			this.field_LabelName7.Size = new System.Drawing.Size(211, 12);
@@ -1399,7 +1399,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName6
 			// 
 			this.field_LabelName6.AutoSize = true;
-			this.field_LabelName6.Field = Beltevio.CLCtrl2.TabPage.eField.A0075_6_02;
+			this.field_LabelName6.Field = Beltevio.CLCtrl2.eField.A0075_6_02;
 			this.field_LabelName6.Location = new System.Drawing.Point(6, 160);
 			this.field_LabelName6.Name = "field_LabelName6";
 			this.field_LabelName6.Size = new System.Drawing.Size(177, 12);
@@ -1409,7 +1409,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName5
 			// 
 			this.field_LabelName5.AutoSize = true;
-			this.field_LabelName5.Field = Beltevio.CLCtrl2.TabPage.eField.A0075_5_01;
+			this.field_LabelName5.Field = Beltevio.CLCtrl2.eField.A0075_5_01;
 			this.field_LabelName5.Location = new System.Drawing.Point(6, 134);
 			this.field_LabelName5.Name = "field_LabelName5";
 			this.field_LabelName5.Size = new System.Drawing.Size(180, 12);
@@ -1419,7 +1419,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName4
 			// 
 			this.field_LabelName4.AutoSize = true;
-			this.field_LabelName4.Field = Beltevio.CLCtrl2.TabPage.eField.A0075_3_02;
+			this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.A0075_3_02;
 			this.field_LabelName4.Location = new System.Drawing.Point(6, 108);
 			this.field_LabelName4.Name = "field_LabelName4";
 			this.field_LabelName4.Size = new System.Drawing.Size(214, 12);
@@ -1429,7 +1429,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName3
 			// 
 			this.field_LabelName3.AutoSize = true;
-			this.field_LabelName3.Field = Beltevio.CLCtrl2.TabPage.eField.A0075_0_03;
+			this.field_LabelName3.Field = Beltevio.CLCtrl2.eField.A0075_0_03;
 			this.field_LabelName3.Location = new System.Drawing.Point(6, 82);
 			this.field_LabelName3.Name = "field_LabelName3";
 			this.field_LabelName3.Size = new System.Drawing.Size(202, 12);
@@ -1439,7 +1439,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName2
 			// 
 			this.field_LabelName2.AutoSize = true;
-			this.field_LabelName2.Field = Beltevio.CLCtrl2.TabPage.eField.A0060_1_01;
+			this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.A0060_1_01;
 			this.field_LabelName2.Location = new System.Drawing.Point(6, 47);
 			this.field_LabelName2.Name = "field_LabelName2";
 			this.field_LabelName2.Size = new System.Drawing.Size(180, 12);
@@ -1450,7 +1450,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			this.field_ComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox2.Field = Beltevio.CLCtrl2.TabPage.eField.A0060_1_01;
+			this.field_ComboBox2.Field = Beltevio.CLCtrl2.eField.A0060_1_01;
 			this.field_ComboBox2.FormattingEnabled = true;
 			this.field_ComboBox2.Location = new System.Drawing.Point(226, 44);
 			this.field_ComboBox2.Maximum = 0;
@@ -1463,7 +1463,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName1
 			// 
 			this.field_LabelName1.AutoSize = true;
-			this.field_LabelName1.Field = Beltevio.CLCtrl2.TabPage.eField.A0060_0_01;
+			this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A0060_0_01;
 			this.field_LabelName1.Location = new System.Drawing.Point(6, 21);
 			this.field_LabelName1.Name = "field_LabelName1";
 			this.field_LabelName1.Size = new System.Drawing.Size(155, 12);
@@ -1474,7 +1474,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			this.field_ComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox1.Field = Beltevio.CLCtrl2.TabPage.eField.A0060_0_01;
+			this.field_ComboBox1.Field = Beltevio.CLCtrl2.eField.A0060_0_01;
 			this.field_ComboBox1.FormattingEnabled = true;
 			this.field_ComboBox1.Location = new System.Drawing.Point(226, 18);
 			this.field_ComboBox1.Maximum = 0;
@@ -1487,7 +1487,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName33
 			// 
 			this.field_LabelName33.AutoSize = true;
-			this.field_LabelName33.Field = Beltevio.CLCtrl2.TabPage.eField.A0038_0_08_ForCM;
+			this.field_LabelName33.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
 			this.field_LabelName33.Location = new System.Drawing.Point(6, 20);
 			this.field_LabelName33.Name = "field_LabelName33";
 			this.field_LabelName33.Size = new System.Drawing.Size(96, 12);
@@ -1508,7 +1508,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_LabelName32
 			// 
 			this.field_LabelName32.AutoSize = true;
-			this.field_LabelName32.Field = Beltevio.CLCtrl2.TabPage.eField.A0014_0_02_For232;
+			this.field_LabelName32.Field = Beltevio.CLCtrl2.eField.A0014_0_02_For232;
 			this.field_LabelName32.Location = new System.Drawing.Point(6, 16);
 			this.field_LabelName32.Name = "field_LabelName32";
 			this.field_LabelName32.Size = new System.Drawing.Size(222, 12);
@@ -1519,7 +1519,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			this.field_ComboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox3.Field = Beltevio.CLCtrl2.TabPage.eField.A0014_0_02_For232;
+			this.field_ComboBox3.Field = Beltevio.CLCtrl2.eField.A0014_0_02_For232;
 			this.field_ComboBox3.FormattingEnabled = true;
 			this.field_ComboBox3.Location = new System.Drawing.Point(226, 38);
 			this.field_ComboBox3.Maximum = 0;
@@ -1531,7 +1531,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// 
 			// field_NumericUpDown5
 			// 
-			this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.TabPage.eField.A0038_0_08_ForCM;
+			this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
 			this.field_NumericUpDown5.Location = new System.Drawing.Point(226, 18);
 			this.field_NumericUpDown5.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown5.Name = "field_NumericUpDown5";
@@ -1542,7 +1542,7 @@ namespace Beltevio.CLCtrl2.TabPage {
 			// field_TrackBar9
 			// 
 			this.field_TrackBar9.AutoSize = false;
-			this.field_TrackBar9.Field = Beltevio.CLCtrl2.TabPage.eField.A0038_0_08_ForCM;
+			this.field_TrackBar9.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
 			this.field_TrackBar9.Location = new System.Drawing.Point(290, 18);
 			this.field_TrackBar9.Maximum = 1;
 			this.field_TrackBar9.MoveNextCtrlByEnterKey = true;

@@ -29,56 +29,56 @@ namespace Beltevio.CLCtrl2.TabPage
 		private void InitializeComponent()
 		{
 			this.groupBox1 = new System.Windows.Forms.GroupBox();
-			this.field_DispInfo1 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-			this.field_NumericUpDown1 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
+			this.field_DispInfo1 = new Beltevio.CLCtrl2.Field_DispInfo();
+			this.field_NumericUpDown1 = new Beltevio.CLCtrl2.Field_NumericUpDown();
 			this.field_LabelName4 = new Beltevio.CLCtrl2.Field_LabelName();
-			this.field_ComboBox1 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+			this.field_ComboBox1 = new Beltevio.CLCtrl2.Field_ComboBox();
 			this.field_LabelName1 = new Beltevio.CLCtrl2.Field_LabelName();
-			this.field_TrackBar1 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-			this.field_NumericUpDown2 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
+			this.field_TrackBar1 = new Beltevio.CLCtrl2.Field_TrackBar();
+			this.field_NumericUpDown2 = new Beltevio.CLCtrl2.Field_NumericUpDown();
 			this.field_LabelName3 = new Beltevio.CLCtrl2.Field_LabelName();
-			this.field_DispInfo2 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
+			this.field_DispInfo2 = new Beltevio.CLCtrl2.Field_DispInfo();
 			this.field_LabelName19 = new Beltevio.CLCtrl2.Field_LabelName();
 			this.field_LabelName5 = new Beltevio.CLCtrl2.Field_LabelName();
-			this.field_ComboBox15 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_ComboBox4 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_NumericUpDown7 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_ComboBox7 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_TrackBar4 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+			this.field_ComboBox15 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_ComboBox4 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_NumericUpDown7 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_ComboBox7 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_TrackBar4 = new Beltevio.CLCtrl2.Field_TrackBar();
 			this.field_LabelName6 = new Beltevio.CLCtrl2.Field_LabelName();
 			System.Windows.Forms.Label label1 = new System.Windows.Forms.Label();
 			this.groupBox2 = new System.Windows.Forms.GroupBox();
 			this.field_LabelName12 = new Beltevio.CLCtrl2.Field_LabelName();
-			this.field_ComboBox12 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+			this.field_ComboBox12 = new Beltevio.CLCtrl2.Field_ComboBox();
 			this.field_LabelName8 = new Beltevio.CLCtrl2.Field_LabelName();
-			this.field_ComboBox6 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+			this.field_ComboBox6 = new Beltevio.CLCtrl2.Field_ComboBox();
 			this.field_LabelName22 = new Beltevio.CLCtrl2.Field_LabelName();
-			this.field_ComboBox14 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+			this.field_ComboBox14 = new Beltevio.CLCtrl2.Field_ComboBox();
 			this.field_LabelName17 = new Beltevio.CLCtrl2.Field_LabelName();
-			this.field_ComboBox10 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+			this.field_ComboBox10 = new Beltevio.CLCtrl2.Field_ComboBox();
 			this.field_LabelName10 = new Beltevio.CLCtrl2.Field_LabelName();
-			this.field_ComboBox8 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+			this.field_ComboBox8 = new Beltevio.CLCtrl2.Field_ComboBox();
 			this.field_LabelName2 = new Beltevio.CLCtrl2.Field_LabelName();
-			this.field_ComboBox5 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+			this.field_ComboBox5 = new Beltevio.CLCtrl2.Field_ComboBox();
 			this.field_LabelName7 = new Beltevio.CLCtrl2.Field_LabelName();
-			this.field_ComboBox3 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_ComboBox2 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_ComboBox9 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+			this.field_ComboBox3 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_ComboBox2 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_ComboBox9 = new Beltevio.CLCtrl2.Field_ComboBox();
 			this.groupBox7 = new System.Windows.Forms.GroupBox();
 			this.field_LabelName23 = new Beltevio.CLCtrl2.Field_LabelName();
 			this.field_LabelName11 = new Beltevio.CLCtrl2.Field_LabelName();
-			this.field_TrackBar6 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+			this.field_TrackBar6 = new Beltevio.CLCtrl2.Field_TrackBar();
 			this.groupBox5 = new System.Windows.Forms.GroupBox();
 			this.field_LabelName15 = new Beltevio.CLCtrl2.Field_LabelName();
 			this.groupBox6 = new System.Windows.Forms.GroupBox();
 			this.groupBox8 = new System.Windows.Forms.GroupBox();
 			this.groupBox3 = new System.Windows.Forms.GroupBox();
 			this.field_LabelName9 = new Beltevio.CLCtrl2.Field_LabelName();
-			this.field_ComboBox11 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+			this.field_ComboBox11 = new Beltevio.CLCtrl2.Field_ComboBox();
 			this.groupBox4 = new System.Windows.Forms.GroupBox();
-			this.field_NumericUpDown3 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
+			this.field_NumericUpDown3 = new Beltevio.CLCtrl2.Field_NumericUpDown();
 			this.field_LabelName14 = new Beltevio.CLCtrl2.Field_LabelName();
-			this.field_TrackBar2 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+			this.field_TrackBar2 = new Beltevio.CLCtrl2.Field_TrackBar();
 			this.groupBox1.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown1)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.field_TrackBar1)).BeginInit();
@@ -114,7 +114,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_DispInfo1
 			// 
-			this.field_DispInfo1.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.Shutter;
+			this.field_DispInfo1.DispInfo = Beltevio.CLCtrl2.eDispInfo.Shutter;
 			this.field_DispInfo1.Location = new System.Drawing.Point(226, 89);
 			this.field_DispInfo1.Name = "field_DispInfo1";
 			this.field_DispInfo1.ReadOnly = true;
@@ -124,7 +124,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown1
 			// 
-			this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.TabPage.eField.A0020_0_24_ForCM;
+			this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
 			this.field_NumericUpDown1.Location = new System.Drawing.Point(226, 64);
 			this.field_NumericUpDown1.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown1.Name = "field_NumericUpDown1";
@@ -135,7 +135,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName4
 			// 
 			this.field_LabelName4.AutoSize = true;
-			this.field_LabelName4.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerMode;
+			this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.TriggerMode;
 			this.field_LabelName4.Location = new System.Drawing.Point(6, 24);
 			this.field_LabelName4.Name = "field_LabelName4";
 			this.field_LabelName4.Size = new System.Drawing.Size(108, 12);
@@ -146,7 +146,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			this.field_ComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox1.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerMode;
+			this.field_ComboBox1.Field = Beltevio.CLCtrl2.eField.TriggerMode;
 			this.field_ComboBox1.FormattingEnabled = true;
 			this.field_ComboBox1.Location = new System.Drawing.Point(226, 21);
 			this.field_ComboBox1.Maximum = 0;
@@ -159,7 +159,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName1
 			// 
 			this.field_LabelName1.AutoSize = true;
-			this.field_LabelName1.Field = Beltevio.CLCtrl2.TabPage.eField.A0020_0_24_ForCM;
+			this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
 			this.field_LabelName1.Location = new System.Drawing.Point(6, 48);
 			this.field_LabelName1.Name = "field_LabelName1";
 			this.field_LabelName1.Size = new System.Drawing.Size(232, 12);
@@ -169,7 +169,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar1
 			// 
 			this.field_TrackBar1.AutoSize = false;
-			this.field_TrackBar1.Field = Beltevio.CLCtrl2.TabPage.eField.A0020_0_24_ForCM;
+			this.field_TrackBar1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
 			this.field_TrackBar1.Location = new System.Drawing.Point(321, 64);
 			this.field_TrackBar1.Maximum = 1;
 			this.field_TrackBar1.MoveNextCtrlByEnterKey = true;
@@ -180,7 +180,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown2
 			// 
-			this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.TabPage.eField.A0031_0_08_ForIUA;
+			this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForIUA;
 			this.field_NumericUpDown2.Location = new System.Drawing.Point(226, 23);
 			this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown2.Name = "field_NumericUpDown2";
@@ -191,7 +191,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName3
 			// 
 			this.field_LabelName3.AutoSize = true;
-			this.field_LabelName3.Field = Beltevio.CLCtrl2.TabPage.eField.A0031_0_08_ForIUA;
+			this.field_LabelName3.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForIUA;
 			this.field_LabelName3.Location = new System.Drawing.Point(6, 25);
 			this.field_LabelName3.Name = "field_LabelName3";
 			this.field_LabelName3.Size = new System.Drawing.Size(93, 12);
@@ -200,7 +200,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_DispInfo2
 			// 
-			this.field_DispInfo2.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.TriggerDelay;
+			this.field_DispInfo2.DispInfo = Beltevio.CLCtrl2.eDispInfo.TriggerDelay;
 			this.field_DispInfo2.Location = new System.Drawing.Point(226, 44);
 			this.field_DispInfo2.Name = "field_DispInfo2";
 			this.field_DispInfo2.ReadOnly = true;
@@ -211,7 +211,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName19
 			// 
 			this.field_LabelName19.AutoSize = true;
-			this.field_LabelName19.Field = Beltevio.CLCtrl2.TabPage.eField.A0011_5_02_ForJQA;
+			this.field_LabelName19.Field = Beltevio.CLCtrl2.eField.A0011_5_02_ForJQA;
 			this.field_LabelName19.Location = new System.Drawing.Point(8, 47);
 			this.field_LabelName19.Name = "field_LabelName19";
 			this.field_LabelName19.Size = new System.Drawing.Size(100, 12);
@@ -221,7 +221,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName5
 			// 
 			this.field_LabelName5.AutoSize = true;
-			this.field_LabelName5.Field = Beltevio.CLCtrl2.TabPage.eField.A00EE_0_08_ForJNA;
+			this.field_LabelName5.Field = Beltevio.CLCtrl2.eField.A00EE_0_08_ForJNA;
 			this.field_LabelName5.Location = new System.Drawing.Point(8, 21);
 			this.field_LabelName5.Name = "field_LabelName5";
 			this.field_LabelName5.Size = new System.Drawing.Size(140, 12);
@@ -232,7 +232,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			this.field_ComboBox15.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox15.Field = Beltevio.CLCtrl2.TabPage.eField.SerialBaudRate;
+			this.field_ComboBox15.Field = Beltevio.CLCtrl2.eField.SerialBaudRate;
 			this.field_ComboBox15.FormattingEnabled = true;
 			this.field_ComboBox15.Location = new System.Drawing.Point(226, 38);
 			this.field_ComboBox15.Maximum = 0;
@@ -246,7 +246,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			this.field_ComboBox4.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox4.Field = Beltevio.CLCtrl2.TabPage.eField.A00EE_0_08_ForJNA;
+			this.field_ComboBox4.Field = Beltevio.CLCtrl2.eField.A00EE_0_08_ForJNA;
 			this.field_ComboBox4.FormattingEnabled = true;
 			this.field_ComboBox4.Location = new System.Drawing.Point(228, 18);
 			this.field_ComboBox4.Maximum = 0;
@@ -258,7 +258,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown7
 			// 
-			this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerDelay;
+			this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
 			this.field_NumericUpDown7.Location = new System.Drawing.Point(226, 18);
 			this.field_NumericUpDown7.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown7.Name = "field_NumericUpDown7";
@@ -270,7 +270,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			this.field_ComboBox7.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox7.Field = Beltevio.CLCtrl2.TabPage.eField.A0011_5_02_ForJQA;
+			this.field_ComboBox7.Field = Beltevio.CLCtrl2.eField.A0011_5_02_ForJQA;
 			this.field_ComboBox7.FormattingEnabled = true;
 			this.field_ComboBox7.Location = new System.Drawing.Point(228, 44);
 			this.field_ComboBox7.Maximum = 0;
@@ -283,7 +283,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar4
 			// 
 			this.field_TrackBar4.AutoSize = false;
-			this.field_TrackBar4.Field = Beltevio.CLCtrl2.TabPage.eField.A0031_0_08_ForIUA;
+			this.field_TrackBar4.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForIUA;
 			this.field_TrackBar4.Location = new System.Drawing.Point(290, 23);
 			this.field_TrackBar4.Maximum = 1;
 			this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
@@ -295,7 +295,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName6
 			// 
 			this.field_LabelName6.AutoSize = true;
-			this.field_LabelName6.Field = Beltevio.CLCtrl2.TabPage.eField.A0068_5_01;
+			this.field_LabelName6.Field = Beltevio.CLCtrl2.eField.A0068_5_01;
 			this.field_LabelName6.Location = new System.Drawing.Point(6, 47);
 			this.field_LabelName6.Name = "field_LabelName6";
 			this.field_LabelName6.Size = new System.Drawing.Size(101, 12);
@@ -337,7 +337,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName12
 			// 
 			this.field_LabelName12.AutoSize = true;
-			this.field_LabelName12.Field = Beltevio.CLCtrl2.TabPage.eField.A0010_0_01_ForJQA;
+			this.field_LabelName12.Field = Beltevio.CLCtrl2.eField.A0010_0_01_ForJQA;
 			this.field_LabelName12.Location = new System.Drawing.Point(6, 200);
 			this.field_LabelName12.Name = "field_LabelName12";
 			this.field_LabelName12.Size = new System.Drawing.Size(155, 12);
@@ -348,7 +348,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			this.field_ComboBox12.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox12.Field = Beltevio.CLCtrl2.TabPage.eField.A0010_0_01_ForJQA;
+			this.field_ComboBox12.Field = Beltevio.CLCtrl2.eField.A0010_0_01_ForJQA;
 			this.field_ComboBox12.FormattingEnabled = true;
 			this.field_ComboBox12.Location = new System.Drawing.Point(226, 197);
 			this.field_ComboBox12.Maximum = 0;
@@ -361,7 +361,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName8
 			// 
 			this.field_LabelName8.AutoSize = true;
-			this.field_LabelName8.Field = Beltevio.CLCtrl2.TabPage.eField.A0012_4_01_ForCM2M4M;
+			this.field_LabelName8.Field = Beltevio.CLCtrl2.eField.A0012_4_01_ForCM2M4M;
 			this.field_LabelName8.Location = new System.Drawing.Point(6, 148);
 			this.field_LabelName8.Name = "field_LabelName8";
 			this.field_LabelName8.Size = new System.Drawing.Size(148, 12);
@@ -372,7 +372,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			this.field_ComboBox6.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox6.Field = Beltevio.CLCtrl2.TabPage.eField.A0012_4_01_ForCM2M4M;
+			this.field_ComboBox6.Field = Beltevio.CLCtrl2.eField.A0012_4_01_ForCM2M4M;
 			this.field_ComboBox6.FormattingEnabled = true;
 			this.field_ComboBox6.Location = new System.Drawing.Point(226, 145);
 			this.field_ComboBox6.Maximum = 0;
@@ -385,7 +385,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName22
 			// 
 			this.field_LabelName22.AutoSize = true;
-			this.field_LabelName22.Field = Beltevio.CLCtrl2.TabPage.eField.A0012_6_02_ForR8;
+			this.field_LabelName22.Field = Beltevio.CLCtrl2.eField.A0012_6_02_ForR8;
 			this.field_LabelName22.Location = new System.Drawing.Point(6, 174);
 			this.field_LabelName22.Name = "field_LabelName22";
 			this.field_LabelName22.Size = new System.Drawing.Size(178, 12);
@@ -396,7 +396,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			this.field_ComboBox14.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox14.Field = Beltevio.CLCtrl2.TabPage.eField.A0012_6_02_ForR8;
+			this.field_ComboBox14.Field = Beltevio.CLCtrl2.eField.A0012_6_02_ForR8;
 			this.field_ComboBox14.FormattingEnabled = true;
 			this.field_ComboBox14.Location = new System.Drawing.Point(226, 171);
 			this.field_ComboBox14.Maximum = 0;
@@ -409,7 +409,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName17
 			// 
 			this.field_LabelName17.AutoSize = true;
-			this.field_LabelName17.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerInputSelection;
+			this.field_LabelName17.Field = Beltevio.CLCtrl2.eField.TriggerInputSelection;
 			this.field_LabelName17.Location = new System.Drawing.Point(6, 114);
 			this.field_LabelName17.Name = "field_LabelName17";
 			this.field_LabelName17.Size = new System.Drawing.Size(157, 12);
@@ -420,7 +420,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			this.field_ComboBox10.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox10.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerInputSelection;
+			this.field_ComboBox10.Field = Beltevio.CLCtrl2.eField.TriggerInputSelection;
 			this.field_ComboBox10.FormattingEnabled = true;
 			this.field_ComboBox10.Location = new System.Drawing.Point(226, 111);
 			this.field_ComboBox10.Maximum = 0;
@@ -433,7 +433,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName10
 			// 
 			this.field_LabelName10.AutoSize = true;
-			this.field_LabelName10.Field = Beltevio.CLCtrl2.TabPage.eField.BinningMode;
+			this.field_LabelName10.Field = Beltevio.CLCtrl2.eField.BinningMode;
 			this.field_LabelName10.Location = new System.Drawing.Point(6, 41);
 			this.field_LabelName10.Name = "field_LabelName10";
 			this.field_LabelName10.Size = new System.Drawing.Size(110, 12);
@@ -444,7 +444,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			this.field_ComboBox8.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox8.Field = Beltevio.CLCtrl2.TabPage.eField.BinningMode;
+			this.field_ComboBox8.Field = Beltevio.CLCtrl2.eField.BinningMode;
 			this.field_ComboBox8.FormattingEnabled = true;
 			this.field_ComboBox8.Location = new System.Drawing.Point(226, 38);
 			this.field_ComboBox8.Maximum = 0;
@@ -457,7 +457,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName2
 			// 
 			this.field_LabelName2.AutoSize = true;
-			this.field_LabelName2.Field = Beltevio.CLCtrl2.TabPage.eField.ContinueTriggerShutterMode;
+			this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.ContinueTriggerShutterMode;
 			this.field_LabelName2.Location = new System.Drawing.Point(6, 67);
 			this.field_LabelName2.Name = "field_LabelName2";
 			this.field_LabelName2.Size = new System.Drawing.Size(344, 12);
@@ -468,7 +468,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			this.field_ComboBox5.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox5.Field = Beltevio.CLCtrl2.TabPage.eField.ContinueTriggerShutterMode;
+			this.field_ComboBox5.Field = Beltevio.CLCtrl2.eField.ContinueTriggerShutterMode;
 			this.field_ComboBox5.FormattingEnabled = true;
 			this.field_ComboBox5.Location = new System.Drawing.Point(226, 85);
 			this.field_ComboBox5.Maximum = 0;
@@ -481,7 +481,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName7
 			// 
 			this.field_LabelName7.AutoSize = true;
-			this.field_LabelName7.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerPolarity;
+			this.field_LabelName7.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
 			this.field_LabelName7.Location = new System.Drawing.Point(6, 15);
 			this.field_LabelName7.Name = "field_LabelName7";
 			this.field_LabelName7.Size = new System.Drawing.Size(120, 12);
@@ -492,7 +492,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			this.field_ComboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox3.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerPolarity;
+			this.field_ComboBox3.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
 			this.field_ComboBox3.FormattingEnabled = true;
 			this.field_ComboBox3.Location = new System.Drawing.Point(226, 12);
 			this.field_ComboBox3.Maximum = 0;
@@ -506,7 +506,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			this.field_ComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox2.Field = Beltevio.CLCtrl2.TabPage.eField.A0068_5_01;
+			this.field_ComboBox2.Field = Beltevio.CLCtrl2.eField.A0068_5_01;
 			this.field_ComboBox2.FormattingEnabled = true;
 			this.field_ComboBox2.Location = new System.Drawing.Point(226, 44);
 			this.field_ComboBox2.Maximum = 0;
@@ -520,7 +520,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			this.field_ComboBox9.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox9.Field = Beltevio.CLCtrl2.TabPage.eField.A0068_4_01;
+			this.field_ComboBox9.Field = Beltevio.CLCtrl2.eField.A0068_4_01;
 			this.field_ComboBox9.FormattingEnabled = true;
 			this.field_ComboBox9.Location = new System.Drawing.Point(226, 18);
 			this.field_ComboBox9.Maximum = 0;
@@ -544,7 +544,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName23
 			// 
 			this.field_LabelName23.AutoSize = true;
-			this.field_LabelName23.Field = Beltevio.CLCtrl2.TabPage.eField.SerialBaudRate;
+			this.field_LabelName23.Field = Beltevio.CLCtrl2.eField.SerialBaudRate;
 			this.field_LabelName23.Location = new System.Drawing.Point(6, 16);
 			this.field_LabelName23.Name = "field_LabelName23";
 			this.field_LabelName23.Size = new System.Drawing.Size(222, 12);
@@ -554,7 +554,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName11
 			// 
 			this.field_LabelName11.AutoSize = true;
-			this.field_LabelName11.Field = Beltevio.CLCtrl2.TabPage.eField.A0068_4_01;
+			this.field_LabelName11.Field = Beltevio.CLCtrl2.eField.A0068_4_01;
 			this.field_LabelName11.Location = new System.Drawing.Point(6, 21);
 			this.field_LabelName11.Name = "field_LabelName11";
 			this.field_LabelName11.Size = new System.Drawing.Size(112, 12);
@@ -564,7 +564,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar6
 			// 
 			this.field_TrackBar6.AutoSize = false;
-			this.field_TrackBar6.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerDelay;
+			this.field_TrackBar6.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
 			this.field_TrackBar6.Location = new System.Drawing.Point(290, 18);
 			this.field_TrackBar6.Maximum = 1;
 			this.field_TrackBar6.MoveNextCtrlByEnterKey = true;
@@ -589,7 +589,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName15
 			// 
 			this.field_LabelName15.AutoSize = true;
-			this.field_LabelName15.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerDelay;
+			this.field_LabelName15.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
 			this.field_LabelName15.Location = new System.Drawing.Point(6, 20);
 			this.field_LabelName15.Name = "field_LabelName15";
 			this.field_LabelName15.Size = new System.Drawing.Size(102, 12);
@@ -639,7 +639,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName9
 			// 
 			this.field_LabelName9.AutoSize = true;
-			this.field_LabelName9.Field = Beltevio.CLCtrl2.TabPage.eField.A004D_7_01_ForCM;
+			this.field_LabelName9.Field = Beltevio.CLCtrl2.eField.A004D_7_01_ForCM;
 			this.field_LabelName9.Location = new System.Drawing.Point(8, 73);
 			this.field_LabelName9.Name = "field_LabelName9";
 			this.field_LabelName9.Size = new System.Drawing.Size(100, 12);
@@ -650,7 +650,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			this.field_ComboBox11.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox11.Field = Beltevio.CLCtrl2.TabPage.eField.A004D_7_01_ForCM;
+			this.field_ComboBox11.Field = Beltevio.CLCtrl2.eField.A004D_7_01_ForCM;
 			this.field_ComboBox11.FormattingEnabled = true;
 			this.field_ComboBox11.Location = new System.Drawing.Point(228, 70);
 			this.field_ComboBox11.Maximum = 0;
@@ -674,7 +674,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown3
 			// 
-			this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.TabPage.eField.A0038_0_08_ForCM;
+			this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
 			this.field_NumericUpDown3.Location = new System.Drawing.Point(226, 18);
 			this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown3.Name = "field_NumericUpDown3";
@@ -685,7 +685,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName14
 			// 
 			this.field_LabelName14.AutoSize = true;
-			this.field_LabelName14.Field = Beltevio.CLCtrl2.TabPage.eField.A0038_0_08_ForCM;
+			this.field_LabelName14.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
 			this.field_LabelName14.Location = new System.Drawing.Point(6, 20);
 			this.field_LabelName14.Name = "field_LabelName14";
 			this.field_LabelName14.Size = new System.Drawing.Size(96, 12);
@@ -695,7 +695,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar2
 			// 
 			this.field_TrackBar2.AutoSize = false;
-			this.field_TrackBar2.Field = Beltevio.CLCtrl2.TabPage.eField.A0038_0_08_ForCM;
+			this.field_TrackBar2.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
 			this.field_TrackBar2.Location = new System.Drawing.Point(290, 18);
 			this.field_TrackBar2.Maximum = 1;
 			this.field_TrackBar2.MoveNextCtrlByEnterKey = true;

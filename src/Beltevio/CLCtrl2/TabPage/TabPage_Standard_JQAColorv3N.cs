@@ -7,7 +7,7 @@ namespace Beltevio.CLCtrl2.TabPage
     /// its Field property. The bracketed hex in each label names the register, and bits where
     /// given, that the control edits.
     /// </summary>
-    public class TabPage_Standard_JQAColorv3N : Beltevio.CLCtrl2.TabPage_Base
+    public class TabPage_Standard_JQAColorv3N : Beltevio.CLCtrl2.TabPage.TabPage_Base
     {
         private System.ComponentModel.IContainer components;
         /// <summary>

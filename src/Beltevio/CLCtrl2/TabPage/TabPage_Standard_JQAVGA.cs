@@ -1,3 +1,5 @@
+using FC = Beltevio.CLCtrl2;
+using FCEnum = Beltevio.CLCtrl2;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Beltevio.CLCtrl2.Common;
 
 namespace Beltevio.CLCtrl2.TabPage
 {
@@ -117,61 +116,61 @@ namespace Beltevio.CLCtrl2.TabPage
 		private void InitializeComponent()
 		{
 			this.groupBox7 = new System.Windows.Forms.GroupBox();
-			this.field_LabelName23 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_ComboBox15 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_NumericUpDown2 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName9 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_DispInfo1 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-			this.field_ComboBox11 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+			this.field_LabelName23 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_ComboBox15 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_NumericUpDown2 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName9 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_DispInfo1 = new Beltevio.CLCtrl2.Field_DispInfo();
+			this.field_ComboBox11 = new Beltevio.CLCtrl2.Field_ComboBox();
 			this.groupBox8 = new System.Windows.Forms.GroupBox();
-			this.field_DispInfo4 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-			this.field_LabelName3 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_TrackBar4 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-			this.field_NumericUpDown1 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName5 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_LabelName4 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_ComboBox1 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_DispInfo2 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-			this.field_NumericUpDown7 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName1 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+			this.field_DispInfo4 = new Beltevio.CLCtrl2.Field_DispInfo();
+			this.field_LabelName3 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_TrackBar4 = new Beltevio.CLCtrl2.Field_TrackBar();
+			this.field_NumericUpDown1 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName5 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_LabelName4 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_ComboBox1 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_DispInfo2 = new Beltevio.CLCtrl2.Field_DispInfo();
+			this.field_NumericUpDown7 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName1 = new Beltevio.CLCtrl2.Field_LabelName();
 			this.groupBox1 = new System.Windows.Forms.GroupBox();
-			this.field_TrackBar1 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+			this.field_TrackBar1 = new Beltevio.CLCtrl2.Field_TrackBar();
 			this.groupBox5 = new System.Windows.Forms.GroupBox();
-			this.field_LabelName15 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_TrackBar6 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-			this.field_LabelName6 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_LabelName22 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_ComboBox2 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_ComboBox12 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+			this.field_LabelName15 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_TrackBar6 = new Beltevio.CLCtrl2.Field_TrackBar();
+			this.field_LabelName6 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_LabelName22 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_ComboBox2 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_ComboBox12 = new Beltevio.CLCtrl2.Field_ComboBox();
 			this.groupBox2 = new System.Windows.Forms.GroupBox();
-			this.field_LabelName12 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_ComboBox14 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_LabelName2 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_ComboBox5 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_LabelName7 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_ComboBox3 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-			this.field_LabelName11 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+			this.field_LabelName12 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_ComboBox14 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_LabelName2 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_ComboBox5 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_LabelName7 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_ComboBox3 = new Beltevio.CLCtrl2.Field_ComboBox();
+			this.field_LabelName11 = new Beltevio.CLCtrl2.Field_LabelName();
 			this.groupBox3 = new System.Windows.Forms.GroupBox();
-			this.field_ComboBox4 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+			this.field_ComboBox4 = new Beltevio.CLCtrl2.Field_ComboBox();
 			this.groupBox6 = new System.Windows.Forms.GroupBox();
-			this.field_ComboBox9 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+			this.field_ComboBox9 = new Beltevio.CLCtrl2.Field_ComboBox();
 			this.groupBox9 = new System.Windows.Forms.GroupBox();
-			this.field_NumericUpDown6 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_TrackBar7 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-			this.field_NumericUpDown5 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_TrackBar5 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-			this.field_NumericUpDown4 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_TrackBar3 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-			this.field_NumericUpDown3 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_TrackBar2 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-			this.field_LabelName27 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_LabelName28 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_LabelName29 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_LabelName30 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+			this.field_NumericUpDown6 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_TrackBar7 = new Beltevio.CLCtrl2.Field_TrackBar();
+			this.field_NumericUpDown5 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_TrackBar5 = new Beltevio.CLCtrl2.Field_TrackBar();
+			this.field_NumericUpDown4 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_TrackBar3 = new Beltevio.CLCtrl2.Field_TrackBar();
+			this.field_NumericUpDown3 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_TrackBar2 = new Beltevio.CLCtrl2.Field_TrackBar();
+			this.field_LabelName27 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_LabelName28 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_LabelName29 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_LabelName30 = new Beltevio.CLCtrl2.Field_LabelName();
 			this.groupBox4 = new System.Windows.Forms.GroupBox();
-			this.field_NumericUpDown8 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-			this.field_LabelName8 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-			this.field_TrackBar8 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+			this.field_NumericUpDown8 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+			this.field_LabelName8 = new Beltevio.CLCtrl2.Field_LabelName();
+			this.field_TrackBar8 = new Beltevio.CLCtrl2.Field_TrackBar();
 			System.Windows.Forms.Label label1 = new System.Windows.Forms.Label();
 			this.groupBox7.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown2)).BeginInit();
@@ -222,7 +221,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName23
 			// 
 			this.field_LabelName23.AutoSize = true;
-			this.field_LabelName23.Field = Beltevio.CLCtrl2.Common.eField.SerialBaudRate;
+			this.field_LabelName23.Field = Beltevio.CLCtrl2.eField.SerialBaudRate;
 			this.field_LabelName23.Location = new System.Drawing.Point(6, 16);
 			this.field_LabelName23.Name = "field_LabelName23";
 			this.field_LabelName23.Size = new System.Drawing.Size(222, 12);
@@ -233,7 +232,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			this.field_ComboBox15.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox15.Field = Beltevio.CLCtrl2.Common.eField.SerialBaudRate;
+			this.field_ComboBox15.Field = Beltevio.CLCtrl2.eField.SerialBaudRate;
 			this.field_ComboBox15.FormattingEnabled = true;
 			this.field_ComboBox15.Location = new System.Drawing.Point(226, 38);
 			this.field_ComboBox15.Maximum = 0;
@@ -245,7 +244,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown2
 			// 
-			this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.Common.eField.A0031_0_08_ForIUA;
+			this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForIUA;
 			this.field_NumericUpDown2.Location = new System.Drawing.Point(226, 23);
 			this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown2.Name = "field_NumericUpDown2";
@@ -256,7 +255,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName9
 			// 
 			this.field_LabelName9.AutoSize = true;
-			this.field_LabelName9.Field = Beltevio.CLCtrl2.Common.eField.A004D_7_01_ForCM;
+			this.field_LabelName9.Field = Beltevio.CLCtrl2.eField.A004D_7_01_ForCM;
 			this.field_LabelName9.Location = new System.Drawing.Point(8, 47);
 			this.field_LabelName9.Name = "field_LabelName9";
 			this.field_LabelName9.Size = new System.Drawing.Size(100, 12);
@@ -265,7 +264,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_DispInfo1
 			// 
-			this.field_DispInfo1.DispInfo = Beltevio.CLCtrl2.Common.eDispInfo.Shutter;
+			this.field_DispInfo1.DispInfo = Beltevio.CLCtrl2.eDispInfo.Shutter;
 			this.field_DispInfo1.Location = new System.Drawing.Point(226, 89);
 			this.field_DispInfo1.Name = "field_DispInfo1";
 			this.field_DispInfo1.ReadOnly = true;
@@ -277,7 +276,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			this.field_ComboBox11.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox11.Field = Beltevio.CLCtrl2.Common.eField.A004D_7_01_ForCM;
+			this.field_ComboBox11.Field = Beltevio.CLCtrl2.eField.A004D_7_01_ForCM;
 			this.field_ComboBox11.FormattingEnabled = true;
 			this.field_ComboBox11.Location = new System.Drawing.Point(228, 44);
 			this.field_ComboBox11.Maximum = 0;
@@ -302,7 +301,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_DispInfo4
 			// 
-			this.field_DispInfo4.DispInfo = Beltevio.CLCtrl2.Common.eDispInfo.GainSWDisabled;
+			this.field_DispInfo4.DispInfo = Beltevio.CLCtrl2.eDispInfo.GainSWDisabled;
 			this.field_DispInfo4.Location = new System.Drawing.Point(226, 48);
 			this.field_DispInfo4.Name = "field_DispInfo4";
 			this.field_DispInfo4.ReadOnly = true;
@@ -313,7 +312,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName3
 			// 
 			this.field_LabelName3.AutoSize = true;
-			this.field_LabelName3.Field = Beltevio.CLCtrl2.Common.eField.A0031_0_08_ForIUA;
+			this.field_LabelName3.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForIUA;
 			this.field_LabelName3.Location = new System.Drawing.Point(6, 25);
 			this.field_LabelName3.Name = "field_LabelName3";
 			this.field_LabelName3.Size = new System.Drawing.Size(93, 12);
@@ -323,7 +322,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar4
 			// 
 			this.field_TrackBar4.AutoSize = false;
-			this.field_TrackBar4.Field = Beltevio.CLCtrl2.Common.eField.A0031_0_08_ForIUA;
+			this.field_TrackBar4.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForIUA;
 			this.field_TrackBar4.Location = new System.Drawing.Point(290, 23);
 			this.field_TrackBar4.Maximum = 1;
 			this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
@@ -334,7 +333,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown1
 			// 
-			this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.Common.eField.A0020_0_24_ForCM;
+			this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
 			this.field_NumericUpDown1.Location = new System.Drawing.Point(226, 64);
 			this.field_NumericUpDown1.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown1.Name = "field_NumericUpDown1";
@@ -345,7 +344,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName5
 			// 
 			this.field_LabelName5.AutoSize = true;
-			this.field_LabelName5.Field = Beltevio.CLCtrl2.Common.eField.A00EE_0_08_ForJQAVGA;
+			this.field_LabelName5.Field = Beltevio.CLCtrl2.eField.A00EE_0_08_ForJQAVGA;
 			this.field_LabelName5.Location = new System.Drawing.Point(8, 21);
 			this.field_LabelName5.Name = "field_LabelName5";
 			this.field_LabelName5.Size = new System.Drawing.Size(91, 12);
@@ -355,7 +354,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName4
 			// 
 			this.field_LabelName4.AutoSize = true;
-			this.field_LabelName4.Field = Beltevio.CLCtrl2.Common.eField.TriggerMode;
+			this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.TriggerMode;
 			this.field_LabelName4.Location = new System.Drawing.Point(6, 24);
 			this.field_LabelName4.Name = "field_LabelName4";
 			this.field_LabelName4.Size = new System.Drawing.Size(108, 12);
@@ -366,7 +365,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			this.field_ComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox1.Field = Beltevio.CLCtrl2.Common.eField.TriggerMode;
+			this.field_ComboBox1.Field = Beltevio.CLCtrl2.eField.TriggerMode;
 			this.field_ComboBox1.FormattingEnabled = true;
 			this.field_ComboBox1.Location = new System.Drawing.Point(226, 21);
 			this.field_ComboBox1.Maximum = 0;
@@ -378,7 +377,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_DispInfo2
 			// 
-			this.field_DispInfo2.DispInfo = Beltevio.CLCtrl2.Common.eDispInfo.TriggerDelay;
+			this.field_DispInfo2.DispInfo = Beltevio.CLCtrl2.eDispInfo.TriggerDelay;
 			this.field_DispInfo2.Location = new System.Drawing.Point(226, 44);
 			this.field_DispInfo2.Name = "field_DispInfo2";
 			this.field_DispInfo2.ReadOnly = true;
@@ -388,7 +387,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown7
 			// 
-			this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.Common.eField.TriggerDelay;
+			this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
 			this.field_NumericUpDown7.Location = new System.Drawing.Point(226, 18);
 			this.field_NumericUpDown7.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown7.Name = "field_NumericUpDown7";
@@ -399,7 +398,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName1
 			// 
 			this.field_LabelName1.AutoSize = true;
-			this.field_LabelName1.Field = Beltevio.CLCtrl2.Common.eField.A0020_0_24_ForCM;
+			this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
 			this.field_LabelName1.Location = new System.Drawing.Point(6, 48);
 			this.field_LabelName1.Name = "field_LabelName1";
 			this.field_LabelName1.Size = new System.Drawing.Size(232, 12);
@@ -424,7 +423,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar1
 			// 
 			this.field_TrackBar1.AutoSize = false;
-			this.field_TrackBar1.Field = Beltevio.CLCtrl2.Common.eField.A0020_0_24_ForCM;
+			this.field_TrackBar1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
 			this.field_TrackBar1.Location = new System.Drawing.Point(321, 64);
 			this.field_TrackBar1.Maximum = 1;
 			this.field_TrackBar1.MoveNextCtrlByEnterKey = true;
@@ -449,7 +448,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName15
 			// 
 			this.field_LabelName15.AutoSize = true;
-			this.field_LabelName15.Field = Beltevio.CLCtrl2.Common.eField.TriggerDelay;
+			this.field_LabelName15.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
 			this.field_LabelName15.Location = new System.Drawing.Point(6, 20);
 			this.field_LabelName15.Name = "field_LabelName15";
 			this.field_LabelName15.Size = new System.Drawing.Size(102, 12);
@@ -459,7 +458,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar6
 			// 
 			this.field_TrackBar6.AutoSize = false;
-			this.field_TrackBar6.Field = Beltevio.CLCtrl2.Common.eField.TriggerDelay;
+			this.field_TrackBar6.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
 			this.field_TrackBar6.Location = new System.Drawing.Point(290, 18);
 			this.field_TrackBar6.Maximum = 1;
 			this.field_TrackBar6.MoveNextCtrlByEnterKey = true;
@@ -471,7 +470,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName6
 			// 
 			this.field_LabelName6.AutoSize = true;
-			this.field_LabelName6.Field = Beltevio.CLCtrl2.Common.eField.A0068_5_01;
+			this.field_LabelName6.Field = Beltevio.CLCtrl2.eField.A0068_5_01;
 			this.field_LabelName6.Location = new System.Drawing.Point(6, 47);
 			this.field_LabelName6.Name = "field_LabelName6";
 			this.field_LabelName6.Size = new System.Drawing.Size(101, 12);
@@ -481,7 +480,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName22
 			// 
 			this.field_LabelName22.AutoSize = true;
-			this.field_LabelName22.Field = Beltevio.CLCtrl2.Common.eField.A0012_6_02_ForR8;
+			this.field_LabelName22.Field = Beltevio.CLCtrl2.eField.A0012_6_02_ForR8;
 			this.field_LabelName22.Location = new System.Drawing.Point(6, 82);
 			this.field_LabelName22.Name = "field_LabelName22";
 			this.field_LabelName22.Size = new System.Drawing.Size(178, 12);
@@ -492,7 +491,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			this.field_ComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox2.Field = Beltevio.CLCtrl2.Common.eField.A0068_5_01;
+			this.field_ComboBox2.Field = Beltevio.CLCtrl2.eField.A0068_5_01;
 			this.field_ComboBox2.FormattingEnabled = true;
 			this.field_ComboBox2.Location = new System.Drawing.Point(226, 44);
 			this.field_ComboBox2.Maximum = 0;
@@ -506,7 +505,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			this.field_ComboBox12.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox12.Field = Beltevio.CLCtrl2.Common.eField.A0010_0_01_ForJQA;
+			this.field_ComboBox12.Field = Beltevio.CLCtrl2.eField.A0010_0_01_ForJQA;
 			this.field_ComboBox12.FormattingEnabled = true;
 			this.field_ComboBox12.Location = new System.Drawing.Point(226, 105);
 			this.field_ComboBox12.Maximum = 0;
@@ -537,7 +536,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName12
 			// 
 			this.field_LabelName12.AutoSize = true;
-			this.field_LabelName12.Field = Beltevio.CLCtrl2.Common.eField.A0010_0_01_ForJQA;
+			this.field_LabelName12.Field = Beltevio.CLCtrl2.eField.A0010_0_01_ForJQA;
 			this.field_LabelName12.Location = new System.Drawing.Point(6, 108);
 			this.field_LabelName12.Name = "field_LabelName12";
 			this.field_LabelName12.Size = new System.Drawing.Size(155, 12);
@@ -548,7 +547,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			this.field_ComboBox14.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox14.Field = Beltevio.CLCtrl2.Common.eField.A0012_6_02_ForR8;
+			this.field_ComboBox14.Field = Beltevio.CLCtrl2.eField.A0012_6_02_ForR8;
 			this.field_ComboBox14.FormattingEnabled = true;
 			this.field_ComboBox14.Location = new System.Drawing.Point(226, 79);
 			this.field_ComboBox14.Maximum = 0;
@@ -561,7 +560,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName2
 			// 
 			this.field_LabelName2.AutoSize = true;
-			this.field_LabelName2.Field = Beltevio.CLCtrl2.Common.eField.ContinueTriggerShutterMode;
+			this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.ContinueTriggerShutterMode;
 			this.field_LabelName2.Location = new System.Drawing.Point(6, 35);
 			this.field_LabelName2.Name = "field_LabelName2";
 			this.field_LabelName2.Size = new System.Drawing.Size(344, 12);
@@ -572,7 +571,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			this.field_ComboBox5.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox5.Field = Beltevio.CLCtrl2.Common.eField.ContinueTriggerShutterMode;
+			this.field_ComboBox5.Field = Beltevio.CLCtrl2.eField.ContinueTriggerShutterMode;
 			this.field_ComboBox5.FormattingEnabled = true;
 			this.field_ComboBox5.Location = new System.Drawing.Point(226, 53);
 			this.field_ComboBox5.Maximum = 0;
@@ -585,7 +584,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName7
 			// 
 			this.field_LabelName7.AutoSize = true;
-			this.field_LabelName7.Field = Beltevio.CLCtrl2.Common.eField.TriggerPolarity;
+			this.field_LabelName7.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
 			this.field_LabelName7.Location = new System.Drawing.Point(6, 15);
 			this.field_LabelName7.Name = "field_LabelName7";
 			this.field_LabelName7.Size = new System.Drawing.Size(120, 12);
@@ -596,7 +595,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			this.field_ComboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox3.Field = Beltevio.CLCtrl2.Common.eField.TriggerPolarity;
+			this.field_ComboBox3.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
 			this.field_ComboBox3.FormattingEnabled = true;
 			this.field_ComboBox3.Location = new System.Drawing.Point(226, 12);
 			this.field_ComboBox3.Maximum = 0;
@@ -609,7 +608,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName11
 			// 
 			this.field_LabelName11.AutoSize = true;
-			this.field_LabelName11.Field = Beltevio.CLCtrl2.Common.eField.A0068_4_01;
+			this.field_LabelName11.Field = Beltevio.CLCtrl2.eField.A0068_4_01;
 			this.field_LabelName11.Location = new System.Drawing.Point(6, 21);
 			this.field_LabelName11.Name = "field_LabelName11";
 			this.field_LabelName11.Size = new System.Drawing.Size(112, 12);
@@ -633,7 +632,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			this.field_ComboBox4.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox4.Field = Beltevio.CLCtrl2.Common.eField.A00EE_0_08_ForJQAVGA;
+			this.field_ComboBox4.Field = Beltevio.CLCtrl2.eField.A00EE_0_08_ForJQAVGA;
 			this.field_ComboBox4.FormattingEnabled = true;
 			this.field_ComboBox4.Location = new System.Drawing.Point(228, 18);
 			this.field_ComboBox4.Maximum = 0;
@@ -660,7 +659,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			this.field_ComboBox9.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.field_ComboBox9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.field_ComboBox9.Field = Beltevio.CLCtrl2.Common.eField.A0068_4_01;
+			this.field_ComboBox9.Field = Beltevio.CLCtrl2.eField.A0068_4_01;
 			this.field_ComboBox9.FormattingEnabled = true;
 			this.field_ComboBox9.Location = new System.Drawing.Point(226, 18);
 			this.field_ComboBox9.Maximum = 0;
@@ -693,7 +692,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown6
 			// 
-			this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.Common.eField.A003D_0_08;
+			this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.eField.A003D_0_08;
 			this.field_NumericUpDown6.Location = new System.Drawing.Point(226, 97);
 			this.field_NumericUpDown6.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown6.Name = "field_NumericUpDown6";
@@ -704,7 +703,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar7
 			// 
 			this.field_TrackBar7.AutoSize = false;
-			this.field_TrackBar7.Field = Beltevio.CLCtrl2.Common.eField.A003D_0_08;
+			this.field_TrackBar7.Field = Beltevio.CLCtrl2.eField.A003D_0_08;
 			this.field_TrackBar7.Location = new System.Drawing.Point(290, 97);
 			this.field_TrackBar7.Maximum = 1;
 			this.field_TrackBar7.MoveNextCtrlByEnterKey = true;
@@ -715,7 +714,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown5
 			// 
-			this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.Common.eField.A003C_0_08;
+			this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.eField.A003C_0_08;
 			this.field_NumericUpDown5.Location = new System.Drawing.Point(226, 71);
 			this.field_NumericUpDown5.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown5.Name = "field_NumericUpDown5";
@@ -726,7 +725,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar5
 			// 
 			this.field_TrackBar5.AutoSize = false;
-			this.field_TrackBar5.Field = Beltevio.CLCtrl2.Common.eField.A003C_0_08;
+			this.field_TrackBar5.Field = Beltevio.CLCtrl2.eField.A003C_0_08;
 			this.field_TrackBar5.Location = new System.Drawing.Point(290, 71);
 			this.field_TrackBar5.Maximum = 1;
 			this.field_TrackBar5.MoveNextCtrlByEnterKey = true;
@@ -737,7 +736,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown4
 			// 
-			this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.Common.eField.A003B_0_08;
+			this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.eField.A003B_0_08;
 			this.field_NumericUpDown4.Location = new System.Drawing.Point(226, 45);
 			this.field_NumericUpDown4.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown4.Name = "field_NumericUpDown4";
@@ -748,7 +747,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar3
 			// 
 			this.field_TrackBar3.AutoSize = false;
-			this.field_TrackBar3.Field = Beltevio.CLCtrl2.Common.eField.A003B_0_08;
+			this.field_TrackBar3.Field = Beltevio.CLCtrl2.eField.A003B_0_08;
 			this.field_TrackBar3.Location = new System.Drawing.Point(290, 45);
 			this.field_TrackBar3.Maximum = 1;
 			this.field_TrackBar3.MoveNextCtrlByEnterKey = true;
@@ -759,7 +758,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown3
 			// 
-			this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.Common.eField.A003A_0_08;
+			this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.eField.A003A_0_08;
 			this.field_NumericUpDown3.Location = new System.Drawing.Point(226, 19);
 			this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown3.Name = "field_NumericUpDown3";
@@ -770,7 +769,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar2
 			// 
 			this.field_TrackBar2.AutoSize = false;
-			this.field_TrackBar2.Field = Beltevio.CLCtrl2.Common.eField.A003A_0_08;
+			this.field_TrackBar2.Field = Beltevio.CLCtrl2.eField.A003A_0_08;
 			this.field_TrackBar2.Location = new System.Drawing.Point(290, 19);
 			this.field_TrackBar2.Maximum = 1;
 			this.field_TrackBar2.MoveNextCtrlByEnterKey = true;
@@ -782,7 +781,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName27
 			// 
 			this.field_LabelName27.AutoSize = true;
-			this.field_LabelName27.Field = Beltevio.CLCtrl2.Common.eField.A003D_0_08;
+			this.field_LabelName27.Field = Beltevio.CLCtrl2.eField.A003D_0_08;
 			this.field_LabelName27.Location = new System.Drawing.Point(6, 99);
 			this.field_LabelName27.Name = "field_LabelName27";
 			this.field_LabelName27.Size = new System.Drawing.Size(76, 12);
@@ -792,7 +791,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName28
 			// 
 			this.field_LabelName28.AutoSize = true;
-			this.field_LabelName28.Field = Beltevio.CLCtrl2.Common.eField.A003C_0_08;
+			this.field_LabelName28.Field = Beltevio.CLCtrl2.eField.A003C_0_08;
 			this.field_LabelName28.Location = new System.Drawing.Point(6, 73);
 			this.field_LabelName28.Name = "field_LabelName28";
 			this.field_LabelName28.Size = new System.Drawing.Size(74, 12);
@@ -802,7 +801,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName29
 			// 
 			this.field_LabelName29.AutoSize = true;
-			this.field_LabelName29.Field = Beltevio.CLCtrl2.Common.eField.A003B_0_08;
+			this.field_LabelName29.Field = Beltevio.CLCtrl2.eField.A003B_0_08;
 			this.field_LabelName29.Location = new System.Drawing.Point(6, 47);
 			this.field_LabelName29.Name = "field_LabelName29";
 			this.field_LabelName29.Size = new System.Drawing.Size(70, 12);
@@ -812,7 +811,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName30
 			// 
 			this.field_LabelName30.AutoSize = true;
-			this.field_LabelName30.Field = Beltevio.CLCtrl2.Common.eField.A003A_0_08;
+			this.field_LabelName30.Field = Beltevio.CLCtrl2.eField.A003A_0_08;
 			this.field_LabelName30.Location = new System.Drawing.Point(6, 21);
 			this.field_LabelName30.Name = "field_LabelName30";
 			this.field_LabelName30.Size = new System.Drawing.Size(70, 12);
@@ -833,7 +832,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// 
 			// field_NumericUpDown8
 			// 
-			this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.Common.eField.A0038_0_08_ForCM;
+			this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
 			this.field_NumericUpDown8.Location = new System.Drawing.Point(226, 18);
 			this.field_NumericUpDown8.MoveNextCtrlByEnterKey = true;
 			this.field_NumericUpDown8.Name = "field_NumericUpDown8";
@@ -844,7 +843,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_LabelName8
 			// 
 			this.field_LabelName8.AutoSize = true;
-			this.field_LabelName8.Field = Beltevio.CLCtrl2.Common.eField.A0038_0_08_ForCM;
+			this.field_LabelName8.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
 			this.field_LabelName8.Location = new System.Drawing.Point(6, 20);
 			this.field_LabelName8.Name = "field_LabelName8";
 			this.field_LabelName8.Size = new System.Drawing.Size(96, 12);
@@ -854,7 +853,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			// field_TrackBar8
 			// 
 			this.field_TrackBar8.AutoSize = false;
-			this.field_TrackBar8.Field = Beltevio.CLCtrl2.Common.eField.A0038_0_08_ForCM;
+			this.field_TrackBar8.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
 			this.field_TrackBar8.Location = new System.Drawing.Point(290, 18);
 			this.field_TrackBar8.Maximum = 1;
 			this.field_TrackBar8.MoveNextCtrlByEnterKey = true;

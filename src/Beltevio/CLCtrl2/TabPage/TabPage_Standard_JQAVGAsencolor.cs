@@ -121,78 +121,78 @@ namespace Beltevio.CLCtrl2.TabPage
         /// </summary>
         private void InitializeComponent()
         {
-            this.field_ComboBox9 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+            this.field_ComboBox9 = new Beltevio.CLCtrl2.Field_ComboBox();
             this.groupBox9 = new System.Windows.Forms.GroupBox();
-            this.field_DispInfo6 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-            this.field_DispInfo5 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-            this.field_DispInfo3 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-            this.field_DispInfo7 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-            this.field_NumericUpDown9 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_TrackBar9 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown10 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_TrackBar10 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown11 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_TrackBar11 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown12 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_TrackBar12 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_LabelName9 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_LabelName13 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_LabelName14 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_LabelName16 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_NumericUpDown6 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_TrackBar7 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown5 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_TrackBar5 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown4 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_TrackBar3 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_NumericUpDown3 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_TrackBar2 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_LabelName27 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_LabelName28 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_LabelName29 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_LabelName30 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+            this.field_DispInfo6 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_DispInfo5 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_DispInfo3 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_DispInfo7 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_NumericUpDown9 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar9 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown10 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar10 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown11 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar11 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown12 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar12 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName9 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName13 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName14 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName16 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown6 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar7 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown5 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar5 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown4 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar3 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown3 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar2 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName27 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName28 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName29 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName30 = new Beltevio.CLCtrl2.Field_LabelName();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.field_DispInfo1 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-            this.field_NumericUpDown1 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName4 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox1 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName1 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar1 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+            this.field_DispInfo1 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_NumericUpDown1 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName4 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox1 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName1 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar1 = new Beltevio.CLCtrl2.Field_TrackBar();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
-            this.field_DispInfo2 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-            this.field_NumericUpDown7 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName15 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar6 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_ComboBox4 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName2 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox5 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName7 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox3 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName11 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+            this.field_DispInfo2 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_NumericUpDown7 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName15 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar6 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_ComboBox4 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName2 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox5 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName7 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox3 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName11 = new Beltevio.CLCtrl2.Field_LabelName();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown8 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName8 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar8 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+            this.field_NumericUpDown8 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName8 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar8 = new Beltevio.CLCtrl2.Field_TrackBar();
             this.groupBox7 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName23 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox15 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+            this.field_LabelName23 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox15 = new Beltevio.CLCtrl2.Field_ComboBox();
             this.groupBox8 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName10 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox6 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_DispInfo4 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-            this.field_NumericUpDown2 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-            this.field_LabelName3 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_TrackBar4 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-            this.field_ComboBox14 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName12 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+            this.field_LabelName10 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox6 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_DispInfo4 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_NumericUpDown2 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName3 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar4 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_ComboBox14 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName12 = new Beltevio.CLCtrl2.Field_LabelName();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName17 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox10 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_ComboBox12 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-            this.field_LabelName22 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_LabelName5 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_LabelName6 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-            this.field_ComboBox2 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+            this.field_LabelName17 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox10 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_ComboBox12 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName22 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName5 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName6 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox2 = new Beltevio.CLCtrl2.Field_ComboBox();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
             System.Windows.Forms.Label label1 = new System.Windows.Forms.Label();
@@ -244,7 +244,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox9.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox9.Field = Beltevio.CLCtrl2.TabPage.eField.A0068_4_01;
+            this.field_ComboBox9.Field = Beltevio.CLCtrl2.eField.A0068_4_01;
             this.field_ComboBox9.FormattingEnabled = true;
             this.field_ComboBox9.Location = new System.Drawing.Point(226, 18);
             this.field_ComboBox9.Maximum = 0;
@@ -293,7 +293,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo6
             // 
-            this.field_DispInfo6.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.GbGain;
+            this.field_DispInfo6.DispInfo = Beltevio.CLCtrl2.eDispInfo.GbGain;
             this.field_DispInfo6.Location = new System.Drawing.Point(147, 181);
             this.field_DispInfo6.Name = "field_DispInfo6";
             this.field_DispInfo6.ReadOnly = true;
@@ -303,7 +303,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo5
             // 
-            this.field_DispInfo5.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.GrGain;
+            this.field_DispInfo5.DispInfo = Beltevio.CLCtrl2.eDispInfo.GrGain;
             this.field_DispInfo5.Location = new System.Drawing.Point(147, 131);
             this.field_DispInfo5.Name = "field_DispInfo5";
             this.field_DispInfo5.ReadOnly = true;
@@ -313,7 +313,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo3
             // 
-            this.field_DispInfo3.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.BGain;
+            this.field_DispInfo3.DispInfo = Beltevio.CLCtrl2.eDispInfo.BGain;
             this.field_DispInfo3.Location = new System.Drawing.Point(147, 81);
             this.field_DispInfo3.Name = "field_DispInfo3";
             this.field_DispInfo3.ReadOnly = true;
@@ -323,7 +323,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo7
             // 
-            this.field_DispInfo7.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.RGain;
+            this.field_DispInfo7.DispInfo = Beltevio.CLCtrl2.eDispInfo.RGain;
             this.field_DispInfo7.Location = new System.Drawing.Point(147, 31);
             this.field_DispInfo7.Name = "field_DispInfo7";
             this.field_DispInfo7.ReadOnly = true;
@@ -333,7 +333,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown9
             // 
-            this.field_NumericUpDown9.Field = Beltevio.CLCtrl2.TabPage.eField.A00ED_0_08_ForJQA;
+            this.field_NumericUpDown9.Field = Beltevio.CLCtrl2.eField.A00ED_0_08_ForJQA;
             this.field_NumericUpDown9.Location = new System.Drawing.Point(226, 200);
             this.field_NumericUpDown9.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown9.Name = "field_NumericUpDown9";
@@ -344,7 +344,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar9
             // 
             this.field_TrackBar9.AutoSize = false;
-            this.field_TrackBar9.Field = Beltevio.CLCtrl2.TabPage.eField.A00ED_0_08_ForJQA;
+            this.field_TrackBar9.Field = Beltevio.CLCtrl2.eField.A00ED_0_08_ForJQA;
             this.field_TrackBar9.Location = new System.Drawing.Point(290, 200);
             this.field_TrackBar9.Maximum = 1;
             this.field_TrackBar9.MoveNextCtrlByEnterKey = true;
@@ -355,7 +355,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown10
             // 
-            this.field_NumericUpDown10.Field = Beltevio.CLCtrl2.TabPage.eField.A003D_0_08_ForJQA;
+            this.field_NumericUpDown10.Field = Beltevio.CLCtrl2.eField.A003D_0_08_ForJQA;
             this.field_NumericUpDown10.Location = new System.Drawing.Point(226, 174);
             this.field_NumericUpDown10.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown10.Name = "field_NumericUpDown10";
@@ -366,7 +366,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar10
             // 
             this.field_TrackBar10.AutoSize = false;
-            this.field_TrackBar10.Field = Beltevio.CLCtrl2.TabPage.eField.A003D_0_08_ForJQA;
+            this.field_TrackBar10.Field = Beltevio.CLCtrl2.eField.A003D_0_08_ForJQA;
             this.field_TrackBar10.Location = new System.Drawing.Point(290, 174);
             this.field_TrackBar10.Maximum = 1;
             this.field_TrackBar10.MoveNextCtrlByEnterKey = true;
@@ -377,7 +377,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown11
             // 
-            this.field_NumericUpDown11.Field = Beltevio.CLCtrl2.TabPage.eField.A00EC_0_08_ForJQA;
+            this.field_NumericUpDown11.Field = Beltevio.CLCtrl2.eField.A00EC_0_08_ForJQA;
             this.field_NumericUpDown11.Location = new System.Drawing.Point(226, 148);
             this.field_NumericUpDown11.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown11.Name = "field_NumericUpDown11";
@@ -388,7 +388,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar11
             // 
             this.field_TrackBar11.AutoSize = false;
-            this.field_TrackBar11.Field = Beltevio.CLCtrl2.TabPage.eField.A00EC_0_08_ForJQA;
+            this.field_TrackBar11.Field = Beltevio.CLCtrl2.eField.A00EC_0_08_ForJQA;
             this.field_TrackBar11.Location = new System.Drawing.Point(290, 148);
             this.field_TrackBar11.Maximum = 1;
             this.field_TrackBar11.MoveNextCtrlByEnterKey = true;
@@ -399,7 +399,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown12
             // 
-            this.field_NumericUpDown12.Field = Beltevio.CLCtrl2.TabPage.eField.A003C_0_08_ForJQA;
+            this.field_NumericUpDown12.Field = Beltevio.CLCtrl2.eField.A003C_0_08_ForJQA;
             this.field_NumericUpDown12.Location = new System.Drawing.Point(226, 122);
             this.field_NumericUpDown12.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown12.Name = "field_NumericUpDown12";
@@ -410,7 +410,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar12
             // 
             this.field_TrackBar12.AutoSize = false;
-            this.field_TrackBar12.Field = Beltevio.CLCtrl2.TabPage.eField.A003C_0_08_ForJQA;
+            this.field_TrackBar12.Field = Beltevio.CLCtrl2.eField.A003C_0_08_ForJQA;
             this.field_TrackBar12.Location = new System.Drawing.Point(290, 122);
             this.field_TrackBar12.Maximum = 1;
             this.field_TrackBar12.MoveNextCtrlByEnterKey = true;
@@ -422,7 +422,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName9
             // 
             this.field_LabelName9.AutoSize = true;
-            this.field_LabelName9.Field = Beltevio.CLCtrl2.TabPage.eField.A00ED_0_08_ForJQA;
+            this.field_LabelName9.Field = Beltevio.CLCtrl2.eField.A00ED_0_08_ForJQA;
             this.field_LabelName9.Location = new System.Drawing.Point(6, 202);
             this.field_LabelName9.Name = "field_LabelName9";
             this.field_LabelName9.Size = new System.Drawing.Size(89, 12);
@@ -432,7 +432,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName13
             // 
             this.field_LabelName13.AutoSize = true;
-            this.field_LabelName13.Field = Beltevio.CLCtrl2.TabPage.eField.A003D_0_08_ForJQA;
+            this.field_LabelName13.Field = Beltevio.CLCtrl2.eField.A003D_0_08_ForJQA;
             this.field_LabelName13.Location = new System.Drawing.Point(6, 176);
             this.field_LabelName13.Name = "field_LabelName13";
             this.field_LabelName13.Size = new System.Drawing.Size(86, 12);
@@ -442,7 +442,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName14
             // 
             this.field_LabelName14.AutoSize = true;
-            this.field_LabelName14.Field = Beltevio.CLCtrl2.TabPage.eField.A00EC_0_08_ForJQA;
+            this.field_LabelName14.Field = Beltevio.CLCtrl2.eField.A00EC_0_08_ForJQA;
             this.field_LabelName14.Location = new System.Drawing.Point(6, 150);
             this.field_LabelName14.Name = "field_LabelName14";
             this.field_LabelName14.Size = new System.Drawing.Size(87, 12);
@@ -452,7 +452,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName16
             // 
             this.field_LabelName16.AutoSize = true;
-            this.field_LabelName16.Field = Beltevio.CLCtrl2.TabPage.eField.A003C_0_08_ForJQA;
+            this.field_LabelName16.Field = Beltevio.CLCtrl2.eField.A003C_0_08_ForJQA;
             this.field_LabelName16.Location = new System.Drawing.Point(6, 124);
             this.field_LabelName16.Name = "field_LabelName16";
             this.field_LabelName16.Size = new System.Drawing.Size(84, 12);
@@ -461,7 +461,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown6
             // 
-            this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.TabPage.eField.A00EB_0_08_ForJQA;
+            this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.eField.A00EB_0_08_ForJQA;
             this.field_NumericUpDown6.Location = new System.Drawing.Point(226, 97);
             this.field_NumericUpDown6.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown6.Name = "field_NumericUpDown6";
@@ -472,7 +472,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar7
             // 
             this.field_TrackBar7.AutoSize = false;
-            this.field_TrackBar7.Field = Beltevio.CLCtrl2.TabPage.eField.A00EB_0_08_ForJQA;
+            this.field_TrackBar7.Field = Beltevio.CLCtrl2.eField.A00EB_0_08_ForJQA;
             this.field_TrackBar7.Location = new System.Drawing.Point(290, 97);
             this.field_TrackBar7.Maximum = 1;
             this.field_TrackBar7.MoveNextCtrlByEnterKey = true;
@@ -483,7 +483,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown5
             // 
-            this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.TabPage.eField.A003B_0_08_ForJQA;
+            this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.eField.A003B_0_08_ForJQA;
             this.field_NumericUpDown5.Location = new System.Drawing.Point(226, 71);
             this.field_NumericUpDown5.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown5.Name = "field_NumericUpDown5";
@@ -494,7 +494,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar5
             // 
             this.field_TrackBar5.AutoSize = false;
-            this.field_TrackBar5.Field = Beltevio.CLCtrl2.TabPage.eField.A003B_0_08_ForJQA;
+            this.field_TrackBar5.Field = Beltevio.CLCtrl2.eField.A003B_0_08_ForJQA;
             this.field_TrackBar5.Location = new System.Drawing.Point(290, 71);
             this.field_TrackBar5.Maximum = 1;
             this.field_TrackBar5.MoveNextCtrlByEnterKey = true;
@@ -505,7 +505,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown4
             // 
-            this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.TabPage.eField.A00EA_0_08_ForJQA;
+            this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.eField.A00EA_0_08_ForJQA;
             this.field_NumericUpDown4.Location = new System.Drawing.Point(226, 45);
             this.field_NumericUpDown4.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown4.Name = "field_NumericUpDown4";
@@ -516,7 +516,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar3
             // 
             this.field_TrackBar3.AutoSize = false;
-            this.field_TrackBar3.Field = Beltevio.CLCtrl2.TabPage.eField.A00EA_0_08_ForJQA;
+            this.field_TrackBar3.Field = Beltevio.CLCtrl2.eField.A00EA_0_08_ForJQA;
             this.field_TrackBar3.Location = new System.Drawing.Point(290, 45);
             this.field_TrackBar3.Maximum = 1;
             this.field_TrackBar3.MoveNextCtrlByEnterKey = true;
@@ -527,7 +527,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown3
             // 
-            this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.TabPage.eField.A003A_0_08_ForJQA;
+            this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.eField.A003A_0_08_ForJQA;
             this.field_NumericUpDown3.Location = new System.Drawing.Point(226, 19);
             this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown3.Name = "field_NumericUpDown3";
@@ -538,7 +538,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar2
             // 
             this.field_TrackBar2.AutoSize = false;
-            this.field_TrackBar2.Field = Beltevio.CLCtrl2.TabPage.eField.A003A_0_08_ForJQA;
+            this.field_TrackBar2.Field = Beltevio.CLCtrl2.eField.A003A_0_08_ForJQA;
             this.field_TrackBar2.Location = new System.Drawing.Point(290, 19);
             this.field_TrackBar2.Maximum = 1;
             this.field_TrackBar2.MoveNextCtrlByEnterKey = true;
@@ -550,7 +550,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName27
             // 
             this.field_LabelName27.AutoSize = true;
-            this.field_LabelName27.Field = Beltevio.CLCtrl2.TabPage.eField.A00EB_0_08_ForJQA;
+            this.field_LabelName27.Field = Beltevio.CLCtrl2.eField.A00EB_0_08_ForJQA;
             this.field_LabelName27.Location = new System.Drawing.Point(6, 99);
             this.field_LabelName27.Name = "field_LabelName27";
             this.field_LabelName27.Size = new System.Drawing.Size(83, 12);
@@ -560,7 +560,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName28
             // 
             this.field_LabelName28.AutoSize = true;
-            this.field_LabelName28.Field = Beltevio.CLCtrl2.TabPage.eField.A003B_0_08_ForJQA;
+            this.field_LabelName28.Field = Beltevio.CLCtrl2.eField.A003B_0_08_ForJQA;
             this.field_LabelName28.Location = new System.Drawing.Point(6, 73);
             this.field_LabelName28.Name = "field_LabelName28";
             this.field_LabelName28.Size = new System.Drawing.Size(80, 12);
@@ -570,7 +570,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName29
             // 
             this.field_LabelName29.AutoSize = true;
-            this.field_LabelName29.Field = Beltevio.CLCtrl2.TabPage.eField.A00EA_0_08_ForJQA;
+            this.field_LabelName29.Field = Beltevio.CLCtrl2.eField.A00EA_0_08_ForJQA;
             this.field_LabelName29.Location = new System.Drawing.Point(6, 47);
             this.field_LabelName29.Name = "field_LabelName29";
             this.field_LabelName29.Size = new System.Drawing.Size(83, 12);
@@ -580,7 +580,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName30
             // 
             this.field_LabelName30.AutoSize = true;
-            this.field_LabelName30.Field = Beltevio.CLCtrl2.TabPage.eField.A003A_0_08_ForJQA;
+            this.field_LabelName30.Field = Beltevio.CLCtrl2.eField.A003A_0_08_ForJQA;
             this.field_LabelName30.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName30.Name = "field_LabelName30";
             this.field_LabelName30.Size = new System.Drawing.Size(80, 12);
@@ -604,7 +604,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo1
             // 
-            this.field_DispInfo1.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.Shutter;
+            this.field_DispInfo1.DispInfo = Beltevio.CLCtrl2.eDispInfo.Shutter;
             this.field_DispInfo1.Location = new System.Drawing.Point(226, 89);
             this.field_DispInfo1.Name = "field_DispInfo1";
             this.field_DispInfo1.ReadOnly = true;
@@ -614,7 +614,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown1
             // 
-            this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.TabPage.eField.A0020_0_24_ForCM;
+            this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
             this.field_NumericUpDown1.Location = new System.Drawing.Point(226, 64);
             this.field_NumericUpDown1.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown1.Name = "field_NumericUpDown1";
@@ -625,7 +625,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName4
             // 
             this.field_LabelName4.AutoSize = true;
-            this.field_LabelName4.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerMode;
+            this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.TriggerMode;
             this.field_LabelName4.Location = new System.Drawing.Point(6, 24);
             this.field_LabelName4.Name = "field_LabelName4";
             this.field_LabelName4.Size = new System.Drawing.Size(108, 12);
@@ -636,7 +636,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox1.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerMode;
+            this.field_ComboBox1.Field = Beltevio.CLCtrl2.eField.TriggerMode;
             this.field_ComboBox1.FormattingEnabled = true;
             this.field_ComboBox1.Location = new System.Drawing.Point(226, 21);
             this.field_ComboBox1.Maximum = 0;
@@ -649,7 +649,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName1
             // 
             this.field_LabelName1.AutoSize = true;
-            this.field_LabelName1.Field = Beltevio.CLCtrl2.TabPage.eField.A0020_0_24_ForCM;
+            this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
             this.field_LabelName1.Location = new System.Drawing.Point(6, 48);
             this.field_LabelName1.Name = "field_LabelName1";
             this.field_LabelName1.Size = new System.Drawing.Size(232, 12);
@@ -659,7 +659,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar1
             // 
             this.field_TrackBar1.AutoSize = false;
-            this.field_TrackBar1.Field = Beltevio.CLCtrl2.TabPage.eField.A0020_0_24_ForCM;
+            this.field_TrackBar1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
             this.field_TrackBar1.Location = new System.Drawing.Point(321, 64);
             this.field_TrackBar1.Maximum = 1;
             this.field_TrackBar1.MoveNextCtrlByEnterKey = true;
@@ -683,7 +683,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo2
             // 
-            this.field_DispInfo2.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.TriggerDelay;
+            this.field_DispInfo2.DispInfo = Beltevio.CLCtrl2.eDispInfo.TriggerDelay;
             this.field_DispInfo2.Location = new System.Drawing.Point(226, 44);
             this.field_DispInfo2.Name = "field_DispInfo2";
             this.field_DispInfo2.ReadOnly = true;
@@ -693,7 +693,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown7
             // 
-            this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerDelay;
+            this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_NumericUpDown7.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown7.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown7.Name = "field_NumericUpDown7";
@@ -704,7 +704,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName15
             // 
             this.field_LabelName15.AutoSize = true;
-            this.field_LabelName15.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerDelay;
+            this.field_LabelName15.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_LabelName15.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName15.Name = "field_LabelName15";
             this.field_LabelName15.Size = new System.Drawing.Size(102, 12);
@@ -714,7 +714,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar6
             // 
             this.field_TrackBar6.AutoSize = false;
-            this.field_TrackBar6.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerDelay;
+            this.field_TrackBar6.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_TrackBar6.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar6.Maximum = 1;
             this.field_TrackBar6.MoveNextCtrlByEnterKey = true;
@@ -727,7 +727,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox4.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox4.Field = Beltevio.CLCtrl2.TabPage.eField.A00EE_0_08_ForJQAVGAsen;
+            this.field_ComboBox4.Field = Beltevio.CLCtrl2.eField.A00EE_0_08_ForJQAVGAsen;
             this.field_ComboBox4.FormattingEnabled = true;
             this.field_ComboBox4.Location = new System.Drawing.Point(228, 18);
             this.field_ComboBox4.Maximum = 0;
@@ -740,7 +740,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName2
             // 
             this.field_LabelName2.AutoSize = true;
-            this.field_LabelName2.Field = Beltevio.CLCtrl2.TabPage.eField.ContinueTriggerShutterMode;
+            this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.ContinueTriggerShutterMode;
             this.field_LabelName2.Location = new System.Drawing.Point(6, 35);
             this.field_LabelName2.Name = "field_LabelName2";
             this.field_LabelName2.Size = new System.Drawing.Size(344, 12);
@@ -751,7 +751,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox5.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox5.Field = Beltevio.CLCtrl2.TabPage.eField.ContinueTriggerShutterMode;
+            this.field_ComboBox5.Field = Beltevio.CLCtrl2.eField.ContinueTriggerShutterMode;
             this.field_ComboBox5.FormattingEnabled = true;
             this.field_ComboBox5.Location = new System.Drawing.Point(226, 53);
             this.field_ComboBox5.Maximum = 0;
@@ -764,7 +764,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName7
             // 
             this.field_LabelName7.AutoSize = true;
-            this.field_LabelName7.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerPolarity;
+            this.field_LabelName7.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
             this.field_LabelName7.Location = new System.Drawing.Point(6, 15);
             this.field_LabelName7.Name = "field_LabelName7";
             this.field_LabelName7.Size = new System.Drawing.Size(120, 12);
@@ -775,7 +775,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox3.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerPolarity;
+            this.field_ComboBox3.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
             this.field_ComboBox3.FormattingEnabled = true;
             this.field_ComboBox3.Location = new System.Drawing.Point(226, 12);
             this.field_ComboBox3.Maximum = 0;
@@ -788,7 +788,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName11
             // 
             this.field_LabelName11.AutoSize = true;
-            this.field_LabelName11.Field = Beltevio.CLCtrl2.TabPage.eField.A0068_4_01;
+            this.field_LabelName11.Field = Beltevio.CLCtrl2.eField.A0068_4_01;
             this.field_LabelName11.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName11.Name = "field_LabelName11";
             this.field_LabelName11.Size = new System.Drawing.Size(112, 12);
@@ -809,7 +809,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown8
             // 
-            this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.TabPage.eField.A0038_0_08_ForCM;
+            this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
             this.field_NumericUpDown8.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown8.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown8.Name = "field_NumericUpDown8";
@@ -820,7 +820,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName8
             // 
             this.field_LabelName8.AutoSize = true;
-            this.field_LabelName8.Field = Beltevio.CLCtrl2.TabPage.eField.A0038_0_08_ForCM;
+            this.field_LabelName8.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
             this.field_LabelName8.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName8.Name = "field_LabelName8";
             this.field_LabelName8.Size = new System.Drawing.Size(96, 12);
@@ -830,7 +830,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar8
             // 
             this.field_TrackBar8.AutoSize = false;
-            this.field_TrackBar8.Field = Beltevio.CLCtrl2.TabPage.eField.A0038_0_08_ForCM;
+            this.field_TrackBar8.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
             this.field_TrackBar8.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar8.Maximum = 1;
             this.field_TrackBar8.MoveNextCtrlByEnterKey = true;
@@ -853,7 +853,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName23
             // 
             this.field_LabelName23.AutoSize = true;
-            this.field_LabelName23.Field = Beltevio.CLCtrl2.TabPage.eField.A0014_0_02_For232;
+            this.field_LabelName23.Field = Beltevio.CLCtrl2.eField.A0014_0_02_For232;
             this.field_LabelName23.Location = new System.Drawing.Point(6, 16);
             this.field_LabelName23.Name = "field_LabelName23";
             this.field_LabelName23.Size = new System.Drawing.Size(222, 12);
@@ -864,7 +864,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox15.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox15.Field = Beltevio.CLCtrl2.TabPage.eField.A0014_0_02_For232;
+            this.field_ComboBox15.Field = Beltevio.CLCtrl2.eField.A0014_0_02_For232;
             this.field_ComboBox15.FormattingEnabled = true;
             this.field_ComboBox15.Location = new System.Drawing.Point(226, 38);
             this.field_ComboBox15.Maximum = 0;
@@ -892,7 +892,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName10
             // 
             this.field_LabelName10.AutoSize = true;
-            this.field_LabelName10.Field = Beltevio.CLCtrl2.TabPage.eField.A004B_5_03_ForJQAVGA;
+            this.field_LabelName10.Field = Beltevio.CLCtrl2.eField.A004B_5_03_ForJQAVGA;
             this.field_LabelName10.Location = new System.Drawing.Point(6, 76);
             this.field_LabelName10.Name = "field_LabelName10";
             this.field_LabelName10.Size = new System.Drawing.Size(105, 12);
@@ -903,7 +903,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox6.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox6.Field = Beltevio.CLCtrl2.TabPage.eField.A004B_5_03_ForJQAVGA;
+            this.field_ComboBox6.Field = Beltevio.CLCtrl2.eField.A004B_5_03_ForJQAVGA;
             this.field_ComboBox6.FormattingEnabled = true;
             this.field_ComboBox6.Location = new System.Drawing.Point(228, 73);
             this.field_ComboBox6.Maximum = 0;
@@ -915,7 +915,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo4
             // 
-            this.field_DispInfo4.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.GainSWDisabled;
+            this.field_DispInfo4.DispInfo = Beltevio.CLCtrl2.eDispInfo.GainSWDisabled;
             this.field_DispInfo4.Location = new System.Drawing.Point(228, 48);
             this.field_DispInfo4.Name = "field_DispInfo4";
             this.field_DispInfo4.ReadOnly = true;
@@ -925,7 +925,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown2
             // 
-            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.TabPage.eField.A0031_0_08_ForIUA;
+            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForIUA;
             this.field_NumericUpDown2.Location = new System.Drawing.Point(228, 23);
             this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown2.Name = "field_NumericUpDown2";
@@ -936,7 +936,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName3
             // 
             this.field_LabelName3.AutoSize = true;
-            this.field_LabelName3.Field = Beltevio.CLCtrl2.TabPage.eField.A0031_0_08_ForIUA;
+            this.field_LabelName3.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForIUA;
             this.field_LabelName3.Location = new System.Drawing.Point(6, 25);
             this.field_LabelName3.Name = "field_LabelName3";
             this.field_LabelName3.Size = new System.Drawing.Size(93, 12);
@@ -946,7 +946,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar4
             // 
             this.field_TrackBar4.AutoSize = false;
-            this.field_TrackBar4.Field = Beltevio.CLCtrl2.TabPage.eField.A0031_0_08_ForIUA;
+            this.field_TrackBar4.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForIUA;
             this.field_TrackBar4.Location = new System.Drawing.Point(290, 23);
             this.field_TrackBar4.Maximum = 1;
             this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
@@ -959,7 +959,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox14.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox14.Field = Beltevio.CLCtrl2.TabPage.eField.A0012_6_02_ForR8;
+            this.field_ComboBox14.Field = Beltevio.CLCtrl2.eField.A0012_6_02_ForR8;
             this.field_ComboBox14.FormattingEnabled = true;
             this.field_ComboBox14.Location = new System.Drawing.Point(226, 109);
             this.field_ComboBox14.Maximum = 0;
@@ -972,7 +972,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName12
             // 
             this.field_LabelName12.AutoSize = true;
-            this.field_LabelName12.Field = Beltevio.CLCtrl2.TabPage.eField.A0010_0_01_ForJQA;
+            this.field_LabelName12.Field = Beltevio.CLCtrl2.eField.A0010_0_01_ForJQA;
             this.field_LabelName12.Location = new System.Drawing.Point(6, 156);
             this.field_LabelName12.Name = "field_LabelName12";
             this.field_LabelName12.Size = new System.Drawing.Size(155, 12);
@@ -1002,7 +1002,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName17
             // 
             this.field_LabelName17.AutoSize = true;
-            this.field_LabelName17.Field = Beltevio.CLCtrl2.TabPage.eField.A0012_5_01_ForHCB5M;
+            this.field_LabelName17.Field = Beltevio.CLCtrl2.eField.A0012_5_01_ForHCB5M;
             this.field_LabelName17.Location = new System.Drawing.Point(6, 82);
             this.field_LabelName17.Name = "field_LabelName17";
             this.field_LabelName17.Size = new System.Drawing.Size(157, 12);
@@ -1013,7 +1013,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox10.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox10.Field = Beltevio.CLCtrl2.TabPage.eField.A0012_5_01_ForHCB5M;
+            this.field_ComboBox10.Field = Beltevio.CLCtrl2.eField.A0012_5_01_ForHCB5M;
             this.field_ComboBox10.FormattingEnabled = true;
             this.field_ComboBox10.Location = new System.Drawing.Point(226, 79);
             this.field_ComboBox10.Maximum = 0;
@@ -1027,7 +1027,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox12.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox12.Field = Beltevio.CLCtrl2.TabPage.eField.A0010_0_01_ForJQA;
+            this.field_ComboBox12.Field = Beltevio.CLCtrl2.eField.A0010_0_01_ForJQA;
             this.field_ComboBox12.FormattingEnabled = true;
             this.field_ComboBox12.Location = new System.Drawing.Point(226, 153);
             this.field_ComboBox12.Maximum = 0;
@@ -1040,7 +1040,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName22
             // 
             this.field_LabelName22.AutoSize = true;
-            this.field_LabelName22.Field = Beltevio.CLCtrl2.TabPage.eField.A0012_6_02_ForR8;
+            this.field_LabelName22.Field = Beltevio.CLCtrl2.eField.A0012_6_02_ForR8;
             this.field_LabelName22.Location = new System.Drawing.Point(6, 112);
             this.field_LabelName22.Name = "field_LabelName22";
             this.field_LabelName22.Size = new System.Drawing.Size(178, 12);
@@ -1050,7 +1050,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName5
             // 
             this.field_LabelName5.AutoSize = true;
-            this.field_LabelName5.Field = Beltevio.CLCtrl2.TabPage.eField.A00EE_0_08_ForJQAVGAsen;
+            this.field_LabelName5.Field = Beltevio.CLCtrl2.eField.A00EE_0_08_ForJQAVGAsen;
             this.field_LabelName5.Location = new System.Drawing.Point(8, 21);
             this.field_LabelName5.Name = "field_LabelName5";
             this.field_LabelName5.Size = new System.Drawing.Size(91, 12);
@@ -1060,7 +1060,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName6
             // 
             this.field_LabelName6.AutoSize = true;
-            this.field_LabelName6.Field = Beltevio.CLCtrl2.TabPage.eField.A0068_5_01;
+            this.field_LabelName6.Field = Beltevio.CLCtrl2.eField.A0068_5_01;
             this.field_LabelName6.Location = new System.Drawing.Point(6, 47);
             this.field_LabelName6.Name = "field_LabelName6";
             this.field_LabelName6.Size = new System.Drawing.Size(101, 12);
@@ -1071,7 +1071,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox2.Field = Beltevio.CLCtrl2.TabPage.eField.A0068_5_01;
+            this.field_ComboBox2.Field = Beltevio.CLCtrl2.eField.A0068_5_01;
             this.field_ComboBox2.FormattingEnabled = true;
             this.field_ComboBox2.Location = new System.Drawing.Point(226, 44);
             this.field_ComboBox2.Maximum = 0;

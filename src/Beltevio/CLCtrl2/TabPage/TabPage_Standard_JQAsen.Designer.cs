@@ -29,56 +29,56 @@ namespace Beltevio.CLCtrl2.TabPage
         private void InitializeComponent()
         {
          this.groupBox7 = new System.Windows.Forms.GroupBox();
-         this.field_LabelName23 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-         this.field_ComboBox15 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-         this.field_LabelName3 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-         this.field_NumericUpDown2 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
+         this.field_LabelName23 = new Beltevio.CLCtrl2.Field_LabelName();
+         this.field_ComboBox15 = new Beltevio.CLCtrl2.Field_ComboBox();
+         this.field_LabelName3 = new Beltevio.CLCtrl2.Field_LabelName();
+         this.field_NumericUpDown2 = new Beltevio.CLCtrl2.Field_NumericUpDown();
          this.groupBox8 = new System.Windows.Forms.GroupBox();
-         this.field_DispInfo7 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-         this.field_TrackBar4 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-         this.field_LabelName20 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-         this.field_LabelName9 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-         this.field_DispInfo1 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-         this.field_NumericUpDown1 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-         this.field_LabelName4 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-         this.field_ComboBox1 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-         this.field_DispInfo2 = new Beltevio.CLCtrl2.TabPage.Field_DispInfo();
-         this.field_NumericUpDown7 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-         this.field_LabelName1 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+         this.field_DispInfo7 = new Beltevio.CLCtrl2.Field_DispInfo();
+         this.field_TrackBar4 = new Beltevio.CLCtrl2.Field_TrackBar();
+         this.field_LabelName20 = new Beltevio.CLCtrl2.Field_LabelName();
+         this.field_LabelName9 = new Beltevio.CLCtrl2.Field_LabelName();
+         this.field_DispInfo1 = new Beltevio.CLCtrl2.Field_DispInfo();
+         this.field_NumericUpDown1 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+         this.field_LabelName4 = new Beltevio.CLCtrl2.Field_LabelName();
+         this.field_ComboBox1 = new Beltevio.CLCtrl2.Field_ComboBox();
+         this.field_DispInfo2 = new Beltevio.CLCtrl2.Field_DispInfo();
+         this.field_NumericUpDown7 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+         this.field_LabelName1 = new Beltevio.CLCtrl2.Field_LabelName();
          this.groupBox1 = new System.Windows.Forms.GroupBox();
-         this.field_TrackBar1 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+         this.field_TrackBar1 = new Beltevio.CLCtrl2.Field_TrackBar();
          this.groupBox5 = new System.Windows.Forms.GroupBox();
-         this.field_LabelName15 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-         this.field_TrackBar6 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
-         this.field_NumericUpDown12 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-         this.field_LabelName12 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-         this.field_ComboBox12 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-         this.field_LabelName8 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
+         this.field_LabelName15 = new Beltevio.CLCtrl2.Field_LabelName();
+         this.field_TrackBar6 = new Beltevio.CLCtrl2.Field_TrackBar();
+         this.field_NumericUpDown12 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+         this.field_LabelName12 = new Beltevio.CLCtrl2.Field_LabelName();
+         this.field_ComboBox12 = new Beltevio.CLCtrl2.Field_ComboBox();
+         this.field_LabelName8 = new Beltevio.CLCtrl2.Field_LabelName();
          this.groupBox3 = new System.Windows.Forms.GroupBox();
-         this.field_ComboBox11 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-         this.field_LabelName19 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-         this.field_ComboBox7 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-         this.field_LabelName5 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-         this.field_ComboBox4 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-         this.field_ComboBox6 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-         this.field_LabelName22 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-         this.field_ComboBox14 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-         this.field_LabelName17 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-         this.field_LabelName6 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-         this.field_ComboBox10 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-         this.field_ComboBox2 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+         this.field_ComboBox11 = new Beltevio.CLCtrl2.Field_ComboBox();
+         this.field_LabelName19 = new Beltevio.CLCtrl2.Field_LabelName();
+         this.field_ComboBox7 = new Beltevio.CLCtrl2.Field_ComboBox();
+         this.field_LabelName5 = new Beltevio.CLCtrl2.Field_LabelName();
+         this.field_ComboBox4 = new Beltevio.CLCtrl2.Field_ComboBox();
+         this.field_ComboBox6 = new Beltevio.CLCtrl2.Field_ComboBox();
+         this.field_LabelName22 = new Beltevio.CLCtrl2.Field_LabelName();
+         this.field_ComboBox14 = new Beltevio.CLCtrl2.Field_ComboBox();
+         this.field_LabelName17 = new Beltevio.CLCtrl2.Field_LabelName();
+         this.field_LabelName6 = new Beltevio.CLCtrl2.Field_LabelName();
+         this.field_ComboBox10 = new Beltevio.CLCtrl2.Field_ComboBox();
+         this.field_ComboBox2 = new Beltevio.CLCtrl2.Field_ComboBox();
          this.groupBox2 = new System.Windows.Forms.GroupBox();
-         this.field_LabelName2 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-         this.field_ComboBox5 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-         this.field_LabelName7 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-         this.field_ComboBox3 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
-         this.field_LabelName11 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-         this.field_ComboBox9 = new Beltevio.CLCtrl2.TabPage.Field_ComboBox();
+         this.field_LabelName2 = new Beltevio.CLCtrl2.Field_LabelName();
+         this.field_ComboBox5 = new Beltevio.CLCtrl2.Field_ComboBox();
+         this.field_LabelName7 = new Beltevio.CLCtrl2.Field_LabelName();
+         this.field_ComboBox3 = new Beltevio.CLCtrl2.Field_ComboBox();
+         this.field_LabelName11 = new Beltevio.CLCtrl2.Field_LabelName();
+         this.field_ComboBox9 = new Beltevio.CLCtrl2.Field_ComboBox();
          this.groupBox6 = new System.Windows.Forms.GroupBox();
          this.groupBox4 = new System.Windows.Forms.GroupBox();
-         this.field_NumericUpDown3 = new Beltevio.CLCtrl2.TabPage.Field_NumericUpDown();
-         this.field_LabelName14 = new Beltevio.CLCtrl2.TabPage.Field_LabelName();
-         this.field_TrackBar2 = new Beltevio.CLCtrl2.TabPage.Field_TrackBar();
+         this.field_NumericUpDown3 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+         this.field_LabelName14 = new Beltevio.CLCtrl2.Field_LabelName();
+         this.field_TrackBar2 = new Beltevio.CLCtrl2.Field_TrackBar();
          System.Windows.Forms.Label label1 = new System.Windows.Forms.Label();
          this.groupBox7.SuspendLayout();
          ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown2)).BeginInit();
@@ -121,7 +121,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // field_LabelName23
          // 
          this.field_LabelName23.AutoSize = true;
-         this.field_LabelName23.Field = Beltevio.CLCtrl2.TabPage.eField.SerialBaudRate;
+         this.field_LabelName23.Field = Beltevio.CLCtrl2.eField.SerialBaudRate;
          this.field_LabelName23.Location = new System.Drawing.Point(6, 16);
          this.field_LabelName23.Name = "field_LabelName23";
          this.field_LabelName23.Size = new System.Drawing.Size(222, 12);
@@ -132,7 +132,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // 
          this.field_ComboBox15.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
          this.field_ComboBox15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-         this.field_ComboBox15.Field = Beltevio.CLCtrl2.TabPage.eField.SerialBaudRate;
+         this.field_ComboBox15.Field = Beltevio.CLCtrl2.eField.SerialBaudRate;
          this.field_ComboBox15.FormattingEnabled = true;
          this.field_ComboBox15.Location = new System.Drawing.Point(226, 38);
          this.field_ComboBox15.Maximum = 0;
@@ -145,7 +145,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // field_LabelName3
          // 
          this.field_LabelName3.AutoSize = true;
-         this.field_LabelName3.Field = Beltevio.CLCtrl2.TabPage.eField.A0031_0_08_ForIUA;
+         this.field_LabelName3.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForIUA;
          this.field_LabelName3.Location = new System.Drawing.Point(6, 25);
          this.field_LabelName3.Name = "field_LabelName3";
          this.field_LabelName3.Size = new System.Drawing.Size(93, 12);
@@ -154,7 +154,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // 
          // field_NumericUpDown2
          // 
-         this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.TabPage.eField.A0031_0_08_ForIUA;
+         this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForIUA;
          this.field_NumericUpDown2.Location = new System.Drawing.Point(226, 23);
          this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
          this.field_NumericUpDown2.Name = "field_NumericUpDown2";
@@ -177,7 +177,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // 
          // field_DispInfo7
          // 
-         this.field_DispInfo7.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.GainSWDisabled;
+         this.field_DispInfo7.DispInfo = Beltevio.CLCtrl2.eDispInfo.GainSWDisabled;
          this.field_DispInfo7.Location = new System.Drawing.Point(226, 48);
          this.field_DispInfo7.Name = "field_DispInfo7";
          this.field_DispInfo7.ReadOnly = true;
@@ -188,7 +188,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // field_TrackBar4
          // 
          this.field_TrackBar4.AutoSize = false;
-         this.field_TrackBar4.Field = Beltevio.CLCtrl2.TabPage.eField.A0031_0_08_ForIUA;
+         this.field_TrackBar4.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForIUA;
          this.field_TrackBar4.Location = new System.Drawing.Point(290, 23);
          this.field_TrackBar4.Maximum = 1;
          this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
@@ -200,7 +200,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // field_LabelName20
          // 
          this.field_LabelName20.AutoSize = true;
-         this.field_LabelName20.Field = Beltevio.CLCtrl2.TabPage.eField.A0081_0_08_ForJQA;
+         this.field_LabelName20.Field = Beltevio.CLCtrl2.eField.A0081_0_08_ForJQA;
          this.field_LabelName20.Location = new System.Drawing.Point(8, 98);
          this.field_LabelName20.Name = "field_LabelName20";
          this.field_LabelName20.Size = new System.Drawing.Size(160, 12);
@@ -210,7 +210,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // field_LabelName9
          // 
          this.field_LabelName9.AutoSize = true;
-         this.field_LabelName9.Field = Beltevio.CLCtrl2.TabPage.eField.A004D_7_01_ForCM;
+         this.field_LabelName9.Field = Beltevio.CLCtrl2.eField.A004D_7_01_ForCM;
          this.field_LabelName9.Location = new System.Drawing.Point(8, 73);
          this.field_LabelName9.Name = "field_LabelName9";
          this.field_LabelName9.Size = new System.Drawing.Size(100, 12);
@@ -219,7 +219,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // 
          // field_DispInfo1
          // 
-         this.field_DispInfo1.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.Shutter;
+         this.field_DispInfo1.DispInfo = Beltevio.CLCtrl2.eDispInfo.Shutter;
          this.field_DispInfo1.Location = new System.Drawing.Point(226, 88);
          this.field_DispInfo1.Name = "field_DispInfo1";
          this.field_DispInfo1.ReadOnly = true;
@@ -229,7 +229,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // 
          // field_NumericUpDown1
          // 
-         this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.TabPage.eField.A0020_0_24_ForCM;
+         this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
          this.field_NumericUpDown1.Location = new System.Drawing.Point(226, 63);
          this.field_NumericUpDown1.MoveNextCtrlByEnterKey = true;
          this.field_NumericUpDown1.Name = "field_NumericUpDown1";
@@ -240,7 +240,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // field_LabelName4
          // 
          this.field_LabelName4.AutoSize = true;
-         this.field_LabelName4.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerMode;
+         this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.TriggerMode;
          this.field_LabelName4.Location = new System.Drawing.Point(6, 24);
          this.field_LabelName4.Name = "field_LabelName4";
          this.field_LabelName4.Size = new System.Drawing.Size(108, 12);
@@ -251,7 +251,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // 
          this.field_ComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
          this.field_ComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-         this.field_ComboBox1.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerMode;
+         this.field_ComboBox1.Field = Beltevio.CLCtrl2.eField.TriggerMode;
          this.field_ComboBox1.FormattingEnabled = true;
          this.field_ComboBox1.Location = new System.Drawing.Point(226, 21);
          this.field_ComboBox1.Maximum = 0;
@@ -263,7 +263,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // 
          // field_DispInfo2
          // 
-         this.field_DispInfo2.DispInfo = Beltevio.CLCtrl2.TabPage.eDispInfo.TriggerDelay;
+         this.field_DispInfo2.DispInfo = Beltevio.CLCtrl2.eDispInfo.TriggerDelay;
          this.field_DispInfo2.Location = new System.Drawing.Point(226, 44);
          this.field_DispInfo2.Name = "field_DispInfo2";
          this.field_DispInfo2.ReadOnly = true;
@@ -273,7 +273,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // 
          // field_NumericUpDown7
          // 
-         this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerDelay;
+         this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
          this.field_NumericUpDown7.Location = new System.Drawing.Point(226, 18);
          this.field_NumericUpDown7.MoveNextCtrlByEnterKey = true;
          this.field_NumericUpDown7.Name = "field_NumericUpDown7";
@@ -284,7 +284,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // field_LabelName1
          // 
          this.field_LabelName1.AutoSize = true;
-         this.field_LabelName1.Field = Beltevio.CLCtrl2.TabPage.eField.A0020_0_24_ForCM;
+         this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
          this.field_LabelName1.Location = new System.Drawing.Point(6, 48);
          this.field_LabelName1.Name = "field_LabelName1";
          this.field_LabelName1.Size = new System.Drawing.Size(232, 12);
@@ -309,7 +309,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // field_TrackBar1
          // 
          this.field_TrackBar1.AutoSize = false;
-         this.field_TrackBar1.Field = Beltevio.CLCtrl2.TabPage.eField.A0020_0_24_ForCM;
+         this.field_TrackBar1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
          this.field_TrackBar1.Location = new System.Drawing.Point(321, 63);
          this.field_TrackBar1.Maximum = 1;
          this.field_TrackBar1.MoveNextCtrlByEnterKey = true;
@@ -334,7 +334,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // field_LabelName15
          // 
          this.field_LabelName15.AutoSize = true;
-         this.field_LabelName15.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerDelay;
+         this.field_LabelName15.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
          this.field_LabelName15.Location = new System.Drawing.Point(6, 20);
          this.field_LabelName15.Name = "field_LabelName15";
          this.field_LabelName15.Size = new System.Drawing.Size(102, 12);
@@ -344,7 +344,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // field_TrackBar6
          // 
          this.field_TrackBar6.AutoSize = false;
-         this.field_TrackBar6.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerDelay;
+         this.field_TrackBar6.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
          this.field_TrackBar6.Location = new System.Drawing.Point(290, 18);
          this.field_TrackBar6.Maximum = 1;
          this.field_TrackBar6.MoveNextCtrlByEnterKey = true;
@@ -355,7 +355,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // 
          // field_NumericUpDown12
          // 
-         this.field_NumericUpDown12.Field = Beltevio.CLCtrl2.TabPage.eField.A0081_0_08_ForJQA;
+         this.field_NumericUpDown12.Field = Beltevio.CLCtrl2.eField.A0081_0_08_ForJQA;
          this.field_NumericUpDown12.Location = new System.Drawing.Point(228, 96);
          this.field_NumericUpDown12.MoveNextCtrlByEnterKey = true;
          this.field_NumericUpDown12.Name = "field_NumericUpDown12";
@@ -366,7 +366,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // field_LabelName12
          // 
          this.field_LabelName12.AutoSize = true;
-         this.field_LabelName12.Field = Beltevio.CLCtrl2.TabPage.eField.A0010_0_01_ForJQA;
+         this.field_LabelName12.Field = Beltevio.CLCtrl2.eField.A0010_0_01_ForJQA;
          this.field_LabelName12.Location = new System.Drawing.Point(6, 168);
          this.field_LabelName12.Name = "field_LabelName12";
          this.field_LabelName12.Size = new System.Drawing.Size(155, 12);
@@ -377,7 +377,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // 
          this.field_ComboBox12.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
          this.field_ComboBox12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-         this.field_ComboBox12.Field = Beltevio.CLCtrl2.TabPage.eField.A0010_0_01_ForJQA;
+         this.field_ComboBox12.Field = Beltevio.CLCtrl2.eField.A0010_0_01_ForJQA;
          this.field_ComboBox12.FormattingEnabled = true;
          this.field_ComboBox12.Location = new System.Drawing.Point(226, 165);
          this.field_ComboBox12.Maximum = 0;
@@ -390,7 +390,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // field_LabelName8
          // 
          this.field_LabelName8.AutoSize = true;
-         this.field_LabelName8.Field = Beltevio.CLCtrl2.TabPage.eField.A0012_4_01_ForCM2M4M;
+         this.field_LabelName8.Field = Beltevio.CLCtrl2.eField.A0012_4_01_ForCM2M4M;
          this.field_LabelName8.Location = new System.Drawing.Point(6, 116);
          this.field_LabelName8.Name = "field_LabelName8";
          this.field_LabelName8.Size = new System.Drawing.Size(148, 12);
@@ -418,7 +418,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // 
          this.field_ComboBox11.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
          this.field_ComboBox11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-         this.field_ComboBox11.Field = Beltevio.CLCtrl2.TabPage.eField.A004D_7_01_ForCM;
+         this.field_ComboBox11.Field = Beltevio.CLCtrl2.eField.A004D_7_01_ForCM;
          this.field_ComboBox11.FormattingEnabled = true;
          this.field_ComboBox11.Location = new System.Drawing.Point(228, 70);
          this.field_ComboBox11.Maximum = 0;
@@ -431,7 +431,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // field_LabelName19
          // 
          this.field_LabelName19.AutoSize = true;
-         this.field_LabelName19.Field = Beltevio.CLCtrl2.TabPage.eField.A0011_5_02_ForJQA;
+         this.field_LabelName19.Field = Beltevio.CLCtrl2.eField.A0011_5_02_ForJQA;
          this.field_LabelName19.Location = new System.Drawing.Point(8, 47);
          this.field_LabelName19.Name = "field_LabelName19";
          this.field_LabelName19.Size = new System.Drawing.Size(100, 12);
@@ -442,7 +442,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // 
          this.field_ComboBox7.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
          this.field_ComboBox7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-         this.field_ComboBox7.Field = Beltevio.CLCtrl2.TabPage.eField.A0011_5_02_ForJQA;
+         this.field_ComboBox7.Field = Beltevio.CLCtrl2.eField.A0011_5_02_ForJQA;
          this.field_ComboBox7.FormattingEnabled = true;
          this.field_ComboBox7.Location = new System.Drawing.Point(228, 44);
          this.field_ComboBox7.Maximum = 0;
@@ -455,7 +455,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // field_LabelName5
          // 
          this.field_LabelName5.AutoSize = true;
-         this.field_LabelName5.Field = Beltevio.CLCtrl2.TabPage.eField.A00EE_0_08_ForJQAsen;
+         this.field_LabelName5.Field = Beltevio.CLCtrl2.eField.A00EE_0_08_ForJQAsen;
          this.field_LabelName5.Location = new System.Drawing.Point(8, 21);
          this.field_LabelName5.Name = "field_LabelName5";
          this.field_LabelName5.Size = new System.Drawing.Size(140, 12);
@@ -466,7 +466,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // 
          this.field_ComboBox4.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
          this.field_ComboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-         this.field_ComboBox4.Field = Beltevio.CLCtrl2.TabPage.eField.A00EE_0_08_ForJQAsen;
+         this.field_ComboBox4.Field = Beltevio.CLCtrl2.eField.A00EE_0_08_ForJQAsen;
          this.field_ComboBox4.FormattingEnabled = true;
          this.field_ComboBox4.Location = new System.Drawing.Point(228, 18);
          this.field_ComboBox4.Maximum = 0;
@@ -480,7 +480,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // 
          this.field_ComboBox6.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
          this.field_ComboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-         this.field_ComboBox6.Field = Beltevio.CLCtrl2.TabPage.eField.A0012_4_01_ForCM2M4M;
+         this.field_ComboBox6.Field = Beltevio.CLCtrl2.eField.A0012_4_01_ForCM2M4M;
          this.field_ComboBox6.FormattingEnabled = true;
          this.field_ComboBox6.Location = new System.Drawing.Point(226, 113);
          this.field_ComboBox6.Maximum = 0;
@@ -493,7 +493,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // field_LabelName22
          // 
          this.field_LabelName22.AutoSize = true;
-         this.field_LabelName22.Field = Beltevio.CLCtrl2.TabPage.eField.A0012_6_02_ForR8;
+         this.field_LabelName22.Field = Beltevio.CLCtrl2.eField.A0012_6_02_ForR8;
          this.field_LabelName22.Location = new System.Drawing.Point(6, 142);
          this.field_LabelName22.Name = "field_LabelName22";
          this.field_LabelName22.Size = new System.Drawing.Size(178, 12);
@@ -504,7 +504,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // 
          this.field_ComboBox14.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
          this.field_ComboBox14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-         this.field_ComboBox14.Field = Beltevio.CLCtrl2.TabPage.eField.A0012_6_02_ForR8;
+         this.field_ComboBox14.Field = Beltevio.CLCtrl2.eField.A0012_6_02_ForR8;
          this.field_ComboBox14.FormattingEnabled = true;
          this.field_ComboBox14.Location = new System.Drawing.Point(226, 139);
          this.field_ComboBox14.Maximum = 0;
@@ -517,7 +517,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // field_LabelName17
          // 
          this.field_LabelName17.AutoSize = true;
-         this.field_LabelName17.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerInputSelection;
+         this.field_LabelName17.Field = Beltevio.CLCtrl2.eField.TriggerInputSelection;
          this.field_LabelName17.Location = new System.Drawing.Point(6, 82);
          this.field_LabelName17.Name = "field_LabelName17";
          this.field_LabelName17.Size = new System.Drawing.Size(157, 12);
@@ -527,7 +527,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // field_LabelName6
          // 
          this.field_LabelName6.AutoSize = true;
-         this.field_LabelName6.Field = Beltevio.CLCtrl2.TabPage.eField.A0068_5_01;
+         this.field_LabelName6.Field = Beltevio.CLCtrl2.eField.A0068_5_01;
          this.field_LabelName6.Location = new System.Drawing.Point(6, 47);
          this.field_LabelName6.Name = "field_LabelName6";
          this.field_LabelName6.Size = new System.Drawing.Size(101, 12);
@@ -538,7 +538,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // 
          this.field_ComboBox10.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
          this.field_ComboBox10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-         this.field_ComboBox10.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerInputSelection;
+         this.field_ComboBox10.Field = Beltevio.CLCtrl2.eField.TriggerInputSelection;
          this.field_ComboBox10.FormattingEnabled = true;
          this.field_ComboBox10.Location = new System.Drawing.Point(226, 79);
          this.field_ComboBox10.Maximum = 0;
@@ -552,7 +552,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // 
          this.field_ComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
          this.field_ComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-         this.field_ComboBox2.Field = Beltevio.CLCtrl2.TabPage.eField.A0068_5_01;
+         this.field_ComboBox2.Field = Beltevio.CLCtrl2.eField.A0068_5_01;
          this.field_ComboBox2.FormattingEnabled = true;
          this.field_ComboBox2.Location = new System.Drawing.Point(226, 44);
          this.field_ComboBox2.Maximum = 0;
@@ -587,7 +587,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // field_LabelName2
          // 
          this.field_LabelName2.AutoSize = true;
-         this.field_LabelName2.Field = Beltevio.CLCtrl2.TabPage.eField.ContinueTriggerShutterMode;
+         this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.ContinueTriggerShutterMode;
          this.field_LabelName2.Location = new System.Drawing.Point(6, 35);
          this.field_LabelName2.Name = "field_LabelName2";
          this.field_LabelName2.Size = new System.Drawing.Size(344, 12);
@@ -598,7 +598,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // 
          this.field_ComboBox5.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
          this.field_ComboBox5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-         this.field_ComboBox5.Field = Beltevio.CLCtrl2.TabPage.eField.ContinueTriggerShutterMode;
+         this.field_ComboBox5.Field = Beltevio.CLCtrl2.eField.ContinueTriggerShutterMode;
          this.field_ComboBox5.FormattingEnabled = true;
          this.field_ComboBox5.Location = new System.Drawing.Point(226, 53);
          this.field_ComboBox5.Maximum = 0;
@@ -611,7 +611,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // field_LabelName7
          // 
          this.field_LabelName7.AutoSize = true;
-         this.field_LabelName7.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerPolarity;
+         this.field_LabelName7.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
          this.field_LabelName7.Location = new System.Drawing.Point(6, 15);
          this.field_LabelName7.Name = "field_LabelName7";
          this.field_LabelName7.Size = new System.Drawing.Size(120, 12);
@@ -622,7 +622,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // 
          this.field_ComboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
          this.field_ComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-         this.field_ComboBox3.Field = Beltevio.CLCtrl2.TabPage.eField.TriggerPolarity;
+         this.field_ComboBox3.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
          this.field_ComboBox3.FormattingEnabled = true;
          this.field_ComboBox3.Location = new System.Drawing.Point(226, 12);
          this.field_ComboBox3.Maximum = 0;
@@ -635,7 +635,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // field_LabelName11
          // 
          this.field_LabelName11.AutoSize = true;
-         this.field_LabelName11.Field = Beltevio.CLCtrl2.TabPage.eField.A0068_4_01;
+         this.field_LabelName11.Field = Beltevio.CLCtrl2.eField.A0068_4_01;
          this.field_LabelName11.Location = new System.Drawing.Point(6, 21);
          this.field_LabelName11.Name = "field_LabelName11";
          this.field_LabelName11.Size = new System.Drawing.Size(112, 12);
@@ -646,7 +646,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // 
          this.field_ComboBox9.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
          this.field_ComboBox9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-         this.field_ComboBox9.Field = Beltevio.CLCtrl2.TabPage.eField.A0068_4_01;
+         this.field_ComboBox9.Field = Beltevio.CLCtrl2.eField.A0068_4_01;
          this.field_ComboBox9.FormattingEnabled = true;
          this.field_ComboBox9.Location = new System.Drawing.Point(226, 18);
          this.field_ComboBox9.Maximum = 0;
@@ -683,7 +683,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // 
          // field_NumericUpDown3
          // 
-         this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.TabPage.eField.A0038_0_08_ForCM;
+         this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
          this.field_NumericUpDown3.Location = new System.Drawing.Point(226, 18);
          this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
          this.field_NumericUpDown3.Name = "field_NumericUpDown3";
@@ -694,7 +694,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // field_LabelName14
          // 
          this.field_LabelName14.AutoSize = true;
-         this.field_LabelName14.Field = Beltevio.CLCtrl2.TabPage.eField.A0038_0_08_ForCM;
+         this.field_LabelName14.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
          this.field_LabelName14.Location = new System.Drawing.Point(6, 20);
          this.field_LabelName14.Name = "field_LabelName14";
          this.field_LabelName14.Size = new System.Drawing.Size(96, 12);
@@ -704,7 +704,7 @@ namespace Beltevio.CLCtrl2.TabPage
          // field_TrackBar2
          // 
          this.field_TrackBar2.AutoSize = false;
-         this.field_TrackBar2.Field = Beltevio.CLCtrl2.TabPage.eField.A0038_0_08_ForCM;
+         this.field_TrackBar2.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
          this.field_TrackBar2.Location = new System.Drawing.Point(290, 18);
          this.field_TrackBar2.Maximum = 1;
          this.field_TrackBar2.MoveNextCtrlByEnterKey = true;
@@ -760,56 +760,56 @@ namespace Beltevio.CLCtrl2.TabPage
         #endregion
 
         private System.Windows.Forms.GroupBox groupBox7;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName23;
-        private Beltevio.CLCtrl2.TabPage.Field_ComboBox field_ComboBox15;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName3;
-        private Beltevio.CLCtrl2.TabPage.Field_NumericUpDown field_NumericUpDown2;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName23;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox15;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName3;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown2;
         private System.Windows.Forms.GroupBox groupBox8;
-        private Beltevio.CLCtrl2.TabPage.Field_TrackBar field_TrackBar4;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName20;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName9;
-        private Beltevio.CLCtrl2.TabPage.Field_DispInfo field_DispInfo1;
-        private Beltevio.CLCtrl2.TabPage.Field_NumericUpDown field_NumericUpDown1;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName4;
-        private Beltevio.CLCtrl2.TabPage.Field_ComboBox field_ComboBox1;
-        private Beltevio.CLCtrl2.TabPage.Field_DispInfo field_DispInfo2;
-        private Beltevio.CLCtrl2.TabPage.Field_NumericUpDown field_NumericUpDown7;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName1;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar4;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName20;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName9;
+        private Beltevio.CLCtrl2.Field_DispInfo field_DispInfo1;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown1;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName4;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox1;
+        private Beltevio.CLCtrl2.Field_DispInfo field_DispInfo2;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown7;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName1;
         private System.Windows.Forms.GroupBox groupBox1;
-        private Beltevio.CLCtrl2.TabPage.Field_TrackBar field_TrackBar1;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar1;
         private System.Windows.Forms.GroupBox groupBox5;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName15;
-        private Beltevio.CLCtrl2.TabPage.Field_TrackBar field_TrackBar6;
-        private Beltevio.CLCtrl2.TabPage.Field_NumericUpDown field_NumericUpDown12;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName12;
-        private Beltevio.CLCtrl2.TabPage.Field_ComboBox field_ComboBox12;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName8;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName15;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar6;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown12;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName12;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox12;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName8;
         private System.Windows.Forms.GroupBox groupBox3;
-        private Beltevio.CLCtrl2.TabPage.Field_ComboBox field_ComboBox11;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName19;
-        private Beltevio.CLCtrl2.TabPage.Field_ComboBox field_ComboBox7;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName5;
-        private Beltevio.CLCtrl2.TabPage.Field_ComboBox field_ComboBox4;
-        private Beltevio.CLCtrl2.TabPage.Field_ComboBox field_ComboBox6;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName22;
-        private Beltevio.CLCtrl2.TabPage.Field_ComboBox field_ComboBox14;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName17;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName6;
-        private Beltevio.CLCtrl2.TabPage.Field_ComboBox field_ComboBox10;
-        private Beltevio.CLCtrl2.TabPage.Field_ComboBox field_ComboBox2;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox11;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName19;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox7;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName5;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox4;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox6;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName22;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox14;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName17;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName6;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox10;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox2;
         private System.Windows.Forms.GroupBox groupBox2;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName2;
-        private Beltevio.CLCtrl2.TabPage.Field_ComboBox field_ComboBox5;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName7;
-        private Beltevio.CLCtrl2.TabPage.Field_ComboBox field_ComboBox3;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName11;
-        private Beltevio.CLCtrl2.TabPage.Field_ComboBox field_ComboBox9;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName2;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox5;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName7;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox3;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName11;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox9;
         private System.Windows.Forms.GroupBox groupBox6;
-        private Beltevio.CLCtrl2.TabPage.Field_DispInfo field_DispInfo7;
+        private Beltevio.CLCtrl2.Field_DispInfo field_DispInfo7;
         private System.Windows.Forms.GroupBox groupBox4;
-        private Beltevio.CLCtrl2.TabPage.Field_NumericUpDown field_NumericUpDown3;
-        private Beltevio.CLCtrl2.TabPage.Field_LabelName field_LabelName14;
-        private Beltevio.CLCtrl2.TabPage.Field_TrackBar field_TrackBar2;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown3;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName14;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar2;
 
     }
 }

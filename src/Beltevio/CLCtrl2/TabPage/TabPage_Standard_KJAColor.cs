@@ -1,4 +1,3 @@
-using Beltevio.GenApiDotNET;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
@@ -140,7 +139,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName9
             // 
             this.field_LabelName9.AutoSize = true;
-            this.field_LabelName9.Field = Beltevio.GenApiDotNET.eField.A0011_5_01_ForKJA;
+            this.field_LabelName9.Field = Beltevio.CLCtrl2.eField.A0011_5_01_ForKJA;
             this.field_LabelName9.Location = new System.Drawing.Point(8, 47);
             this.field_LabelName9.Name = "field_LabelName9";
             this.field_LabelName9.Size = new System.Drawing.Size(88, 12);
@@ -149,7 +148,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo2
             // 
-            this.field_DispInfo2.DispInfo = Beltevio.GenApiDotNET.eDispInfo.TriggerDelay;
+            this.field_DispInfo2.DispInfo = Beltevio.CLCtrl2.eDispInfo.TriggerDelay;
             this.field_DispInfo2.Location = new System.Drawing.Point(226, 44);
             this.field_DispInfo2.Name = "field_DispInfo2";
             this.field_DispInfo2.ReadOnly = true;
@@ -174,7 +173,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox7.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox7.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.field_ComboBox7.Field = Beltevio.GenApiDotNET.eField.A0011_5_01_ForKJA;
+            this.field_ComboBox7.Field = Beltevio.CLCtrl2.eField.A0011_5_01_ForKJA;
             this.field_ComboBox7.FormattingEnabled = true;
             this.field_ComboBox7.Location = new System.Drawing.Point(228, 44);
             this.field_ComboBox7.Maximum = 0;
@@ -187,7 +186,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName5
             // 
             this.field_LabelName5.AutoSize = true;
-            this.field_LabelName5.Field = Beltevio.GenApiDotNET.eField.A0029_0_04_ForKJA;
+            this.field_LabelName5.Field = Beltevio.CLCtrl2.eField.A0029_0_04_ForKJA;
             this.field_LabelName5.Location = new System.Drawing.Point(8, 21);
             this.field_LabelName5.Name = "field_LabelName5";
             this.field_LabelName5.Size = new System.Drawing.Size(109, 12);
@@ -198,7 +197,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox4.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox4.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.field_ComboBox4.Field = Beltevio.GenApiDotNET.eField.A0029_0_04_ForKJA;
+            this.field_ComboBox4.Field = Beltevio.CLCtrl2.eField.A0029_0_04_ForKJA;
             this.field_ComboBox4.FormattingEnabled = true;
             this.field_ComboBox4.Location = new System.Drawing.Point(228, 18);
             this.field_ComboBox4.Maximum = 0;
@@ -210,7 +209,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo4
             // 
-            this.field_DispInfo4.DispInfo = Beltevio.GenApiDotNET.eDispInfo.GainSWDisabled;
+            this.field_DispInfo4.DispInfo = Beltevio.CLCtrl2.eDispInfo.GainSWDisabled;
             this.field_DispInfo4.Location = new System.Drawing.Point(226, 48);
             this.field_DispInfo4.Name = "field_DispInfo4";
             this.field_DispInfo4.ReadOnly = true;
@@ -233,7 +232,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown2
             // 
-            this.field_NumericUpDown2.Field = Beltevio.GenApiDotNET.eField.A0030_0_08_ForDigital;
+            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.eField.A0030_0_08_ForDigital;
             this.field_NumericUpDown2.Location = new System.Drawing.Point(226, 23);
             this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown2.Name = "field_NumericUpDown2";
@@ -244,7 +243,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName3
             // 
             this.field_LabelName3.AutoSize = true;
-            this.field_LabelName3.Field = Beltevio.GenApiDotNET.eField.A0030_0_08_ForDigital;
+            this.field_LabelName3.Field = Beltevio.CLCtrl2.eField.A0030_0_08_ForDigital;
             this.field_LabelName3.Location = new System.Drawing.Point(6, 25);
             this.field_LabelName3.Name = "field_LabelName3";
             this.field_LabelName3.Size = new System.Drawing.Size(56, 12);
@@ -254,7 +253,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar4
             // 
             this.field_TrackBar4.AutoSize = false;
-            this.field_TrackBar4.Field = Beltevio.GenApiDotNET.eField.A0030_0_08_ForDigital;
+            this.field_TrackBar4.Field = Beltevio.CLCtrl2.eField.A0030_0_08_ForDigital;
             this.field_TrackBar4.Location = new System.Drawing.Point(290, 23);
             this.field_TrackBar4.Maximum = 1;
             this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
@@ -266,7 +265,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName13
             // 
             this.field_LabelName13.AutoSize = true;
-            this.field_LabelName13.Field = Beltevio.GenApiDotNET.eField.A0038_0_08_ForCM;
+            this.field_LabelName13.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
             this.field_LabelName13.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName13.Name = "field_LabelName13";
             this.field_LabelName13.Size = new System.Drawing.Size(96, 12);
@@ -276,7 +275,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName6
             // 
             this.field_LabelName6.AutoSize = true;
-            this.field_LabelName6.Field = Beltevio.GenApiDotNET.eField.A001F_6_01;
+            this.field_LabelName6.Field = Beltevio.CLCtrl2.eField.A001F_6_01;
             this.field_LabelName6.Location = new System.Drawing.Point(6, 73);
             this.field_LabelName6.Name = "field_LabelName6";
             this.field_LabelName6.Size = new System.Drawing.Size(111, 12);
@@ -287,7 +286,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox2.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.field_ComboBox2.Field = Beltevio.GenApiDotNET.eField.A001F_6_01;
+            this.field_ComboBox2.Field = Beltevio.CLCtrl2.eField.A001F_6_01;
             this.field_ComboBox2.FormattingEnabled = true;
             this.field_ComboBox2.Location = new System.Drawing.Point(226, 70);
             this.field_ComboBox2.Maximum = 0;
@@ -299,7 +298,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_button1
             // 
-            this.field_button1.Field = Beltevio.GenApiDotNET.eField.A001F_7_01;
+            this.field_button1.Field = Beltevio.CLCtrl2.eField.A001F_7_01;
             this.field_button1.Location = new System.Drawing.Point(226, 97);
             this.field_button1.Name = "field_button1";
             this.field_button1.Size = new System.Drawing.Size(115, 26);
@@ -310,7 +309,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName25
             // 
             this.field_LabelName25.AutoSize = true;
-            this.field_LabelName25.Field = Beltevio.GenApiDotNET.eField.A001F_7_01;
+            this.field_LabelName25.Field = Beltevio.CLCtrl2.eField.A001F_7_01;
             this.field_LabelName25.Location = new System.Drawing.Point(6, 104);
             this.field_LabelName25.Name = "field_LabelName25";
             this.field_LabelName25.Size = new System.Drawing.Size(115, 12);
@@ -320,7 +319,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName24
             // 
             this.field_LabelName24.AutoSize = true;
-            this.field_LabelName24.Field = Beltevio.GenApiDotNET.eField.A001F_4_02;
+            this.field_LabelName24.Field = Beltevio.CLCtrl2.eField.A001F_4_02;
             this.field_LabelName24.Location = new System.Drawing.Point(6, 47);
             this.field_LabelName24.Name = "field_LabelName24";
             this.field_LabelName24.Size = new System.Drawing.Size(123, 12);
@@ -331,7 +330,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox17.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox17.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.field_ComboBox17.Field = Beltevio.GenApiDotNET.eField.A001F_4_02;
+            this.field_ComboBox17.Field = Beltevio.CLCtrl2.eField.A001F_4_02;
             this.field_ComboBox17.FormattingEnabled = true;
             this.field_ComboBox17.Location = new System.Drawing.Point(226, 44);
             this.field_ComboBox17.Maximum = 0;
@@ -362,7 +361,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_Button2
             // 
-            this.field_Button2.Field = Beltevio.GenApiDotNET.eField.A001F_3_01;
+            this.field_Button2.Field = Beltevio.CLCtrl2.eField.A001F_3_01;
             this.field_Button2.Location = new System.Drawing.Point(226, 127);
             this.field_Button2.Name = "field_Button2";
             this.field_Button2.Size = new System.Drawing.Size(115, 26);
@@ -373,7 +372,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName14
             // 
             this.field_LabelName14.AutoSize = true;
-            this.field_LabelName14.Field = Beltevio.GenApiDotNET.eField.A001F_3_01;
+            this.field_LabelName14.Field = Beltevio.CLCtrl2.eField.A001F_3_01;
             this.field_LabelName14.Location = new System.Drawing.Point(6, 134);
             this.field_LabelName14.Name = "field_LabelName14";
             this.field_LabelName14.Size = new System.Drawing.Size(112, 12);
@@ -383,7 +382,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName11
             // 
             this.field_LabelName11.AutoSize = true;
-            this.field_LabelName11.Field = Beltevio.GenApiDotNET.eField.A001F_0_03;
+            this.field_LabelName11.Field = Beltevio.CLCtrl2.eField.A001F_0_03;
             this.field_LabelName11.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName11.Name = "field_LabelName11";
             this.field_LabelName11.Size = new System.Drawing.Size(102, 12);
@@ -394,7 +393,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox16.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox16.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.field_ComboBox16.Field = Beltevio.GenApiDotNET.eField.A001F_0_03;
+            this.field_ComboBox16.Field = Beltevio.CLCtrl2.eField.A001F_0_03;
             this.field_ComboBox16.FormattingEnabled = true;
             this.field_ComboBox16.Location = new System.Drawing.Point(226, 18);
             this.field_ComboBox16.Maximum = 0;
@@ -406,7 +405,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown5
             // 
-            this.field_NumericUpDown5.Field = Beltevio.GenApiDotNET.eField.A008E_0_16;
+            this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.eField.A008E_0_16;
             this.field_NumericUpDown5.Location = new System.Drawing.Point(226, 69);
             this.field_NumericUpDown5.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown5.Name = "field_NumericUpDown5";
@@ -417,7 +416,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName12
             // 
             this.field_LabelName12.AutoSize = true;
-            this.field_LabelName12.Field = Beltevio.GenApiDotNET.eField.A008E_0_16;
+            this.field_LabelName12.Field = Beltevio.CLCtrl2.eField.A008E_0_16;
             this.field_LabelName12.Location = new System.Drawing.Point(6, 71);
             this.field_LabelName12.Name = "field_LabelName12";
             this.field_LabelName12.Size = new System.Drawing.Size(179, 12);
@@ -443,7 +442,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar5
             // 
             this.field_TrackBar5.AutoSize = false;
-            this.field_TrackBar5.Field = Beltevio.GenApiDotNET.eField.A008E_0_16;
+            this.field_TrackBar5.Field = Beltevio.CLCtrl2.eField.A008E_0_16;
             this.field_TrackBar5.Location = new System.Drawing.Point(290, 69);
             this.field_TrackBar5.Maximum = 1;
             this.field_TrackBar5.MoveNextCtrlByEnterKey = true;
@@ -454,7 +453,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown7
             // 
-            this.field_NumericUpDown7.Field = Beltevio.GenApiDotNET.eField.TriggerDelay;
+            this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_NumericUpDown7.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown7.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown7.Name = "field_NumericUpDown7";
@@ -465,7 +464,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName15
             // 
             this.field_LabelName15.AutoSize = true;
-            this.field_LabelName15.Field = Beltevio.GenApiDotNET.eField.TriggerDelay;
+            this.field_LabelName15.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_LabelName15.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName15.Name = "field_LabelName15";
             this.field_LabelName15.Size = new System.Drawing.Size(102, 12);
@@ -475,7 +474,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar6
             // 
             this.field_TrackBar6.AutoSize = false;
-            this.field_TrackBar6.Field = Beltevio.GenApiDotNET.eField.TriggerDelay;
+            this.field_TrackBar6.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_TrackBar6.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar6.Maximum = 1;
             this.field_TrackBar6.MoveNextCtrlByEnterKey = true;
@@ -486,7 +485,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo1
             // 
-            this.field_DispInfo1.DispInfo = Beltevio.GenApiDotNET.eDispInfo.Shutter;
+            this.field_DispInfo1.DispInfo = Beltevio.CLCtrl2.eDispInfo.Shutter;
             this.field_DispInfo1.Location = new System.Drawing.Point(226, 89);
             this.field_DispInfo1.Name = "field_DispInfo1";
             this.field_DispInfo1.ReadOnly = true;
@@ -497,7 +496,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName8
             // 
             this.field_LabelName8.AutoSize = true;
-            this.field_LabelName8.Field = Beltevio.GenApiDotNET.eField.A0012_0_01_ForKJA;
+            this.field_LabelName8.Field = Beltevio.CLCtrl2.eField.A0012_0_01_ForKJA;
             this.field_LabelName8.Location = new System.Drawing.Point(8, 141);
             this.field_LabelName8.Name = "field_LabelName8";
             this.field_LabelName8.Size = new System.Drawing.Size(79, 12);
@@ -506,7 +505,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown1
             // 
-            this.field_NumericUpDown1.Field = Beltevio.GenApiDotNET.eField.A0020_0_24_ForCM;
+            this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
             this.field_NumericUpDown1.Location = new System.Drawing.Point(226, 64);
             this.field_NumericUpDown1.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown1.Name = "field_NumericUpDown1";
@@ -518,7 +517,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox6.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox6.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.field_ComboBox6.Field = Beltevio.GenApiDotNET.eField.A0012_0_01_ForKJA;
+            this.field_ComboBox6.Field = Beltevio.CLCtrl2.eField.A0012_0_01_ForKJA;
             this.field_ComboBox6.FormattingEnabled = true;
             this.field_ComboBox6.Location = new System.Drawing.Point(228, 138);
             this.field_ComboBox6.Maximum = 0;
@@ -531,7 +530,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName4
             // 
             this.field_LabelName4.AutoSize = true;
-            this.field_LabelName4.Field = Beltevio.GenApiDotNET.eField.TriggerMode;
+            this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.TriggerMode;
             this.field_LabelName4.Location = new System.Drawing.Point(6, 24);
             this.field_LabelName4.Name = "field_LabelName4";
             this.field_LabelName4.Size = new System.Drawing.Size(108, 12);
@@ -542,7 +541,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox1.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.field_ComboBox1.Field = Beltevio.GenApiDotNET.eField.TriggerMode;
+            this.field_ComboBox1.Field = Beltevio.CLCtrl2.eField.TriggerMode;
             this.field_ComboBox1.FormattingEnabled = true;
             this.field_ComboBox1.Location = new System.Drawing.Point(226, 21);
             this.field_ComboBox1.Maximum = 0;
@@ -574,7 +573,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName22
             // 
             this.field_LabelName22.AutoSize = true;
-            this.field_LabelName22.Field = Beltevio.GenApiDotNET.eField.A0012_6_02_ForR8;
+            this.field_LabelName22.Field = Beltevio.CLCtrl2.eField.A0012_6_02_ForR8;
             this.field_LabelName22.Location = new System.Drawing.Point(6, 115);
             this.field_LabelName22.Name = "field_LabelName22";
             this.field_LabelName22.Size = new System.Drawing.Size(178, 12);
@@ -585,7 +584,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox14.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox14.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.field_ComboBox14.Field = Beltevio.GenApiDotNET.eField.A0012_6_02_ForR8;
+            this.field_ComboBox14.Field = Beltevio.CLCtrl2.eField.A0012_6_02_ForR8;
             this.field_ComboBox14.FormattingEnabled = true;
             this.field_ComboBox14.Location = new System.Drawing.Point(226, 112);
             this.field_ComboBox14.Maximum = 0;
@@ -598,7 +597,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName17
             // 
             this.field_LabelName17.AutoSize = true;
-            this.field_LabelName17.Field = Beltevio.GenApiDotNET.eField.TriggerInputSelection;
+            this.field_LabelName17.Field = Beltevio.CLCtrl2.eField.TriggerInputSelection;
             this.field_LabelName17.Location = new System.Drawing.Point(6, 89);
             this.field_LabelName17.Name = "field_LabelName17";
             this.field_LabelName17.Size = new System.Drawing.Size(157, 12);
@@ -609,7 +608,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox10.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox10.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.field_ComboBox10.Field = Beltevio.GenApiDotNET.eField.TriggerInputSelection;
+            this.field_ComboBox10.Field = Beltevio.CLCtrl2.eField.TriggerInputSelection;
             this.field_ComboBox10.FormattingEnabled = true;
             this.field_ComboBox10.Location = new System.Drawing.Point(226, 86);
             this.field_ComboBox10.Maximum = 0;
@@ -622,7 +621,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName2
             // 
             this.field_LabelName2.AutoSize = true;
-            this.field_LabelName2.Field = Beltevio.GenApiDotNET.eField.A0011_3_01_ForJQA;
+            this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.A0011_3_01_ForJQA;
             this.field_LabelName2.Location = new System.Drawing.Point(6, 42);
             this.field_LabelName2.Name = "field_LabelName2";
             this.field_LabelName2.Size = new System.Drawing.Size(253, 12);
@@ -633,7 +632,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox5.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox5.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.field_ComboBox5.Field = Beltevio.GenApiDotNET.eField.A0011_3_01_ForJQA;
+            this.field_ComboBox5.Field = Beltevio.CLCtrl2.eField.A0011_3_01_ForJQA;
             this.field_ComboBox5.FormattingEnabled = true;
             this.field_ComboBox5.Location = new System.Drawing.Point(226, 60);
             this.field_ComboBox5.Maximum = 0;
@@ -646,7 +645,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName7
             // 
             this.field_LabelName7.AutoSize = true;
-            this.field_LabelName7.Field = Beltevio.GenApiDotNET.eField.TriggerPolarity;
+            this.field_LabelName7.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
             this.field_LabelName7.Location = new System.Drawing.Point(6, 15);
             this.field_LabelName7.Name = "field_LabelName7";
             this.field_LabelName7.Size = new System.Drawing.Size(120, 12);
@@ -657,7 +656,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox3.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.field_ComboBox3.Field = Beltevio.GenApiDotNET.eField.TriggerPolarity;
+            this.field_ComboBox3.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
             this.field_ComboBox3.FormattingEnabled = true;
             this.field_ComboBox3.Location = new System.Drawing.Point(226, 12);
             this.field_ComboBox3.Maximum = 0;
@@ -685,7 +684,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName1
             // 
             this.field_LabelName1.AutoSize = true;
-            this.field_LabelName1.Field = Beltevio.GenApiDotNET.eField.A0020_0_24_ForCM;
+            this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
             this.field_LabelName1.Location = new System.Drawing.Point(6, 48);
             this.field_LabelName1.Name = "field_LabelName1";
             this.field_LabelName1.Size = new System.Drawing.Size(232, 12);
@@ -695,7 +694,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar1
             // 
             this.field_TrackBar1.AutoSize = false;
-            this.field_TrackBar1.Field = Beltevio.GenApiDotNET.eField.A0020_0_24_ForCM;
+            this.field_TrackBar1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
             this.field_TrackBar1.Location = new System.Drawing.Point(321, 64);
             this.field_TrackBar1.Maximum = 1;
             this.field_TrackBar1.MoveNextCtrlByEnterKey = true;
@@ -706,7 +705,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown3
             // 
-            this.field_NumericUpDown3.Field = Beltevio.GenApiDotNET.eField.A0038_0_08_ForCM;
+            this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
             this.field_NumericUpDown3.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown3.Name = "field_NumericUpDown3";
@@ -717,7 +716,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar2
             // 
             this.field_TrackBar2.AutoSize = false;
-            this.field_TrackBar2.Field = Beltevio.GenApiDotNET.eField.A0038_0_08_ForCM;
+            this.field_TrackBar2.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
             this.field_TrackBar2.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar2.Maximum = 1;
             this.field_TrackBar2.MoveNextCtrlByEnterKey = true;
@@ -729,7 +728,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName23
             // 
             this.field_LabelName23.AutoSize = true;
-            this.field_LabelName23.Field = Beltevio.GenApiDotNET.eField.A0014_0_02_For232;
+            this.field_LabelName23.Field = Beltevio.CLCtrl2.eField.A0014_0_02_For232;
             this.field_LabelName23.Location = new System.Drawing.Point(6, 16);
             this.field_LabelName23.Name = "field_LabelName23";
             this.field_LabelName23.Size = new System.Drawing.Size(222, 12);
@@ -740,7 +739,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox15.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox15.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.field_ComboBox15.Field = Beltevio.GenApiDotNET.eField.A0014_0_02_For232;
+            this.field_ComboBox15.Field = Beltevio.CLCtrl2.eField.A0014_0_02_For232;
             this.field_ComboBox15.FormattingEnabled = true;
             this.field_ComboBox15.Location = new System.Drawing.Point(226, 38);
             this.field_ComboBox15.Maximum = 0;
@@ -796,7 +795,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown6
             // 
-            this.field_NumericUpDown6.Field = Beltevio.GenApiDotNET.eField.A003D_0_08;
+            this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.eField.A003D_0_08;
             this.field_NumericUpDown6.Location = new System.Drawing.Point(226, 97);
             this.field_NumericUpDown6.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown6.Name = "field_NumericUpDown6";
@@ -807,7 +806,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar7
             // 
             this.field_TrackBar7.AutoSize = false;
-            this.field_TrackBar7.Field = Beltevio.GenApiDotNET.eField.A003D_0_08;
+            this.field_TrackBar7.Field = Beltevio.CLCtrl2.eField.A003D_0_08;
             this.field_TrackBar7.Location = new System.Drawing.Point(290, 97);
             this.field_TrackBar7.Maximum = 1;
             this.field_TrackBar7.MoveNextCtrlByEnterKey = true;
@@ -818,7 +817,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown8
             // 
-            this.field_NumericUpDown8.Field = Beltevio.GenApiDotNET.eField.A003C_0_08;
+            this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.eField.A003C_0_08;
             this.field_NumericUpDown8.Location = new System.Drawing.Point(226, 71);
             this.field_NumericUpDown8.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown8.Name = "field_NumericUpDown8";
@@ -829,7 +828,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar8
             // 
             this.field_TrackBar8.AutoSize = false;
-            this.field_TrackBar8.Field = Beltevio.GenApiDotNET.eField.A003C_0_08;
+            this.field_TrackBar8.Field = Beltevio.CLCtrl2.eField.A003C_0_08;
             this.field_TrackBar8.Location = new System.Drawing.Point(290, 71);
             this.field_TrackBar8.Maximum = 1;
             this.field_TrackBar8.MoveNextCtrlByEnterKey = true;
@@ -840,7 +839,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown9
             // 
-            this.field_NumericUpDown9.Field = Beltevio.GenApiDotNET.eField.A003B_0_08;
+            this.field_NumericUpDown9.Field = Beltevio.CLCtrl2.eField.A003B_0_08;
             this.field_NumericUpDown9.Location = new System.Drawing.Point(226, 45);
             this.field_NumericUpDown9.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown9.Name = "field_NumericUpDown9";
@@ -851,7 +850,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar9
             // 
             this.field_TrackBar9.AutoSize = false;
-            this.field_TrackBar9.Field = Beltevio.GenApiDotNET.eField.A003B_0_08;
+            this.field_TrackBar9.Field = Beltevio.CLCtrl2.eField.A003B_0_08;
             this.field_TrackBar9.Location = new System.Drawing.Point(290, 45);
             this.field_TrackBar9.Maximum = 1;
             this.field_TrackBar9.MoveNextCtrlByEnterKey = true;
@@ -862,7 +861,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown10
             // 
-            this.field_NumericUpDown10.Field = Beltevio.GenApiDotNET.eField.A003A_0_08;
+            this.field_NumericUpDown10.Field = Beltevio.CLCtrl2.eField.A003A_0_08;
             this.field_NumericUpDown10.Location = new System.Drawing.Point(226, 19);
             this.field_NumericUpDown10.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown10.Name = "field_NumericUpDown10";
@@ -873,7 +872,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar10
             // 
             this.field_TrackBar10.AutoSize = false;
-            this.field_TrackBar10.Field = Beltevio.GenApiDotNET.eField.A003A_0_08;
+            this.field_TrackBar10.Field = Beltevio.CLCtrl2.eField.A003A_0_08;
             this.field_TrackBar10.Location = new System.Drawing.Point(290, 19);
             this.field_TrackBar10.Maximum = 1;
             this.field_TrackBar10.MoveNextCtrlByEnterKey = true;
@@ -885,7 +884,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName27
             // 
             this.field_LabelName27.AutoSize = true;
-            this.field_LabelName27.Field = Beltevio.GenApiDotNET.eField.A003D_0_08;
+            this.field_LabelName27.Field = Beltevio.CLCtrl2.eField.A003D_0_08;
             this.field_LabelName27.Location = new System.Drawing.Point(6, 99);
             this.field_LabelName27.Name = "field_LabelName27";
             this.field_LabelName27.Size = new System.Drawing.Size(76, 12);
@@ -895,7 +894,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName28
             // 
             this.field_LabelName28.AutoSize = true;
-            this.field_LabelName28.Field = Beltevio.GenApiDotNET.eField.A003C_0_08;
+            this.field_LabelName28.Field = Beltevio.CLCtrl2.eField.A003C_0_08;
             this.field_LabelName28.Location = new System.Drawing.Point(6, 73);
             this.field_LabelName28.Name = "field_LabelName28";
             this.field_LabelName28.Size = new System.Drawing.Size(74, 12);
@@ -905,7 +904,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName29
             // 
             this.field_LabelName29.AutoSize = true;
-            this.field_LabelName29.Field = Beltevio.GenApiDotNET.eField.A003B_0_08;
+            this.field_LabelName29.Field = Beltevio.CLCtrl2.eField.A003B_0_08;
             this.field_LabelName29.Location = new System.Drawing.Point(6, 47);
             this.field_LabelName29.Name = "field_LabelName29";
             this.field_LabelName29.Size = new System.Drawing.Size(70, 12);
@@ -915,7 +914,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName30
             // 
             this.field_LabelName30.AutoSize = true;
-            this.field_LabelName30.Field = Beltevio.GenApiDotNET.eField.A003A_0_08;
+            this.field_LabelName30.Field = Beltevio.CLCtrl2.eField.A003A_0_08;
             this.field_LabelName30.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName30.Name = "field_LabelName30";
             this.field_LabelName30.Size = new System.Drawing.Size(70, 12);

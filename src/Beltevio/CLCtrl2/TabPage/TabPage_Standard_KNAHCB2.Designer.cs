@@ -28,67 +28,67 @@ namespace Beltevio.CLCtrl2.TabPage
         /// </summary>
         private void InitializeComponent()
         {
-            this.field_LabelName10 = new Beltevio.CLCtrl2.General.Field_LabelName();
-            this.field_LabelName17 = new Beltevio.CLCtrl2.General.Field_LabelName();
-            this.field_ComboBox10 = new Beltevio.CLCtrl2.General.Field_ComboBox();
-            this.field_LabelName5 = new Beltevio.CLCtrl2.General.Field_LabelName();
-            this.field_ComboBox8 = new Beltevio.CLCtrl2.General.Field_ComboBox();
-            this.field_ComboBox6 = new Beltevio.CLCtrl2.General.Field_ComboBox();
-            this.field_LabelName22 = new Beltevio.CLCtrl2.General.Field_LabelName();
+            this.field_LabelName10 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName17 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox10 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName5 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox8 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_ComboBox6 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName22 = new Beltevio.CLCtrl2.Field_LabelName();
             this.groupBox10 = new System.Windows.Forms.GroupBox();
-            this.field_ComboBox11 = new Beltevio.CLCtrl2.General.Field_ComboBox();
-            this.field_LabelName9 = new Beltevio.CLCtrl2.General.Field_LabelName();
-            this.field_NumericUpDown14 = new Beltevio.CLCtrl2.General.Field_NumericUpDown();
-            this.field_TrackBar14 = new Beltevio.CLCtrl2.General.Field_TrackBar();
-            this.field_LabelName12 = new Beltevio.CLCtrl2.General.Field_LabelName();
-            this.field_ComboBox7 = new Beltevio.CLCtrl2.General.Field_ComboBox();
-            this.field_LabelName19 = new Beltevio.CLCtrl2.General.Field_LabelName();
-            this.field_TrackBar8 = new Beltevio.CLCtrl2.General.Field_TrackBar();
-            this.field_ComboBox14 = new Beltevio.CLCtrl2.General.Field_ComboBox();
-            this.field_ComboBox5 = new Beltevio.CLCtrl2.General.Field_ComboBox();
-            this.field_NumericUpDown15 = new Beltevio.CLCtrl2.General.Field_NumericUpDown();
-            this.field_LabelName2 = new Beltevio.CLCtrl2.General.Field_LabelName();
-            this.field_LabelName7 = new Beltevio.CLCtrl2.General.Field_LabelName();
-            this.field_NumericUpDown13 = new Beltevio.CLCtrl2.General.Field_NumericUpDown();
-            this.field_TrackBar13 = new Beltevio.CLCtrl2.General.Field_TrackBar();
+            this.field_ComboBox11 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName9 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown14 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar14 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName12 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox7 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName19 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar8 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_ComboBox14 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_ComboBox5 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_NumericUpDown15 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName2 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName7 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown13 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar13 = new Beltevio.CLCtrl2.Field_TrackBar();
             this.groupBox8 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName18 = new Beltevio.CLCtrl2.General.Field_LabelName();
-            this.field_DispInfo4 = new Beltevio.CLCtrl2.General.Field_DispInfo();
-            this.field_NumericUpDown2 = new Beltevio.CLCtrl2.General.Field_NumericUpDown();
-            this.field_LabelName3 = new Beltevio.CLCtrl2.General.Field_LabelName();
-            this.field_TrackBar4 = new Beltevio.CLCtrl2.General.Field_TrackBar();
+            this.field_LabelName18 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_DispInfo4 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_NumericUpDown2 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName3 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar4 = new Beltevio.CLCtrl2.Field_TrackBar();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName14 = new Beltevio.CLCtrl2.General.Field_LabelName();
-            this.field_ComboBox12 = new Beltevio.CLCtrl2.General.Field_ComboBox();
-            this.field_TrackBar15 = new Beltevio.CLCtrl2.General.Field_TrackBar();
-            this.field_LabelName20 = new Beltevio.CLCtrl2.General.Field_LabelName();
-            this.field_ComboBox4 = new Beltevio.CLCtrl2.General.Field_ComboBox();
+            this.field_LabelName14 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox12 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_TrackBar15 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName20 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox4 = new Beltevio.CLCtrl2.Field_ComboBox();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown8 = new Beltevio.CLCtrl2.General.Field_NumericUpDown();
-            this.field_LabelName8 = new Beltevio.CLCtrl2.General.Field_LabelName();
-            this.field_LabelName21 = new Beltevio.CLCtrl2.General.Field_LabelName();
+            this.field_NumericUpDown8 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName8 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName21 = new Beltevio.CLCtrl2.Field_LabelName();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.field_ComboBox3 = new Beltevio.CLCtrl2.General.Field_ComboBox();
-            this.field_ComboBox1 = new Beltevio.CLCtrl2.General.Field_ComboBox();
-            this.field_LabelName1 = new Beltevio.CLCtrl2.General.Field_LabelName();
-            this.field_DispInfo2 = new Beltevio.CLCtrl2.General.Field_DispInfo();
-            this.field_TrackBar1 = new Beltevio.CLCtrl2.General.Field_TrackBar();
+            this.field_ComboBox3 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_ComboBox1 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName1 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_DispInfo2 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_TrackBar1 = new Beltevio.CLCtrl2.Field_TrackBar();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.field_DispInfo1 = new Beltevio.CLCtrl2.General.Field_DispInfo();
-            this.field_NumericUpDown1 = new Beltevio.CLCtrl2.General.Field_NumericUpDown();
-            this.field_LabelName4 = new Beltevio.CLCtrl2.General.Field_LabelName();
-            this.field_LabelName11 = new Beltevio.CLCtrl2.General.Field_LabelName();
+            this.field_DispInfo1 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_NumericUpDown1 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName4 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName11 = new Beltevio.CLCtrl2.Field_LabelName();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown7 = new Beltevio.CLCtrl2.General.Field_NumericUpDown();
-            this.field_LabelName15 = new Beltevio.CLCtrl2.General.Field_LabelName();
-            this.field_TrackBar6 = new Beltevio.CLCtrl2.General.Field_TrackBar();
-            this.field_LabelName6 = new Beltevio.CLCtrl2.General.Field_LabelName();
+            this.field_NumericUpDown7 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName15 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar6 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName6 = new Beltevio.CLCtrl2.Field_LabelName();
             this.groupBox7 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName23 = new Beltevio.CLCtrl2.General.Field_LabelName();
-            this.field_ComboBox15 = new Beltevio.CLCtrl2.General.Field_ComboBox();
-            this.field_ComboBox2 = new Beltevio.CLCtrl2.General.Field_ComboBox();
+            this.field_LabelName23 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox15 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_ComboBox2 = new Beltevio.CLCtrl2.Field_ComboBox();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
-            this.field_ComboBox9 = new Beltevio.CLCtrl2.General.Field_ComboBox();
+            this.field_ComboBox9 = new Beltevio.CLCtrl2.Field_ComboBox();
             this.groupBox10.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown14)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar14)).BeginInit();
@@ -117,7 +117,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName10
             // 
             this.field_LabelName10.AutoSize = true;
-            this.field_LabelName10.Field = Beltevio.CLCtrl2.Core.eField.A0012_4_01_ForMINEZO;
+            this.field_LabelName10.Field = Beltevio.CLCtrl2.eField.A0012_4_01_ForMINEZO;
             this.field_LabelName10.Location = new System.Drawing.Point(6, 82);
             this.field_LabelName10.Name = "field_LabelName10";
             this.field_LabelName10.Size = new System.Drawing.Size(148, 12);
@@ -127,7 +127,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName17
             // 
             this.field_LabelName17.AutoSize = true;
-            this.field_LabelName17.Field = Beltevio.CLCtrl2.Core.eField.A0012_5_01_ForHCB5M;
+            this.field_LabelName17.Field = Beltevio.CLCtrl2.eField.A0012_5_01_ForHCB5M;
             this.field_LabelName17.Location = new System.Drawing.Point(6, 108);
             this.field_LabelName17.Name = "field_LabelName17";
             this.field_LabelName17.Size = new System.Drawing.Size(157, 12);
@@ -138,7 +138,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox10.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox10.Field = Beltevio.CLCtrl2.Core.eField.A0012_5_01_ForHCB5M;
+            this.field_ComboBox10.Field = Beltevio.CLCtrl2.eField.A0012_5_01_ForHCB5M;
             this.field_ComboBox10.FormattingEnabled = true;
             this.field_ComboBox10.Location = new System.Drawing.Point(226, 105);
             this.field_ComboBox10.Maximum = 0;
@@ -151,7 +151,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName5
             // 
             this.field_LabelName5.AutoSize = true;
-            this.field_LabelName5.Field = Beltevio.CLCtrl2.Core.eField.A00EE_0_07_ForMINEZOLow;
+            this.field_LabelName5.Field = Beltevio.CLCtrl2.eField.A00EE_0_07_ForMINEZOLow;
             this.field_LabelName5.Location = new System.Drawing.Point(8, 53);
             this.field_LabelName5.Name = "field_LabelName5";
             this.field_LabelName5.Size = new System.Drawing.Size(111, 12);
@@ -162,7 +162,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox8.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox8.Field = Beltevio.CLCtrl2.Core.eField.A0011_5_02_ForKNAHCB;
+            this.field_ComboBox8.Field = Beltevio.CLCtrl2.eField.A0011_5_02_ForKNAHCB;
             this.field_ComboBox8.FormattingEnabled = true;
             this.field_ComboBox8.Location = new System.Drawing.Point(226, 161);
             this.field_ComboBox8.Maximum = 0;
@@ -176,7 +176,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox6.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox6.Field = Beltevio.CLCtrl2.Core.eField.A0012_4_01_ForMINEZO;
+            this.field_ComboBox6.Field = Beltevio.CLCtrl2.eField.A0012_4_01_ForMINEZO;
             this.field_ComboBox6.FormattingEnabled = true;
             this.field_ComboBox6.Location = new System.Drawing.Point(226, 79);
             this.field_ComboBox6.Maximum = 0;
@@ -189,7 +189,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName22
             // 
             this.field_LabelName22.AutoSize = true;
-            this.field_LabelName22.Field = Beltevio.CLCtrl2.Core.eField.A0012_6_02_ForR8;
+            this.field_LabelName22.Field = Beltevio.CLCtrl2.eField.A0012_6_02_ForR8;
             this.field_LabelName22.Location = new System.Drawing.Point(6, 138);
             this.field_LabelName22.Name = "field_LabelName22";
             this.field_LabelName22.Size = new System.Drawing.Size(178, 12);
@@ -216,7 +216,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox11.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox11.Field = Beltevio.CLCtrl2.Core.eField.A004F_7_01_ForMINEZO;
+            this.field_ComboBox11.Field = Beltevio.CLCtrl2.eField.A004F_7_01_ForMINEZO;
             this.field_ComboBox11.FormattingEnabled = true;
             this.field_ComboBox11.Location = new System.Drawing.Point(226, 43);
             this.field_ComboBox11.Maximum = 0;
@@ -229,7 +229,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName9
             // 
             this.field_LabelName9.AutoSize = true;
-            this.field_LabelName9.Field = Beltevio.CLCtrl2.Core.eField.A004F_7_01_ForMINEZO;
+            this.field_LabelName9.Field = Beltevio.CLCtrl2.eField.A004F_7_01_ForMINEZO;
             this.field_LabelName9.Location = new System.Drawing.Point(6, 46);
             this.field_LabelName9.Name = "field_LabelName9";
             this.field_LabelName9.Size = new System.Drawing.Size(238, 12);
@@ -238,7 +238,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown14
             // 
-            this.field_NumericUpDown14.Field = Beltevio.CLCtrl2.Core.eField.A004F_0_04_ForMINEZO;
+            this.field_NumericUpDown14.Field = Beltevio.CLCtrl2.eField.A004F_0_04_ForMINEZO;
             this.field_NumericUpDown14.Location = new System.Drawing.Point(226, 69);
             this.field_NumericUpDown14.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown14.Name = "field_NumericUpDown14";
@@ -249,7 +249,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar14
             // 
             this.field_TrackBar14.AutoSize = false;
-            this.field_TrackBar14.Field = Beltevio.CLCtrl2.Core.eField.A004F_0_04_ForMINEZO;
+            this.field_TrackBar14.Field = Beltevio.CLCtrl2.eField.A004F_0_04_ForMINEZO;
             this.field_TrackBar14.Location = new System.Drawing.Point(290, 69);
             this.field_TrackBar14.Maximum = 1;
             this.field_TrackBar14.MoveNextCtrlByEnterKey = true;
@@ -261,7 +261,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName12
             // 
             this.field_LabelName12.AutoSize = true;
-            this.field_LabelName12.Field = Beltevio.CLCtrl2.Core.eField.A004F_0_04_ForMINEZO;
+            this.field_LabelName12.Field = Beltevio.CLCtrl2.eField.A004F_0_04_ForMINEZO;
             this.field_LabelName12.Location = new System.Drawing.Point(6, 71);
             this.field_LabelName12.Name = "field_LabelName12";
             this.field_LabelName12.Size = new System.Drawing.Size(123, 12);
@@ -272,7 +272,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox7.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox7.Field = Beltevio.CLCtrl2.Core.eField.A0012_0_01_ForKJA;
+            this.field_ComboBox7.Field = Beltevio.CLCtrl2.eField.A0012_0_01_ForKJA;
             this.field_ComboBox7.FormattingEnabled = true;
             this.field_ComboBox7.Location = new System.Drawing.Point(226, 17);
             this.field_ComboBox7.Maximum = 0;
@@ -285,7 +285,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName19
             // 
             this.field_LabelName19.AutoSize = true;
-            this.field_LabelName19.Field = Beltevio.CLCtrl2.Core.eField.A0012_0_01_ForKJA;
+            this.field_LabelName19.Field = Beltevio.CLCtrl2.eField.A0012_0_01_ForKJA;
             this.field_LabelName19.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName19.Name = "field_LabelName19";
             this.field_LabelName19.Size = new System.Drawing.Size(79, 12);
@@ -295,7 +295,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar8
             // 
             this.field_TrackBar8.AutoSize = false;
-            this.field_TrackBar8.Field = Beltevio.CLCtrl2.Core.eField.A0038_0_08_ForCM;
+            this.field_TrackBar8.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
             this.field_TrackBar8.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar8.Maximum = 1;
             this.field_TrackBar8.MoveNextCtrlByEnterKey = true;
@@ -308,7 +308,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox14.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox14.Field = Beltevio.CLCtrl2.Core.eField.A0012_6_02_ForR8;
+            this.field_ComboBox14.Field = Beltevio.CLCtrl2.eField.A0012_6_02_ForR8;
             this.field_ComboBox14.FormattingEnabled = true;
             this.field_ComboBox14.Location = new System.Drawing.Point(226, 135);
             this.field_ComboBox14.Maximum = 0;
@@ -322,7 +322,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox5.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox5.Field = Beltevio.CLCtrl2.Core.eField.ContinueTriggerShutterMode;
+            this.field_ComboBox5.Field = Beltevio.CLCtrl2.eField.ContinueTriggerShutterMode;
             this.field_ComboBox5.FormattingEnabled = true;
             this.field_ComboBox5.Location = new System.Drawing.Point(226, 53);
             this.field_ComboBox5.Maximum = 0;
@@ -334,7 +334,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown15
             // 
-            this.field_NumericUpDown15.Field = Beltevio.CLCtrl2.Core.eField.A0076_0_12;
+            this.field_NumericUpDown15.Field = Beltevio.CLCtrl2.eField.A0076_0_12;
             this.field_NumericUpDown15.Location = new System.Drawing.Point(226, 76);
             this.field_NumericUpDown15.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown15.Name = "field_NumericUpDown15";
@@ -345,7 +345,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName2
             // 
             this.field_LabelName2.AutoSize = true;
-            this.field_LabelName2.Field = Beltevio.CLCtrl2.Core.eField.ContinueTriggerShutterMode;
+            this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.ContinueTriggerShutterMode;
             this.field_LabelName2.Location = new System.Drawing.Point(6, 35);
             this.field_LabelName2.Name = "field_LabelName2";
             this.field_LabelName2.Size = new System.Drawing.Size(344, 12);
@@ -355,7 +355,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName7
             // 
             this.field_LabelName7.AutoSize = true;
-            this.field_LabelName7.Field = Beltevio.CLCtrl2.Core.eField.TriggerPolarity;
+            this.field_LabelName7.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
             this.field_LabelName7.Location = new System.Drawing.Point(6, 15);
             this.field_LabelName7.Name = "field_LabelName7";
             this.field_LabelName7.Size = new System.Drawing.Size(120, 12);
@@ -364,7 +364,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown13
             // 
-            this.field_NumericUpDown13.Field = Beltevio.CLCtrl2.Core.eField.A0030_0_08_ForMINEZO;
+            this.field_NumericUpDown13.Field = Beltevio.CLCtrl2.eField.A0030_0_08_ForMINEZO;
             this.field_NumericUpDown13.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown13.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown13.Name = "field_NumericUpDown13";
@@ -375,7 +375,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar13
             // 
             this.field_TrackBar13.AutoSize = false;
-            this.field_TrackBar13.Field = Beltevio.CLCtrl2.Core.eField.A0030_0_08_ForMINEZO;
+            this.field_TrackBar13.Field = Beltevio.CLCtrl2.eField.A0030_0_08_ForMINEZO;
             this.field_TrackBar13.Location = new System.Drawing.Point(288, 18);
             this.field_TrackBar13.Maximum = 1;
             this.field_TrackBar13.MoveNextCtrlByEnterKey = true;
@@ -403,7 +403,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName18
             // 
             this.field_LabelName18.AutoSize = true;
-            this.field_LabelName18.Field = Beltevio.CLCtrl2.Core.eField.A0030_0_08_ForMINEZO;
+            this.field_LabelName18.Field = Beltevio.CLCtrl2.eField.A0030_0_08_ForMINEZO;
             this.field_LabelName18.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName18.Name = "field_LabelName18";
             this.field_LabelName18.Size = new System.Drawing.Size(56, 12);
@@ -412,7 +412,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo4
             // 
-            this.field_DispInfo4.DispInfo = Beltevio.CLCtrl2.Core.eDispInfo.GainSWDisabled;
+            this.field_DispInfo4.DispInfo = Beltevio.CLCtrl2.eDispInfo.GainSWDisabled;
             this.field_DispInfo4.Location = new System.Drawing.Point(226, 73);
             this.field_DispInfo4.Name = "field_DispInfo4";
             this.field_DispInfo4.ReadOnly = true;
@@ -422,7 +422,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown2
             // 
-            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.Core.eField.A0031_0_08_ForMINEZO;
+            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForMINEZO;
             this.field_NumericUpDown2.Location = new System.Drawing.Point(226, 48);
             this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown2.Name = "field_NumericUpDown2";
@@ -433,7 +433,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName3
             // 
             this.field_LabelName3.AutoSize = true;
-            this.field_LabelName3.Field = Beltevio.CLCtrl2.Core.eField.A0031_0_08_ForMINEZO;
+            this.field_LabelName3.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForMINEZO;
             this.field_LabelName3.Location = new System.Drawing.Point(6, 50);
             this.field_LabelName3.Name = "field_LabelName3";
             this.field_LabelName3.Size = new System.Drawing.Size(93, 12);
@@ -443,7 +443,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar4
             // 
             this.field_TrackBar4.AutoSize = false;
-            this.field_TrackBar4.Field = Beltevio.CLCtrl2.Core.eField.A0031_0_08_ForMINEZO;
+            this.field_TrackBar4.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForMINEZO;
             this.field_TrackBar4.Location = new System.Drawing.Point(288, 48);
             this.field_TrackBar4.Maximum = 1;
             this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
@@ -471,7 +471,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName14
             // 
             this.field_LabelName14.AutoSize = true;
-            this.field_LabelName14.Field = Beltevio.CLCtrl2.Core.eField.A00EE_7_01_ForMINEZOLow;
+            this.field_LabelName14.Field = Beltevio.CLCtrl2.eField.A00EE_7_01_ForMINEZOLow;
             this.field_LabelName14.Location = new System.Drawing.Point(6, 27);
             this.field_LabelName14.Name = "field_LabelName14";
             this.field_LabelName14.Size = new System.Drawing.Size(116, 12);
@@ -482,7 +482,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox12.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox12.Field = Beltevio.CLCtrl2.Core.eField.A00EE_7_01_ForMINEZOLow;
+            this.field_ComboBox12.Field = Beltevio.CLCtrl2.eField.A00EE_7_01_ForMINEZOLow;
             this.field_ComboBox12.FormattingEnabled = true;
             this.field_ComboBox12.Location = new System.Drawing.Point(226, 24);
             this.field_ComboBox12.Maximum = 0;
@@ -495,7 +495,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar15
             // 
             this.field_TrackBar15.AutoSize = false;
-            this.field_TrackBar15.Field = Beltevio.CLCtrl2.Core.eField.A0076_0_12;
+            this.field_TrackBar15.Field = Beltevio.CLCtrl2.eField.A0076_0_12;
             this.field_TrackBar15.Location = new System.Drawing.Point(290, 76);
             this.field_TrackBar15.Maximum = 1;
             this.field_TrackBar15.MoveNextCtrlByEnterKey = true;
@@ -507,7 +507,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName20
             // 
             this.field_LabelName20.AutoSize = true;
-            this.field_LabelName20.Field = Beltevio.CLCtrl2.Core.eField.A0076_0_12;
+            this.field_LabelName20.Field = Beltevio.CLCtrl2.eField.A0076_0_12;
             this.field_LabelName20.Location = new System.Drawing.Point(6, 78);
             this.field_LabelName20.Name = "field_LabelName20";
             this.field_LabelName20.Size = new System.Drawing.Size(214, 12);
@@ -518,7 +518,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox4.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox4.Field = Beltevio.CLCtrl2.Core.eField.A00EE_0_07_ForMINEZOLow;
+            this.field_ComboBox4.Field = Beltevio.CLCtrl2.eField.A00EE_0_07_ForMINEZOLow;
             this.field_ComboBox4.FormattingEnabled = true;
             this.field_ComboBox4.Location = new System.Drawing.Point(226, 50);
             this.field_ComboBox4.Maximum = 0;
@@ -542,7 +542,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown8
             // 
-            this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.Core.eField.A0038_0_08_ForCM;
+            this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
             this.field_NumericUpDown8.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown8.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown8.Name = "field_NumericUpDown8";
@@ -553,7 +553,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName8
             // 
             this.field_LabelName8.AutoSize = true;
-            this.field_LabelName8.Field = Beltevio.CLCtrl2.Core.eField.A0038_0_08_ForCM;
+            this.field_LabelName8.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
             this.field_LabelName8.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName8.Name = "field_LabelName8";
             this.field_LabelName8.Size = new System.Drawing.Size(96, 12);
@@ -563,7 +563,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName21
             // 
             this.field_LabelName21.AutoSize = true;
-            this.field_LabelName21.Field = Beltevio.CLCtrl2.Core.eField.A0011_5_02_ForKNAHCB;
+            this.field_LabelName21.Field = Beltevio.CLCtrl2.eField.A0011_5_02_ForKNAHCB;
             this.field_LabelName21.Location = new System.Drawing.Point(6, 164);
             this.field_LabelName21.Name = "field_LabelName21";
             this.field_LabelName21.Size = new System.Drawing.Size(100, 12);
@@ -595,7 +595,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox3.Field = Beltevio.CLCtrl2.Core.eField.TriggerPolarity;
+            this.field_ComboBox3.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
             this.field_ComboBox3.FormattingEnabled = true;
             this.field_ComboBox3.Location = new System.Drawing.Point(226, 12);
             this.field_ComboBox3.Maximum = 0;
@@ -609,7 +609,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox1.Field = Beltevio.CLCtrl2.Core.eField.TriggerMode;
+            this.field_ComboBox1.Field = Beltevio.CLCtrl2.eField.TriggerMode;
             this.field_ComboBox1.FormattingEnabled = true;
             this.field_ComboBox1.Location = new System.Drawing.Point(226, 21);
             this.field_ComboBox1.Maximum = 0;
@@ -622,7 +622,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName1
             // 
             this.field_LabelName1.AutoSize = true;
-            this.field_LabelName1.Field = Beltevio.CLCtrl2.Core.eField.A0020_0_24_ForCM;
+            this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
             this.field_LabelName1.Location = new System.Drawing.Point(6, 48);
             this.field_LabelName1.Name = "field_LabelName1";
             this.field_LabelName1.Size = new System.Drawing.Size(232, 12);
@@ -631,7 +631,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo2
             // 
-            this.field_DispInfo2.DispInfo = Beltevio.CLCtrl2.Core.eDispInfo.TriggerDelay;
+            this.field_DispInfo2.DispInfo = Beltevio.CLCtrl2.eDispInfo.TriggerDelay;
             this.field_DispInfo2.Location = new System.Drawing.Point(226, 44);
             this.field_DispInfo2.Name = "field_DispInfo2";
             this.field_DispInfo2.ReadOnly = true;
@@ -642,7 +642,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar1
             // 
             this.field_TrackBar1.AutoSize = false;
-            this.field_TrackBar1.Field = Beltevio.CLCtrl2.Core.eField.A0020_0_24_ForCM;
+            this.field_TrackBar1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
             this.field_TrackBar1.Location = new System.Drawing.Point(321, 63);
             this.field_TrackBar1.Maximum = 1;
             this.field_TrackBar1.MoveNextCtrlByEnterKey = true;
@@ -668,7 +668,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo1
             // 
-            this.field_DispInfo1.DispInfo = Beltevio.CLCtrl2.Core.eDispInfo.Shutter;
+            this.field_DispInfo1.DispInfo = Beltevio.CLCtrl2.eDispInfo.Shutter;
             this.field_DispInfo1.Location = new System.Drawing.Point(226, 88);
             this.field_DispInfo1.Name = "field_DispInfo1";
             this.field_DispInfo1.ReadOnly = true;
@@ -678,7 +678,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown1
             // 
-            this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.Core.eField.A0020_0_24_ForCM;
+            this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
             this.field_NumericUpDown1.Location = new System.Drawing.Point(226, 63);
             this.field_NumericUpDown1.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown1.Name = "field_NumericUpDown1";
@@ -689,7 +689,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName4
             // 
             this.field_LabelName4.AutoSize = true;
-            this.field_LabelName4.Field = Beltevio.CLCtrl2.Core.eField.TriggerMode;
+            this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.TriggerMode;
             this.field_LabelName4.Location = new System.Drawing.Point(6, 24);
             this.field_LabelName4.Name = "field_LabelName4";
             this.field_LabelName4.Size = new System.Drawing.Size(108, 12);
@@ -699,7 +699,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName11
             // 
             this.field_LabelName11.AutoSize = true;
-            this.field_LabelName11.Field = Beltevio.CLCtrl2.Core.eField.A0012_1_01_ForMINEZO;
+            this.field_LabelName11.Field = Beltevio.CLCtrl2.eField.A0012_1_01_ForMINEZO;
             this.field_LabelName11.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName11.Name = "field_LabelName11";
             this.field_LabelName11.Size = new System.Drawing.Size(112, 12);
@@ -721,7 +721,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown7
             // 
-            this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.Core.eField.TriggerDelay;
+            this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_NumericUpDown7.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown7.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown7.Name = "field_NumericUpDown7";
@@ -732,7 +732,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName15
             // 
             this.field_LabelName15.AutoSize = true;
-            this.field_LabelName15.Field = Beltevio.CLCtrl2.Core.eField.TriggerDelay;
+            this.field_LabelName15.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_LabelName15.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName15.Name = "field_LabelName15";
             this.field_LabelName15.Size = new System.Drawing.Size(102, 12);
@@ -742,7 +742,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar6
             // 
             this.field_TrackBar6.AutoSize = false;
-            this.field_TrackBar6.Field = Beltevio.CLCtrl2.Core.eField.TriggerDelay;
+            this.field_TrackBar6.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_TrackBar6.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar6.Maximum = 1;
             this.field_TrackBar6.MoveNextCtrlByEnterKey = true;
@@ -754,7 +754,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName6
             // 
             this.field_LabelName6.AutoSize = true;
-            this.field_LabelName6.Field = Beltevio.CLCtrl2.Core.eField.A0012_2_01_ForMINEZO;
+            this.field_LabelName6.Field = Beltevio.CLCtrl2.eField.A0012_2_01_ForMINEZO;
             this.field_LabelName6.Location = new System.Drawing.Point(6, 47);
             this.field_LabelName6.Name = "field_LabelName6";
             this.field_LabelName6.Size = new System.Drawing.Size(101, 12);
@@ -775,7 +775,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName23
             // 
             this.field_LabelName23.AutoSize = true;
-            this.field_LabelName23.Field = Beltevio.CLCtrl2.Core.eField.A0014_0_02_For232;
+            this.field_LabelName23.Field = Beltevio.CLCtrl2.eField.A0014_0_02_For232;
             this.field_LabelName23.Location = new System.Drawing.Point(6, 16);
             this.field_LabelName23.Name = "field_LabelName23";
             this.field_LabelName23.Size = new System.Drawing.Size(222, 12);
@@ -786,7 +786,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox15.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox15.Field = Beltevio.CLCtrl2.Core.eField.A0014_0_02_For232;
+            this.field_ComboBox15.Field = Beltevio.CLCtrl2.eField.A0014_0_02_For232;
             this.field_ComboBox15.FormattingEnabled = true;
             this.field_ComboBox15.Location = new System.Drawing.Point(226, 38);
             this.field_ComboBox15.Maximum = 0;
@@ -800,7 +800,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox2.Field = Beltevio.CLCtrl2.Core.eField.A0012_2_01_ForMINEZO;
+            this.field_ComboBox2.Field = Beltevio.CLCtrl2.eField.A0012_2_01_ForMINEZO;
             this.field_ComboBox2.FormattingEnabled = true;
             this.field_ComboBox2.Location = new System.Drawing.Point(226, 44);
             this.field_ComboBox2.Maximum = 0;
@@ -827,7 +827,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox9.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox9.Field = Beltevio.CLCtrl2.Core.eField.A0012_1_01_ForMINEZO;
+            this.field_ComboBox9.Field = Beltevio.CLCtrl2.eField.A0012_1_01_ForMINEZO;
             this.field_ComboBox9.FormattingEnabled = true;
             this.field_ComboBox9.Location = new System.Drawing.Point(226, 18);
             this.field_ComboBox9.Maximum = 0;
@@ -891,66 +891,66 @@ namespace Beltevio.CLCtrl2.TabPage
 
         #endregion
 
-        private Beltevio.CLCtrl2.General.Field_LabelName field_LabelName10;
-        private Beltevio.CLCtrl2.General.Field_LabelName field_LabelName17;
-        private Beltevio.CLCtrl2.General.Field_ComboBox field_ComboBox10;
-        private Beltevio.CLCtrl2.General.Field_LabelName field_LabelName5;
-        private Beltevio.CLCtrl2.General.Field_ComboBox field_ComboBox8;
-        private Beltevio.CLCtrl2.General.Field_ComboBox field_ComboBox6;
-        private Beltevio.CLCtrl2.General.Field_LabelName field_LabelName22;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName10;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName17;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox10;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName5;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox8;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox6;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName22;
         private System.Windows.Forms.GroupBox groupBox10;
-        private Beltevio.CLCtrl2.General.Field_ComboBox field_ComboBox11;
-        private Beltevio.CLCtrl2.General.Field_LabelName field_LabelName9;
-        private Beltevio.CLCtrl2.General.Field_NumericUpDown field_NumericUpDown14;
-        private Beltevio.CLCtrl2.General.Field_TrackBar field_TrackBar14;
-        private Beltevio.CLCtrl2.General.Field_LabelName field_LabelName12;
-        private Beltevio.CLCtrl2.General.Field_ComboBox field_ComboBox7;
-        private Beltevio.CLCtrl2.General.Field_LabelName field_LabelName19;
-        private Beltevio.CLCtrl2.General.Field_TrackBar field_TrackBar8;
-        private Beltevio.CLCtrl2.General.Field_ComboBox field_ComboBox14;
-        private Beltevio.CLCtrl2.General.Field_ComboBox field_ComboBox5;
-        private Beltevio.CLCtrl2.General.Field_NumericUpDown field_NumericUpDown15;
-        private Beltevio.CLCtrl2.General.Field_LabelName field_LabelName2;
-        private Beltevio.CLCtrl2.General.Field_LabelName field_LabelName7;
-        private Beltevio.CLCtrl2.General.Field_NumericUpDown field_NumericUpDown13;
-        private Beltevio.CLCtrl2.General.Field_TrackBar field_TrackBar13;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox11;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName9;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown14;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar14;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName12;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox7;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName19;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar8;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox14;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox5;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown15;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName2;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName7;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown13;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar13;
         private System.Windows.Forms.GroupBox groupBox8;
-        private Beltevio.CLCtrl2.General.Field_LabelName field_LabelName18;
-        private Beltevio.CLCtrl2.General.Field_DispInfo field_DispInfo4;
-        private Beltevio.CLCtrl2.General.Field_NumericUpDown field_NumericUpDown2;
-        private Beltevio.CLCtrl2.General.Field_LabelName field_LabelName3;
-        private Beltevio.CLCtrl2.General.Field_TrackBar field_TrackBar4;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName18;
+        private Beltevio.CLCtrl2.Field_DispInfo field_DispInfo4;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown2;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName3;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar4;
         private System.Windows.Forms.GroupBox groupBox3;
-        private Beltevio.CLCtrl2.General.Field_LabelName field_LabelName14;
-        private Beltevio.CLCtrl2.General.Field_ComboBox field_ComboBox12;
-        private Beltevio.CLCtrl2.General.Field_TrackBar field_TrackBar15;
-        private Beltevio.CLCtrl2.General.Field_LabelName field_LabelName20;
-        private Beltevio.CLCtrl2.General.Field_ComboBox field_ComboBox4;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName14;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox12;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar15;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName20;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox4;
         private System.Windows.Forms.GroupBox groupBox4;
-        private Beltevio.CLCtrl2.General.Field_NumericUpDown field_NumericUpDown8;
-        private Beltevio.CLCtrl2.General.Field_LabelName field_LabelName8;
-        private Beltevio.CLCtrl2.General.Field_LabelName field_LabelName21;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown8;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName8;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName21;
         private System.Windows.Forms.GroupBox groupBox2;
-        private Beltevio.CLCtrl2.General.Field_ComboBox field_ComboBox3;
-        private Beltevio.CLCtrl2.General.Field_ComboBox field_ComboBox1;
-        private Beltevio.CLCtrl2.General.Field_LabelName field_LabelName1;
-        private Beltevio.CLCtrl2.General.Field_DispInfo field_DispInfo2;
-        private Beltevio.CLCtrl2.General.Field_TrackBar field_TrackBar1;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox3;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox1;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName1;
+        private Beltevio.CLCtrl2.Field_DispInfo field_DispInfo2;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar1;
         private System.Windows.Forms.GroupBox groupBox1;
-        private Beltevio.CLCtrl2.General.Field_DispInfo field_DispInfo1;
-        private Beltevio.CLCtrl2.General.Field_NumericUpDown field_NumericUpDown1;
-        private Beltevio.CLCtrl2.General.Field_LabelName field_LabelName4;
-        private Beltevio.CLCtrl2.General.Field_LabelName field_LabelName11;
+        private Beltevio.CLCtrl2.Field_DispInfo field_DispInfo1;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown1;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName4;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName11;
         private System.Windows.Forms.GroupBox groupBox5;
-        private Beltevio.CLCtrl2.General.Field_NumericUpDown field_NumericUpDown7;
-        private Beltevio.CLCtrl2.General.Field_LabelName field_LabelName15;
-        private Beltevio.CLCtrl2.General.Field_TrackBar field_TrackBar6;
-        private Beltevio.CLCtrl2.General.Field_LabelName field_LabelName6;
+        private Beltevio.CLCtrl2.Field_NumericUpDown field_NumericUpDown7;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName15;
+        private Beltevio.CLCtrl2.Field_TrackBar field_TrackBar6;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName6;
         private System.Windows.Forms.GroupBox groupBox7;
-        private Beltevio.CLCtrl2.General.Field_LabelName field_LabelName23;
-        private Beltevio.CLCtrl2.General.Field_ComboBox field_ComboBox15;
-        private Beltevio.CLCtrl2.General.Field_ComboBox field_ComboBox2;
+        private Beltevio.CLCtrl2.Field_LabelName field_LabelName23;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox15;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox2;
         private System.Windows.Forms.GroupBox groupBox6;
-        private Beltevio.CLCtrl2.General.Field_ComboBox field_ComboBox9;
+        private Beltevio.CLCtrl2.Field_ComboBox field_ComboBox9;
     }
 }

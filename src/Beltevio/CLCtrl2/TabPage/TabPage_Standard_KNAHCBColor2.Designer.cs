@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 
-using Beltevio.CLCtrl2.Fields;
 
 namespace Beltevio.CLCtrl2.TabPage
 {
@@ -142,94 +141,94 @@ namespace Beltevio.CLCtrl2.TabPage
 		/// </summary>
 		private void InitializeComponent()
 		{
-            this.field_LabelName15 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_DispInfo6 = new Beltevio.CLCtrl2.Fields.Field_DispInfo();
+            this.field_LabelName15 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_DispInfo6 = new Beltevio.CLCtrl2.Field_DispInfo();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown8 = new Beltevio.CLCtrl2.Fields.Field_NumericUpDown();
-            this.field_LabelName8 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_TrackBar8 = new Beltevio.CLCtrl2.Fields.Field_TrackBar();
-            this.field_LabelName10 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_ComboBox2 = new Beltevio.CLCtrl2.Fields.Field_ComboBox();
-            this.field_DispInfo2 = new Beltevio.CLCtrl2.Fields.Field_DispInfo();
-            this.field_ComboBox6 = new Beltevio.CLCtrl2.Fields.Field_ComboBox();
-            this.field_ComboBox10 = new Beltevio.CLCtrl2.Fields.Field_ComboBox();
-            this.field_TrackBar6 = new Beltevio.CLCtrl2.Fields.Field_TrackBar();
-            this.field_LabelName6 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_LabelName24 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_LabelName20 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
+            this.field_NumericUpDown8 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName8 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar8 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName10 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox2 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_DispInfo2 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_ComboBox6 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_ComboBox10 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_TrackBar6 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName6 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName24 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName20 = new Beltevio.CLCtrl2.Field_LabelName();
             this.groupBox8 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown13 = new Beltevio.CLCtrl2.Fields.Field_NumericUpDown();
-            this.field_LabelName18 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_TrackBar13 = new Beltevio.CLCtrl2.Fields.Field_TrackBar();
-            this.field_DispInfo4 = new Beltevio.CLCtrl2.Fields.Field_DispInfo();
-            this.field_NumericUpDown2 = new Beltevio.CLCtrl2.Fields.Field_NumericUpDown();
-            this.field_LabelName3 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_TrackBar4 = new Beltevio.CLCtrl2.Fields.Field_TrackBar();
-            this.field_ComboBox11 = new Beltevio.CLCtrl2.Fields.Field_ComboBox();
-            this.field_LabelName12 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_ComboBox7 = new Beltevio.CLCtrl2.Fields.Field_ComboBox();
-            this.field_LabelName11 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_LabelName19 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_NumericUpDown7 = new Beltevio.CLCtrl2.Fields.Field_NumericUpDown();
-            this.field_NumericUpDown1 = new Beltevio.CLCtrl2.Fields.Field_NumericUpDown();
-            this.field_ComboBox9 = new Beltevio.CLCtrl2.Fields.Field_ComboBox();
-            this.field_LabelName4 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_ComboBox14 = new Beltevio.CLCtrl2.Fields.Field_ComboBox();
-            this.field_LabelName2 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_ComboBox1 = new Beltevio.CLCtrl2.Fields.Field_ComboBox();
+            this.field_NumericUpDown13 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName18 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar13 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_DispInfo4 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_NumericUpDown2 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_LabelName3 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar4 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_ComboBox11 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName12 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox7 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName11 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName19 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown7 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_NumericUpDown1 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_ComboBox9 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName4 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox14 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName2 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox1 = new Beltevio.CLCtrl2.Field_ComboBox();
             this.groupBox9 = new System.Windows.Forms.GroupBox();
-            this.field_DispInfo5 = new Beltevio.CLCtrl2.Fields.Field_DispInfo();
-            this.field_DispInfo3 = new Beltevio.CLCtrl2.Fields.Field_DispInfo();
-            this.field_DispInfo7 = new Beltevio.CLCtrl2.Fields.Field_DispInfo();
-            this.field_NumericUpDown9 = new Beltevio.CLCtrl2.Fields.Field_NumericUpDown();
-            this.field_TrackBar9 = new Beltevio.CLCtrl2.Fields.Field_TrackBar();
-            this.field_NumericUpDown10 = new Beltevio.CLCtrl2.Fields.Field_NumericUpDown();
-            this.field_TrackBar10 = new Beltevio.CLCtrl2.Fields.Field_TrackBar();
-            this.field_NumericUpDown11 = new Beltevio.CLCtrl2.Fields.Field_NumericUpDown();
-            this.field_TrackBar11 = new Beltevio.CLCtrl2.Fields.Field_TrackBar();
-            this.field_NumericUpDown12 = new Beltevio.CLCtrl2.Fields.Field_NumericUpDown();
-            this.field_TrackBar12 = new Beltevio.CLCtrl2.Fields.Field_TrackBar();
-            this.field_LabelName9 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_LabelName13 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_LabelName14 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_LabelName16 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_NumericUpDown6 = new Beltevio.CLCtrl2.Fields.Field_NumericUpDown();
-            this.field_TrackBar7 = new Beltevio.CLCtrl2.Fields.Field_TrackBar();
-            this.field_NumericUpDown5 = new Beltevio.CLCtrl2.Fields.Field_NumericUpDown();
-            this.field_TrackBar5 = new Beltevio.CLCtrl2.Fields.Field_TrackBar();
-            this.field_NumericUpDown4 = new Beltevio.CLCtrl2.Fields.Field_NumericUpDown();
-            this.field_TrackBar3 = new Beltevio.CLCtrl2.Fields.Field_TrackBar();
-            this.field_NumericUpDown3 = new Beltevio.CLCtrl2.Fields.Field_NumericUpDown();
-            this.field_TrackBar2 = new Beltevio.CLCtrl2.Fields.Field_TrackBar();
-            this.field_LabelName27 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_LabelName28 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_LabelName29 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_LabelName30 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_ComboBox3 = new Beltevio.CLCtrl2.Fields.Field_ComboBox();
-            this.field_LabelName25 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_LabelName23 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_ComboBox12 = new Beltevio.CLCtrl2.Fields.Field_ComboBox();
-            this.field_ComboBox15 = new Beltevio.CLCtrl2.Fields.Field_ComboBox();
-            this.field_NumericUpDown15 = new Beltevio.CLCtrl2.Fields.Field_NumericUpDown();
-            this.field_TrackBar15 = new Beltevio.CLCtrl2.Fields.Field_TrackBar();
-            this.field_LabelName5 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_LabelName1 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_TrackBar1 = new Beltevio.CLCtrl2.Fields.Field_TrackBar();
-            this.field_LabelName21 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_ComboBox8 = new Beltevio.CLCtrl2.Fields.Field_ComboBox();
-            this.field_LabelName17 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
+            this.field_DispInfo5 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_DispInfo3 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_DispInfo7 = new Beltevio.CLCtrl2.Field_DispInfo();
+            this.field_NumericUpDown9 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar9 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown10 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar10 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown11 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar11 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown12 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar12 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName9 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName13 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName14 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName16 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_NumericUpDown6 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar7 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown5 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar5 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown4 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar3 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_NumericUpDown3 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar2 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName27 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName28 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName29 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName30 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox3 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName25 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName23 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox12 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_ComboBox15 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_NumericUpDown15 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar15 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName5 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_LabelName1 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_TrackBar1 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName21 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox8 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName17 = new Beltevio.CLCtrl2.Field_LabelName();
             this.groupBox10 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown14 = new Beltevio.CLCtrl2.Fields.Field_NumericUpDown();
-            this.field_TrackBar14 = new Beltevio.CLCtrl2.Fields.Field_TrackBar();
-            this.field_LabelName22 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
-            this.field_ComboBox5 = new Beltevio.CLCtrl2.Fields.Field_ComboBox();
-            this.field_LabelName7 = new Beltevio.CLCtrl2.Fields.Field_LabelName();
+            this.field_NumericUpDown14 = new Beltevio.CLCtrl2.Field_NumericUpDown();
+            this.field_TrackBar14 = new Beltevio.CLCtrl2.Field_TrackBar();
+            this.field_LabelName22 = new Beltevio.CLCtrl2.Field_LabelName();
+            this.field_ComboBox5 = new Beltevio.CLCtrl2.Field_ComboBox();
+            this.field_LabelName7 = new Beltevio.CLCtrl2.Field_LabelName();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.groupBox7 = new System.Windows.Forms.GroupBox();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.field_ComboBox4 = new Beltevio.CLCtrl2.Fields.Field_ComboBox();
+            this.field_ComboBox4 = new Beltevio.CLCtrl2.Field_ComboBox();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
-            this.field_DispInfo1 = new Beltevio.CLCtrl2.Fields.Field_DispInfo();
+            this.field_DispInfo1 = new Beltevio.CLCtrl2.Field_DispInfo();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.groupBox4.SuspendLayout();
@@ -277,7 +276,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName15
             // 
             this.field_LabelName15.AutoSize = true;
-            this.field_LabelName15.Field = Beltevio.CLCtrl2.Fields.eField.TriggerDelay;
+            this.field_LabelName15.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_LabelName15.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName15.Name = "field_LabelName15";
             this.field_LabelName15.Size = new System.Drawing.Size(102, 12);
@@ -286,7 +285,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo6
             // 
-            this.field_DispInfo6.DispInfo = Beltevio.CLCtrl2.Fields.eDispInfo.GbGain;
+            this.field_DispInfo6.DispInfo = Beltevio.CLCtrl2.eDispInfo.GbGain;
             this.field_DispInfo6.Location = new System.Drawing.Point(147, 181);
             this.field_DispInfo6.Name = "field_DispInfo6";
             this.field_DispInfo6.ReadOnly = true;
@@ -308,7 +307,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown8
             // 
-            this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.Fields.eField.A0038_0_08_ForCM;
+            this.field_NumericUpDown8.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
             this.field_NumericUpDown8.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown8.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown8.Name = "field_NumericUpDown8";
@@ -319,7 +318,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName8
             // 
             this.field_LabelName8.AutoSize = true;
-            this.field_LabelName8.Field = Beltevio.CLCtrl2.Fields.eField.A0038_0_08_ForCM;
+            this.field_LabelName8.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
             this.field_LabelName8.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName8.Name = "field_LabelName8";
             this.field_LabelName8.Size = new System.Drawing.Size(96, 12);
@@ -329,7 +328,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar8
             // 
             this.field_TrackBar8.AutoSize = false;
-            this.field_TrackBar8.Field = Beltevio.CLCtrl2.Fields.eField.A0038_0_08_ForCM;
+            this.field_TrackBar8.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
             this.field_TrackBar8.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar8.Maximum = 1;
             this.field_TrackBar8.MoveNextCtrlByEnterKey = true;
@@ -341,7 +340,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName10
             // 
             this.field_LabelName10.AutoSize = true;
-            this.field_LabelName10.Field = Beltevio.CLCtrl2.Fields.eField.A0012_4_01_ForMINEZO;
+            this.field_LabelName10.Field = Beltevio.CLCtrl2.eField.A0012_4_01_ForMINEZO;
             this.field_LabelName10.Location = new System.Drawing.Point(6, 82);
             this.field_LabelName10.Name = "field_LabelName10";
             this.field_LabelName10.Size = new System.Drawing.Size(148, 12);
@@ -352,7 +351,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox2.Field = Beltevio.CLCtrl2.Fields.eField.A0012_2_01_ForMINEZO;
+            this.field_ComboBox2.Field = Beltevio.CLCtrl2.eField.A0012_2_01_ForMINEZO;
             this.field_ComboBox2.FormattingEnabled = true;
             this.field_ComboBox2.Location = new System.Drawing.Point(226, 44);
             this.field_ComboBox2.Maximum = 0;
@@ -364,7 +363,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo2
             // 
-            this.field_DispInfo2.DispInfo = Beltevio.CLCtrl2.Fields.eDispInfo.TriggerDelay;
+            this.field_DispInfo2.DispInfo = Beltevio.CLCtrl2.eDispInfo.TriggerDelay;
             this.field_DispInfo2.Location = new System.Drawing.Point(226, 44);
             this.field_DispInfo2.Name = "field_DispInfo2";
             this.field_DispInfo2.ReadOnly = true;
@@ -376,7 +375,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox6.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox6.Field = Beltevio.CLCtrl2.Fields.eField.A0012_4_01_ForMINEZO;
+            this.field_ComboBox6.Field = Beltevio.CLCtrl2.eField.A0012_4_01_ForMINEZO;
             this.field_ComboBox6.FormattingEnabled = true;
             this.field_ComboBox6.Location = new System.Drawing.Point(226, 79);
             this.field_ComboBox6.Maximum = 0;
@@ -390,7 +389,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox10.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox10.Field = Beltevio.CLCtrl2.Fields.eField.A0012_5_01_ForHCB5M;
+            this.field_ComboBox10.Field = Beltevio.CLCtrl2.eField.A0012_5_01_ForHCB5M;
             this.field_ComboBox10.FormattingEnabled = true;
             this.field_ComboBox10.Location = new System.Drawing.Point(226, 105);
             this.field_ComboBox10.Maximum = 0;
@@ -403,7 +402,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar6
             // 
             this.field_TrackBar6.AutoSize = false;
-            this.field_TrackBar6.Field = Beltevio.CLCtrl2.Fields.eField.TriggerDelay;
+            this.field_TrackBar6.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_TrackBar6.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar6.Maximum = 1;
             this.field_TrackBar6.MoveNextCtrlByEnterKey = true;
@@ -415,7 +414,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName6
             // 
             this.field_LabelName6.AutoSize = true;
-            this.field_LabelName6.Field = Beltevio.CLCtrl2.Fields.eField.A0012_2_01_ForMINEZO;
+            this.field_LabelName6.Field = Beltevio.CLCtrl2.eField.A0012_2_01_ForMINEZO;
             this.field_LabelName6.Location = new System.Drawing.Point(6, 47);
             this.field_LabelName6.Name = "field_LabelName6";
             this.field_LabelName6.Size = new System.Drawing.Size(101, 12);
@@ -425,7 +424,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName24
             // 
             this.field_LabelName24.AutoSize = true;
-            this.field_LabelName24.Field = Beltevio.CLCtrl2.Fields.eField.A004F_7_01_ForMINEZO;
+            this.field_LabelName24.Field = Beltevio.CLCtrl2.eField.A004F_7_01_ForMINEZO;
             this.field_LabelName24.Location = new System.Drawing.Point(6, 46);
             this.field_LabelName24.Name = "field_LabelName24";
             this.field_LabelName24.Size = new System.Drawing.Size(238, 12);
@@ -435,7 +434,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName20
             // 
             this.field_LabelName20.AutoSize = true;
-            this.field_LabelName20.Field = Beltevio.CLCtrl2.Fields.eField.A0076_0_12;
+            this.field_LabelName20.Field = Beltevio.CLCtrl2.eField.A0076_0_12;
             this.field_LabelName20.Location = new System.Drawing.Point(6, 73);
             this.field_LabelName20.Name = "field_LabelName20";
             this.field_LabelName20.Size = new System.Drawing.Size(214, 12);
@@ -460,7 +459,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown13
             // 
-            this.field_NumericUpDown13.Field = Beltevio.CLCtrl2.Fields.eField.A0030_0_08_ForMINEZO;
+            this.field_NumericUpDown13.Field = Beltevio.CLCtrl2.eField.A0030_0_08_ForMINEZO;
             this.field_NumericUpDown13.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown13.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown13.Name = "field_NumericUpDown13";
@@ -471,7 +470,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName18
             // 
             this.field_LabelName18.AutoSize = true;
-            this.field_LabelName18.Field = Beltevio.CLCtrl2.Fields.eField.A0030_0_08_ForMINEZO;
+            this.field_LabelName18.Field = Beltevio.CLCtrl2.eField.A0030_0_08_ForMINEZO;
             this.field_LabelName18.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName18.Name = "field_LabelName18";
             this.field_LabelName18.Size = new System.Drawing.Size(56, 12);
@@ -481,7 +480,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar13
             // 
             this.field_TrackBar13.AutoSize = false;
-            this.field_TrackBar13.Field = Beltevio.CLCtrl2.Fields.eField.A0030_0_08_ForMINEZO;
+            this.field_TrackBar13.Field = Beltevio.CLCtrl2.eField.A0030_0_08_ForMINEZO;
             this.field_TrackBar13.Location = new System.Drawing.Point(288, 18);
             this.field_TrackBar13.Maximum = 1;
             this.field_TrackBar13.MoveNextCtrlByEnterKey = true;
@@ -492,7 +491,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo4
             // 
-            this.field_DispInfo4.DispInfo = Beltevio.CLCtrl2.Fields.eDispInfo.GainSWDisabled;
+            this.field_DispInfo4.DispInfo = Beltevio.CLCtrl2.eDispInfo.GainSWDisabled;
             this.field_DispInfo4.Location = new System.Drawing.Point(226, 73);
             this.field_DispInfo4.Name = "field_DispInfo4";
             this.field_DispInfo4.ReadOnly = true;
@@ -502,7 +501,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown2
             // 
-            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.Fields.eField.A0031_0_08_ForMINEZO;
+            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForMINEZO;
             this.field_NumericUpDown2.Location = new System.Drawing.Point(226, 48);
             this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown2.Name = "field_NumericUpDown2";
@@ -513,7 +512,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName3
             // 
             this.field_LabelName3.AutoSize = true;
-            this.field_LabelName3.Field = Beltevio.CLCtrl2.Fields.eField.A0031_0_08_ForMINEZO;
+            this.field_LabelName3.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForMINEZO;
             this.field_LabelName3.Location = new System.Drawing.Point(6, 50);
             this.field_LabelName3.Name = "field_LabelName3";
             this.field_LabelName3.Size = new System.Drawing.Size(93, 12);
@@ -523,7 +522,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar4
             // 
             this.field_TrackBar4.AutoSize = false;
-            this.field_TrackBar4.Field = Beltevio.CLCtrl2.Fields.eField.A0031_0_08_ForMINEZO;
+            this.field_TrackBar4.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForMINEZO;
             this.field_TrackBar4.Location = new System.Drawing.Point(288, 48);
             this.field_TrackBar4.Maximum = 1;
             this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
@@ -536,7 +535,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox11.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox11.Field = Beltevio.CLCtrl2.Fields.eField.A004F_7_01_ForMINEZO;
+            this.field_ComboBox11.Field = Beltevio.CLCtrl2.eField.A004F_7_01_ForMINEZO;
             this.field_ComboBox11.FormattingEnabled = true;
             this.field_ComboBox11.Location = new System.Drawing.Point(226, 61);
             this.field_ComboBox11.Maximum = 0;
@@ -549,7 +548,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName12
             // 
             this.field_LabelName12.AutoSize = true;
-            this.field_LabelName12.Field = Beltevio.CLCtrl2.Fields.eField.A004F_0_04_ForMINEZO;
+            this.field_LabelName12.Field = Beltevio.CLCtrl2.eField.A004F_0_04_ForMINEZO;
             this.field_LabelName12.Location = new System.Drawing.Point(6, 89);
             this.field_LabelName12.Name = "field_LabelName12";
             this.field_LabelName12.Size = new System.Drawing.Size(123, 12);
@@ -560,7 +559,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox7.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox7.Field = Beltevio.CLCtrl2.Fields.eField.A0012_0_01_ForKJA;
+            this.field_ComboBox7.Field = Beltevio.CLCtrl2.eField.A0012_0_01_ForKJA;
             this.field_ComboBox7.FormattingEnabled = true;
             this.field_ComboBox7.Location = new System.Drawing.Point(226, 17);
             this.field_ComboBox7.Maximum = 0;
@@ -573,7 +572,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName11
             // 
             this.field_LabelName11.AutoSize = true;
-            this.field_LabelName11.Field = Beltevio.CLCtrl2.Fields.eField.A0012_1_01_ForMINEZO;
+            this.field_LabelName11.Field = Beltevio.CLCtrl2.eField.A0012_1_01_ForMINEZO;
             this.field_LabelName11.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName11.Name = "field_LabelName11";
             this.field_LabelName11.Size = new System.Drawing.Size(112, 12);
@@ -583,7 +582,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName19
             // 
             this.field_LabelName19.AutoSize = true;
-            this.field_LabelName19.Field = Beltevio.CLCtrl2.Fields.eField.A0012_0_01_ForKJA;
+            this.field_LabelName19.Field = Beltevio.CLCtrl2.eField.A0012_0_01_ForKJA;
             this.field_LabelName19.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName19.Name = "field_LabelName19";
             this.field_LabelName19.Size = new System.Drawing.Size(79, 12);
@@ -592,7 +591,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown7
             // 
-            this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.Fields.eField.TriggerDelay;
+            this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_NumericUpDown7.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown7.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown7.Name = "field_NumericUpDown7";
@@ -602,7 +601,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown1
             // 
-            this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.Fields.eField.A0020_0_24_ForCM;
+            this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
             this.field_NumericUpDown1.Location = new System.Drawing.Point(226, 63);
             this.field_NumericUpDown1.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown1.Name = "field_NumericUpDown1";
@@ -614,7 +613,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox9.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox9.Field = Beltevio.CLCtrl2.Fields.eField.A0012_1_01_ForMINEZO;
+            this.field_ComboBox9.Field = Beltevio.CLCtrl2.eField.A0012_1_01_ForMINEZO;
             this.field_ComboBox9.FormattingEnabled = true;
             this.field_ComboBox9.Location = new System.Drawing.Point(226, 18);
             this.field_ComboBox9.Maximum = 0;
@@ -627,7 +626,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName4
             // 
             this.field_LabelName4.AutoSize = true;
-            this.field_LabelName4.Field = Beltevio.CLCtrl2.Fields.eField.TriggerMode;
+            this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.TriggerMode;
             this.field_LabelName4.Location = new System.Drawing.Point(6, 24);
             this.field_LabelName4.Name = "field_LabelName4";
             this.field_LabelName4.Size = new System.Drawing.Size(108, 12);
@@ -638,7 +637,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox14.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox14.Field = Beltevio.CLCtrl2.Fields.eField.A0012_6_02_ForR8;
+            this.field_ComboBox14.Field = Beltevio.CLCtrl2.eField.A0012_6_02_ForR8;
             this.field_ComboBox14.FormattingEnabled = true;
             this.field_ComboBox14.Location = new System.Drawing.Point(226, 135);
             this.field_ComboBox14.Maximum = 0;
@@ -651,7 +650,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName2
             // 
             this.field_LabelName2.AutoSize = true;
-            this.field_LabelName2.Field = Beltevio.CLCtrl2.Fields.eField.ContinueTriggerShutterMode;
+            this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.ContinueTriggerShutterMode;
             this.field_LabelName2.Location = new System.Drawing.Point(6, 35);
             this.field_LabelName2.Name = "field_LabelName2";
             this.field_LabelName2.Size = new System.Drawing.Size(344, 12);
@@ -662,7 +661,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox1.Field = Beltevio.CLCtrl2.Fields.eField.TriggerMode;
+            this.field_ComboBox1.Field = Beltevio.CLCtrl2.eField.TriggerMode;
             this.field_ComboBox1.FormattingEnabled = true;
             this.field_ComboBox1.Location = new System.Drawing.Point(226, 21);
             this.field_ComboBox1.Maximum = 0;
@@ -711,7 +710,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo5
             // 
-            this.field_DispInfo5.DispInfo = Beltevio.CLCtrl2.Fields.eDispInfo.GrGain;
+            this.field_DispInfo5.DispInfo = Beltevio.CLCtrl2.eDispInfo.GrGain;
             this.field_DispInfo5.Location = new System.Drawing.Point(147, 131);
             this.field_DispInfo5.Name = "field_DispInfo5";
             this.field_DispInfo5.ReadOnly = true;
@@ -721,7 +720,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo3
             // 
-            this.field_DispInfo3.DispInfo = Beltevio.CLCtrl2.Fields.eDispInfo.BGain;
+            this.field_DispInfo3.DispInfo = Beltevio.CLCtrl2.eDispInfo.BGain;
             this.field_DispInfo3.Location = new System.Drawing.Point(147, 81);
             this.field_DispInfo3.Name = "field_DispInfo3";
             this.field_DispInfo3.ReadOnly = true;
@@ -731,7 +730,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo7
             // 
-            this.field_DispInfo7.DispInfo = Beltevio.CLCtrl2.Fields.eDispInfo.RGain;
+            this.field_DispInfo7.DispInfo = Beltevio.CLCtrl2.eDispInfo.RGain;
             this.field_DispInfo7.Location = new System.Drawing.Point(147, 31);
             this.field_DispInfo7.Name = "field_DispInfo7";
             this.field_DispInfo7.ReadOnly = true;
@@ -741,7 +740,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown9
             // 
-            this.field_NumericUpDown9.Field = Beltevio.CLCtrl2.Fields.eField.A00ED_0_08_ForJQA;
+            this.field_NumericUpDown9.Field = Beltevio.CLCtrl2.eField.A00ED_0_08_ForJQA;
             this.field_NumericUpDown9.Location = new System.Drawing.Point(226, 200);
             this.field_NumericUpDown9.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown9.Name = "field_NumericUpDown9";
@@ -752,7 +751,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar9
             // 
             this.field_TrackBar9.AutoSize = false;
-            this.field_TrackBar9.Field = Beltevio.CLCtrl2.Fields.eField.A00ED_0_08_ForJQA;
+            this.field_TrackBar9.Field = Beltevio.CLCtrl2.eField.A00ED_0_08_ForJQA;
             this.field_TrackBar9.Location = new System.Drawing.Point(290, 200);
             this.field_TrackBar9.Maximum = 1;
             this.field_TrackBar9.MoveNextCtrlByEnterKey = true;
@@ -763,7 +762,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown10
             // 
-            this.field_NumericUpDown10.Field = Beltevio.CLCtrl2.Fields.eField.A003D_0_08_ForJQA;
+            this.field_NumericUpDown10.Field = Beltevio.CLCtrl2.eField.A003D_0_08_ForJQA;
             this.field_NumericUpDown10.Location = new System.Drawing.Point(226, 174);
             this.field_NumericUpDown10.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown10.Name = "field_NumericUpDown10";
@@ -774,7 +773,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar10
             // 
             this.field_TrackBar10.AutoSize = false;
-            this.field_TrackBar10.Field = Beltevio.CLCtrl2.Fields.eField.A003D_0_08_ForJQA;
+            this.field_TrackBar10.Field = Beltevio.CLCtrl2.eField.A003D_0_08_ForJQA;
             this.field_TrackBar10.Location = new System.Drawing.Point(290, 174);
             this.field_TrackBar10.Maximum = 1;
             this.field_TrackBar10.MoveNextCtrlByEnterKey = true;
@@ -785,7 +784,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown11
             // 
-            this.field_NumericUpDown11.Field = Beltevio.CLCtrl2.Fields.eField.A00EC_0_08_ForJQA;
+            this.field_NumericUpDown11.Field = Beltevio.CLCtrl2.eField.A00EC_0_08_ForJQA;
             this.field_NumericUpDown11.Location = new System.Drawing.Point(226, 148);
             this.field_NumericUpDown11.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown11.Name = "field_NumericUpDown11";
@@ -796,7 +795,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar11
             // 
             this.field_TrackBar11.AutoSize = false;
-            this.field_TrackBar11.Field = Beltevio.CLCtrl2.Fields.eField.A00EC_0_08_ForJQA;
+            this.field_TrackBar11.Field = Beltevio.CLCtrl2.eField.A00EC_0_08_ForJQA;
             this.field_TrackBar11.Location = new System.Drawing.Point(290, 148);
             this.field_TrackBar11.Maximum = 1;
             this.field_TrackBar11.MoveNextCtrlByEnterKey = true;
@@ -807,7 +806,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown12
             // 
-            this.field_NumericUpDown12.Field = Beltevio.CLCtrl2.Fields.eField.A003C_0_08_ForJQA;
+            this.field_NumericUpDown12.Field = Beltevio.CLCtrl2.eField.A003C_0_08_ForJQA;
             this.field_NumericUpDown12.Location = new System.Drawing.Point(226, 122);
             this.field_NumericUpDown12.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown12.Name = "field_NumericUpDown12";
@@ -818,7 +817,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar12
             // 
             this.field_TrackBar12.AutoSize = false;
-            this.field_TrackBar12.Field = Beltevio.CLCtrl2.Fields.eField.A003C_0_08_ForJQA;
+            this.field_TrackBar12.Field = Beltevio.CLCtrl2.eField.A003C_0_08_ForJQA;
             this.field_TrackBar12.Location = new System.Drawing.Point(290, 122);
             this.field_TrackBar12.Maximum = 1;
             this.field_TrackBar12.MoveNextCtrlByEnterKey = true;
@@ -830,7 +829,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName9
             // 
             this.field_LabelName9.AutoSize = true;
-            this.field_LabelName9.Field = Beltevio.CLCtrl2.Fields.eField.A00ED_0_08_ForJQA;
+            this.field_LabelName9.Field = Beltevio.CLCtrl2.eField.A00ED_0_08_ForJQA;
             this.field_LabelName9.Location = new System.Drawing.Point(6, 202);
             this.field_LabelName9.Name = "field_LabelName9";
             this.field_LabelName9.Size = new System.Drawing.Size(89, 12);
@@ -840,7 +839,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName13
             // 
             this.field_LabelName13.AutoSize = true;
-            this.field_LabelName13.Field = Beltevio.CLCtrl2.Fields.eField.A003D_0_08_ForJQA;
+            this.field_LabelName13.Field = Beltevio.CLCtrl2.eField.A003D_0_08_ForJQA;
             this.field_LabelName13.Location = new System.Drawing.Point(6, 176);
             this.field_LabelName13.Name = "field_LabelName13";
             this.field_LabelName13.Size = new System.Drawing.Size(86, 12);
@@ -850,7 +849,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName14
             // 
             this.field_LabelName14.AutoSize = true;
-            this.field_LabelName14.Field = Beltevio.CLCtrl2.Fields.eField.A00EC_0_08_ForJQA;
+            this.field_LabelName14.Field = Beltevio.CLCtrl2.eField.A00EC_0_08_ForJQA;
             this.field_LabelName14.Location = new System.Drawing.Point(6, 150);
             this.field_LabelName14.Name = "field_LabelName14";
             this.field_LabelName14.Size = new System.Drawing.Size(87, 12);
@@ -860,7 +859,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName16
             // 
             this.field_LabelName16.AutoSize = true;
-            this.field_LabelName16.Field = Beltevio.CLCtrl2.Fields.eField.A003C_0_08_ForJQA;
+            this.field_LabelName16.Field = Beltevio.CLCtrl2.eField.A003C_0_08_ForJQA;
             this.field_LabelName16.Location = new System.Drawing.Point(6, 124);
             this.field_LabelName16.Name = "field_LabelName16";
             this.field_LabelName16.Size = new System.Drawing.Size(84, 12);
@@ -869,7 +868,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown6
             // 
-            this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.Fields.eField.A00EB_0_08_ForJQA;
+            this.field_NumericUpDown6.Field = Beltevio.CLCtrl2.eField.A00EB_0_08_ForJQA;
             this.field_NumericUpDown6.Location = new System.Drawing.Point(226, 97);
             this.field_NumericUpDown6.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown6.Name = "field_NumericUpDown6";
@@ -880,7 +879,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar7
             // 
             this.field_TrackBar7.AutoSize = false;
-            this.field_TrackBar7.Field = Beltevio.CLCtrl2.Fields.eField.A00EB_0_08_ForJQA;
+            this.field_TrackBar7.Field = Beltevio.CLCtrl2.eField.A00EB_0_08_ForJQA;
             this.field_TrackBar7.Location = new System.Drawing.Point(290, 97);
             this.field_TrackBar7.Maximum = 1;
             this.field_TrackBar7.MoveNextCtrlByEnterKey = true;
@@ -891,7 +890,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown5
             // 
-            this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.Fields.eField.A003B_0_08_ForJQA;
+            this.field_NumericUpDown5.Field = Beltevio.CLCtrl2.eField.A003B_0_08_ForJQA;
             this.field_NumericUpDown5.Location = new System.Drawing.Point(226, 71);
             this.field_NumericUpDown5.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown5.Name = "field_NumericUpDown5";
@@ -902,7 +901,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar5
             // 
             this.field_TrackBar5.AutoSize = false;
-            this.field_TrackBar5.Field = Beltevio.CLCtrl2.Fields.eField.A003B_0_08_ForJQA;
+            this.field_TrackBar5.Field = Beltevio.CLCtrl2.eField.A003B_0_08_ForJQA;
             this.field_TrackBar5.Location = new System.Drawing.Point(290, 71);
             this.field_TrackBar5.Maximum = 1;
             this.field_TrackBar5.MoveNextCtrlByEnterKey = true;
@@ -913,7 +912,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown4
             // 
-            this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.Fields.eField.A00EA_0_08_ForJQA;
+            this.field_NumericUpDown4.Field = Beltevio.CLCtrl2.eField.A00EA_0_08_ForJQA;
             this.field_NumericUpDown4.Location = new System.Drawing.Point(226, 45);
             this.field_NumericUpDown4.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown4.Name = "field_NumericUpDown4";
@@ -924,7 +923,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar3
             // 
             this.field_TrackBar3.AutoSize = false;
-            this.field_TrackBar3.Field = Beltevio.CLCtrl2.Fields.eField.A00EA_0_08_ForJQA;
+            this.field_TrackBar3.Field = Beltevio.CLCtrl2.eField.A00EA_0_08_ForJQA;
             this.field_TrackBar3.Location = new System.Drawing.Point(290, 45);
             this.field_TrackBar3.Maximum = 1;
             this.field_TrackBar3.MoveNextCtrlByEnterKey = true;
@@ -935,7 +934,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown3
             // 
-            this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.Fields.eField.A003A_0_08_ForJQA;
+            this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.eField.A003A_0_08_ForJQA;
             this.field_NumericUpDown3.Location = new System.Drawing.Point(226, 19);
             this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown3.Name = "field_NumericUpDown3";
@@ -946,7 +945,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar2
             // 
             this.field_TrackBar2.AutoSize = false;
-            this.field_TrackBar2.Field = Beltevio.CLCtrl2.Fields.eField.A003A_0_08_ForJQA;
+            this.field_TrackBar2.Field = Beltevio.CLCtrl2.eField.A003A_0_08_ForJQA;
             this.field_TrackBar2.Location = new System.Drawing.Point(290, 19);
             this.field_TrackBar2.Maximum = 1;
             this.field_TrackBar2.MoveNextCtrlByEnterKey = true;
@@ -958,7 +957,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName27
             // 
             this.field_LabelName27.AutoSize = true;
-            this.field_LabelName27.Field = Beltevio.CLCtrl2.Fields.eField.A00EB_0_08_ForJQA;
+            this.field_LabelName27.Field = Beltevio.CLCtrl2.eField.A00EB_0_08_ForJQA;
             this.field_LabelName27.Location = new System.Drawing.Point(6, 99);
             this.field_LabelName27.Name = "field_LabelName27";
             this.field_LabelName27.Size = new System.Drawing.Size(83, 12);
@@ -968,7 +967,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName28
             // 
             this.field_LabelName28.AutoSize = true;
-            this.field_LabelName28.Field = Beltevio.CLCtrl2.Fields.eField.A003B_0_08_ForJQA;
+            this.field_LabelName28.Field = Beltevio.CLCtrl2.eField.A003B_0_08_ForJQA;
             this.field_LabelName28.Location = new System.Drawing.Point(6, 73);
             this.field_LabelName28.Name = "field_LabelName28";
             this.field_LabelName28.Size = new System.Drawing.Size(80, 12);
@@ -978,7 +977,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName29
             // 
             this.field_LabelName29.AutoSize = true;
-            this.field_LabelName29.Field = Beltevio.CLCtrl2.Fields.eField.A00EA_0_08_ForJQA;
+            this.field_LabelName29.Field = Beltevio.CLCtrl2.eField.A00EA_0_08_ForJQA;
             this.field_LabelName29.Location = new System.Drawing.Point(6, 47);
             this.field_LabelName29.Name = "field_LabelName29";
             this.field_LabelName29.Size = new System.Drawing.Size(83, 12);
@@ -988,7 +987,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName30
             // 
             this.field_LabelName30.AutoSize = true;
-            this.field_LabelName30.Field = Beltevio.CLCtrl2.Fields.eField.A003A_0_08_ForJQA;
+            this.field_LabelName30.Field = Beltevio.CLCtrl2.eField.A003A_0_08_ForJQA;
             this.field_LabelName30.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName30.Name = "field_LabelName30";
             this.field_LabelName30.Size = new System.Drawing.Size(80, 12);
@@ -999,7 +998,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox3.Field = Beltevio.CLCtrl2.Fields.eField.TriggerPolarity;
+            this.field_ComboBox3.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
             this.field_ComboBox3.FormattingEnabled = true;
             this.field_ComboBox3.Location = new System.Drawing.Point(226, 12);
             this.field_ComboBox3.Maximum = 0;
@@ -1012,7 +1011,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName25
             // 
             this.field_LabelName25.AutoSize = true;
-            this.field_LabelName25.Field = Beltevio.CLCtrl2.Fields.eField.A00EE_7_01_ForMINEZOLow;
+            this.field_LabelName25.Field = Beltevio.CLCtrl2.eField.A00EE_7_01_ForMINEZOLow;
             this.field_LabelName25.Location = new System.Drawing.Point(6, 22);
             this.field_LabelName25.Name = "field_LabelName25";
             this.field_LabelName25.Size = new System.Drawing.Size(116, 12);
@@ -1022,7 +1021,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName23
             // 
             this.field_LabelName23.AutoSize = true;
-            this.field_LabelName23.Field = Beltevio.CLCtrl2.Fields.eField.A0014_0_02_For232;
+            this.field_LabelName23.Field = Beltevio.CLCtrl2.eField.A0014_0_02_For232;
             this.field_LabelName23.Location = new System.Drawing.Point(6, 16);
             this.field_LabelName23.Name = "field_LabelName23";
             this.field_LabelName23.Size = new System.Drawing.Size(222, 12);
@@ -1033,7 +1032,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox12.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox12.Field = Beltevio.CLCtrl2.Fields.eField.A00EE_7_01_ForMINEZOLow;
+            this.field_ComboBox12.Field = Beltevio.CLCtrl2.eField.A00EE_7_01_ForMINEZOLow;
             this.field_ComboBox12.FormattingEnabled = true;
             this.field_ComboBox12.Location = new System.Drawing.Point(226, 19);
             this.field_ComboBox12.Maximum = 0;
@@ -1047,7 +1046,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox15.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox15.Field = Beltevio.CLCtrl2.Fields.eField.A0014_0_02_For232;
+            this.field_ComboBox15.Field = Beltevio.CLCtrl2.eField.A0014_0_02_For232;
             this.field_ComboBox15.FormattingEnabled = true;
             this.field_ComboBox15.Location = new System.Drawing.Point(226, 38);
             this.field_ComboBox15.Maximum = 0;
@@ -1059,7 +1058,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown15
             // 
-            this.field_NumericUpDown15.Field = Beltevio.CLCtrl2.Fields.eField.A0076_0_12;
+            this.field_NumericUpDown15.Field = Beltevio.CLCtrl2.eField.A0076_0_12;
             this.field_NumericUpDown15.Location = new System.Drawing.Point(226, 71);
             this.field_NumericUpDown15.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown15.Name = "field_NumericUpDown15";
@@ -1070,7 +1069,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar15
             // 
             this.field_TrackBar15.AutoSize = false;
-            this.field_TrackBar15.Field = Beltevio.CLCtrl2.Fields.eField.A0076_0_12;
+            this.field_TrackBar15.Field = Beltevio.CLCtrl2.eField.A0076_0_12;
             this.field_TrackBar15.Location = new System.Drawing.Point(290, 71);
             this.field_TrackBar15.Maximum = 1;
             this.field_TrackBar15.MoveNextCtrlByEnterKey = true;
@@ -1082,7 +1081,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName5
             // 
             this.field_LabelName5.AutoSize = true;
-            this.field_LabelName5.Field = Beltevio.CLCtrl2.Fields.eField.A00EE_0_07_ForMINEZOLow;
+            this.field_LabelName5.Field = Beltevio.CLCtrl2.eField.A00EE_0_07_ForMINEZOLow;
             this.field_LabelName5.Location = new System.Drawing.Point(6, 48);
             this.field_LabelName5.Name = "field_LabelName5";
             this.field_LabelName5.Size = new System.Drawing.Size(111, 12);
@@ -1092,7 +1091,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName1
             // 
             this.field_LabelName1.AutoSize = true;
-            this.field_LabelName1.Field = Beltevio.CLCtrl2.Fields.eField.A0020_0_24_ForCM;
+            this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
             this.field_LabelName1.Location = new System.Drawing.Point(6, 48);
             this.field_LabelName1.Name = "field_LabelName1";
             this.field_LabelName1.Size = new System.Drawing.Size(232, 12);
@@ -1102,7 +1101,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar1
             // 
             this.field_TrackBar1.AutoSize = false;
-            this.field_TrackBar1.Field = Beltevio.CLCtrl2.Fields.eField.A0020_0_24_ForCM;
+            this.field_TrackBar1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
             this.field_TrackBar1.Location = new System.Drawing.Point(321, 63);
             this.field_TrackBar1.Maximum = 1;
             this.field_TrackBar1.MoveNextCtrlByEnterKey = true;
@@ -1114,7 +1113,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName21
             // 
             this.field_LabelName21.AutoSize = true;
-            this.field_LabelName21.Field = Beltevio.CLCtrl2.Fields.eField.A0011_5_02_ForKNAHCB;
+            this.field_LabelName21.Field = Beltevio.CLCtrl2.eField.A0011_5_02_ForKNAHCB;
             this.field_LabelName21.Location = new System.Drawing.Point(6, 164);
             this.field_LabelName21.Name = "field_LabelName21";
             this.field_LabelName21.Size = new System.Drawing.Size(100, 12);
@@ -1125,7 +1124,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox8.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox8.Field = Beltevio.CLCtrl2.Fields.eField.A0011_5_02_ForKNAHCB;
+            this.field_ComboBox8.Field = Beltevio.CLCtrl2.eField.A0011_5_02_ForKNAHCB;
             this.field_ComboBox8.FormattingEnabled = true;
             this.field_ComboBox8.Location = new System.Drawing.Point(226, 161);
             this.field_ComboBox8.Maximum = 0;
@@ -1138,7 +1137,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName17
             // 
             this.field_LabelName17.AutoSize = true;
-            this.field_LabelName17.Field = Beltevio.CLCtrl2.Fields.eField.A0012_5_01_ForHCB5M;
+            this.field_LabelName17.Field = Beltevio.CLCtrl2.eField.A0012_5_01_ForHCB5M;
             this.field_LabelName17.Location = new System.Drawing.Point(6, 108);
             this.field_LabelName17.Name = "field_LabelName17";
             this.field_LabelName17.Size = new System.Drawing.Size(157, 12);
@@ -1163,7 +1162,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_NumericUpDown14
             // 
-            this.field_NumericUpDown14.Field = Beltevio.CLCtrl2.Fields.eField.A004F_0_04_ForMINEZO;
+            this.field_NumericUpDown14.Field = Beltevio.CLCtrl2.eField.A004F_0_04_ForMINEZO;
             this.field_NumericUpDown14.Location = new System.Drawing.Point(226, 87);
             this.field_NumericUpDown14.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown14.Name = "field_NumericUpDown14";
@@ -1174,7 +1173,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar14
             // 
             this.field_TrackBar14.AutoSize = false;
-            this.field_TrackBar14.Field = Beltevio.CLCtrl2.Fields.eField.A004F_0_04_ForMINEZO;
+            this.field_TrackBar14.Field = Beltevio.CLCtrl2.eField.A004F_0_04_ForMINEZO;
             this.field_TrackBar14.Location = new System.Drawing.Point(290, 87);
             this.field_TrackBar14.Maximum = 1;
             this.field_TrackBar14.MoveNextCtrlByEnterKey = true;
@@ -1186,7 +1185,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName22
             // 
             this.field_LabelName22.AutoSize = true;
-            this.field_LabelName22.Field = Beltevio.CLCtrl2.Fields.eField.A0012_6_02_ForR8;
+            this.field_LabelName22.Field = Beltevio.CLCtrl2.eField.A0012_6_02_ForR8;
             this.field_LabelName22.Location = new System.Drawing.Point(6, 138);
             this.field_LabelName22.Name = "field_LabelName22";
             this.field_LabelName22.Size = new System.Drawing.Size(178, 12);
@@ -1197,7 +1196,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox5.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox5.Field = Beltevio.CLCtrl2.Fields.eField.ContinueTriggerShutterMode;
+            this.field_ComboBox5.Field = Beltevio.CLCtrl2.eField.ContinueTriggerShutterMode;
             this.field_ComboBox5.FormattingEnabled = true;
             this.field_ComboBox5.Location = new System.Drawing.Point(226, 53);
             this.field_ComboBox5.Maximum = 0;
@@ -1210,7 +1209,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName7
             // 
             this.field_LabelName7.AutoSize = true;
-            this.field_LabelName7.Field = Beltevio.CLCtrl2.Fields.eField.TriggerPolarity;
+            this.field_LabelName7.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
             this.field_LabelName7.Location = new System.Drawing.Point(6, 15);
             this.field_LabelName7.Name = "field_LabelName7";
             this.field_LabelName7.Size = new System.Drawing.Size(120, 12);
@@ -1269,7 +1268,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             this.field_ComboBox4.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox4.Field = Beltevio.CLCtrl2.Fields.eField.A00EE_0_07_ForMINEZOLow;
+            this.field_ComboBox4.Field = Beltevio.CLCtrl2.eField.A00EE_0_07_ForMINEZOLow;
             this.field_ComboBox4.FormattingEnabled = true;
             this.field_ComboBox4.Location = new System.Drawing.Point(226, 45);
             this.field_ComboBox4.Maximum = 0;
@@ -1294,7 +1293,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // 
             // field_DispInfo1
             // 
-            this.field_DispInfo1.DispInfo = Beltevio.CLCtrl2.Fields.eDispInfo.Shutter;
+            this.field_DispInfo1.DispInfo = Beltevio.CLCtrl2.eDispInfo.Shutter;
             this.field_DispInfo1.Location = new System.Drawing.Point(226, 88);
             this.field_DispInfo1.Name = "field_DispInfo1";
             this.field_DispInfo1.ReadOnly = true;

@@ -124,7 +124,7 @@ namespace Beltevio.CLCtrl2.TabPage
             //
             this.field_ComboBox6.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox6.Field = CLProtocol.CustomClass.eField.A0012_4_01_ForCM2M4M;
+            this.field_ComboBox6.Field = Beltevio.CLCtrl2.eField.A0012_4_01_ForCM2M4M;
             this.field_ComboBox6.FormattingEnabled = true;
             this.field_ComboBox6.Location = new System.Drawing.Point(226, 145);
             this.field_ComboBox6.Maximum = 0;
@@ -159,7 +159,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName8
             //
             this.field_LabelName8.AutoSize = true;
-            this.field_LabelName8.Field = CLProtocol.CustomClass.eField.A0012_4_01_ForCM2M4M;
+            this.field_LabelName8.Field = Beltevio.CLCtrl2.eField.A0012_4_01_ForCM2M4M;
             this.field_LabelName8.Location = new System.Drawing.Point(6, 148);
             this.field_LabelName8.Name = "field_LabelName8";
             this.field_LabelName8.Size = new System.Drawing.Size(148, 12);
@@ -169,7 +169,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName22
             //
             this.field_LabelName22.AutoSize = true;
-            this.field_LabelName22.Field = CLProtocol.CustomClass.eField.A0012_6_02_ForR8;
+            this.field_LabelName22.Field = Beltevio.CLCtrl2.eField.A0012_6_02_ForR8;
             this.field_LabelName22.Location = new System.Drawing.Point(6, 174);
             this.field_LabelName22.Name = "field_LabelName22";
             this.field_LabelName22.Size = new System.Drawing.Size(178, 12);
@@ -180,7 +180,7 @@ namespace Beltevio.CLCtrl2.TabPage
             //
             this.field_ComboBox14.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox14.Field = CLProtocol.CustomClass.eField.A0012_6_02_ForR8;
+            this.field_ComboBox14.Field = Beltevio.CLCtrl2.eField.A0012_6_02_ForR8;
             this.field_ComboBox14.FormattingEnabled = true;
             this.field_ComboBox14.Location = new System.Drawing.Point(226, 171);
             this.field_ComboBox14.Maximum = 0;
@@ -193,7 +193,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName17
             //
             this.field_LabelName17.AutoSize = true;
-            this.field_LabelName17.Field = CLProtocol.CustomClass.eField.TriggerInputSelection;
+            this.field_LabelName17.Field = Beltevio.CLCtrl2.eField.TriggerInputSelection;
             this.field_LabelName17.Location = new System.Drawing.Point(6, 114);
             this.field_LabelName17.Name = "field_LabelName17";
             this.field_LabelName17.Size = new System.Drawing.Size(157, 12);
@@ -204,7 +204,7 @@ namespace Beltevio.CLCtrl2.TabPage
             //
             this.field_ComboBox10.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox10.Field = CLProtocol.CustomClass.eField.TriggerInputSelection;
+            this.field_ComboBox10.Field = Beltevio.CLCtrl2.eField.TriggerInputSelection;
             this.field_ComboBox10.FormattingEnabled = true;
             this.field_ComboBox10.Location = new System.Drawing.Point(226, 111);
             this.field_ComboBox10.Maximum = 0;
@@ -217,7 +217,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName10
             //
             this.field_LabelName10.AutoSize = true;
-            this.field_LabelName10.Field = CLProtocol.CustomClass.eField.BinningMode;
+            this.field_LabelName10.Field = Beltevio.CLCtrl2.eField.BinningMode;
             this.field_LabelName10.Location = new System.Drawing.Point(6, 41);
             this.field_LabelName10.Name = "field_LabelName10";
             this.field_LabelName10.Size = new System.Drawing.Size(110, 12);
@@ -228,7 +228,7 @@ namespace Beltevio.CLCtrl2.TabPage
             //
             this.field_ComboBox8.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox8.Field = CLProtocol.CustomClass.eField.BinningMode;
+            this.field_ComboBox8.Field = Beltevio.CLCtrl2.eField.BinningMode;
             this.field_ComboBox8.FormattingEnabled = true;
             this.field_ComboBox8.Location = new System.Drawing.Point(226, 38);
             this.field_ComboBox8.Maximum = 0;
@@ -241,7 +241,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName2
             //
             this.field_LabelName2.AutoSize = true;
-            this.field_LabelName2.Field = CLProtocol.CustomClass.eField.ContinueTriggerShutterMode;
+            this.field_LabelName2.Field = Beltevio.CLCtrl2.eField.ContinueTriggerShutterMode;
             this.field_LabelName2.Location = new System.Drawing.Point(6, 67);
             this.field_LabelName2.Name = "field_LabelName2";
             this.field_LabelName2.Size = new System.Drawing.Size(344, 12);
@@ -252,7 +252,7 @@ namespace Beltevio.CLCtrl2.TabPage
             //
             this.field_ComboBox5.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox5.Field = CLProtocol.CustomClass.eField.ContinueTriggerShutterMode;
+            this.field_ComboBox5.Field = Beltevio.CLCtrl2.eField.ContinueTriggerShutterMode;
             this.field_ComboBox5.FormattingEnabled = true;
             this.field_ComboBox5.Location = new System.Drawing.Point(226, 85);
             this.field_ComboBox5.Maximum = 0;
@@ -265,7 +265,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName7
             //
             this.field_LabelName7.AutoSize = true;
-            this.field_LabelName7.Field = CLProtocol.CustomClass.eField.TriggerPolarity;
+            this.field_LabelName7.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
             this.field_LabelName7.Location = new System.Drawing.Point(6, 15);
             this.field_LabelName7.Name = "field_LabelName7";
             this.field_LabelName7.Size = new System.Drawing.Size(120, 12);
@@ -276,7 +276,7 @@ namespace Beltevio.CLCtrl2.TabPage
             //
             this.field_ComboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox3.Field = CLProtocol.CustomClass.eField.TriggerPolarity;
+            this.field_ComboBox3.Field = Beltevio.CLCtrl2.eField.TriggerPolarity;
             this.field_ComboBox3.FormattingEnabled = true;
             this.field_ComboBox3.Location = new System.Drawing.Point(226, 12);
             this.field_ComboBox3.Maximum = 0;
@@ -289,7 +289,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName23
             //
             this.field_LabelName23.AutoSize = true;
-            this.field_LabelName23.Field = CLProtocol.CustomClass.eField.SerialBaudRate;
+            this.field_LabelName23.Field = Beltevio.CLCtrl2.eField.SerialBaudRate;
             this.field_LabelName23.Location = new System.Drawing.Point(6, 16);
             this.field_LabelName23.Name = "field_LabelName23";
             this.field_LabelName23.Size = new System.Drawing.Size(222, 12);
@@ -313,7 +313,7 @@ namespace Beltevio.CLCtrl2.TabPage
             //
             // field_DispInfo1
             //
-            this.field_DispInfo1.DispInfo = CLProtocol.CustomClass.eDispInfo.Shutter;
+            this.field_DispInfo1.DispInfo = Beltevio.CLCtrl2.eDispInfo.Shutter;
             this.field_DispInfo1.Location = new System.Drawing.Point(226, 89);
             this.field_DispInfo1.Name = "field_DispInfo1";
             this.field_DispInfo1.ReadOnly = true;
@@ -323,7 +323,7 @@ namespace Beltevio.CLCtrl2.TabPage
             //
             // field_NumericUpDown1
             //
-            this.field_NumericUpDown1.Field = CLProtocol.CustomClass.eField.A0020_0_24_ForCM;
+            this.field_NumericUpDown1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
             this.field_NumericUpDown1.Location = new System.Drawing.Point(226, 64);
             this.field_NumericUpDown1.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown1.Name = "field_NumericUpDown1";
@@ -334,7 +334,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName4
             //
             this.field_LabelName4.AutoSize = true;
-            this.field_LabelName4.Field = CLProtocol.CustomClass.eField.TriggerMode;
+            this.field_LabelName4.Field = Beltevio.CLCtrl2.eField.TriggerMode;
             this.field_LabelName4.Location = new System.Drawing.Point(6, 24);
             this.field_LabelName4.Name = "field_LabelName4";
             this.field_LabelName4.Size = new System.Drawing.Size(108, 12);
@@ -345,7 +345,7 @@ namespace Beltevio.CLCtrl2.TabPage
             //
             this.field_ComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox1.Field = CLProtocol.CustomClass.eField.TriggerMode;
+            this.field_ComboBox1.Field = Beltevio.CLCtrl2.eField.TriggerMode;
             this.field_ComboBox1.FormattingEnabled = true;
             this.field_ComboBox1.Location = new System.Drawing.Point(226, 21);
             this.field_ComboBox1.Maximum = 0;
@@ -358,7 +358,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName1
             //
             this.field_LabelName1.AutoSize = true;
-            this.field_LabelName1.Field = CLProtocol.CustomClass.eField.A0020_0_24_ForCM;
+            this.field_LabelName1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
             this.field_LabelName1.Location = new System.Drawing.Point(6, 48);
             this.field_LabelName1.Name = "field_LabelName1";
             this.field_LabelName1.Size = new System.Drawing.Size(232, 12);
@@ -368,7 +368,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar1
             //
             this.field_TrackBar1.AutoSize = false;
-            this.field_TrackBar1.Field = CLProtocol.CustomClass.eField.A0020_0_24_ForCM;
+            this.field_TrackBar1.Field = Beltevio.CLCtrl2.eField.A0020_0_24_ForCM;
             this.field_TrackBar1.Location = new System.Drawing.Point(321, 64);
             this.field_TrackBar1.Maximum = 1;
             this.field_TrackBar1.MoveNextCtrlByEnterKey = true;
@@ -380,7 +380,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName15
             //
             this.field_LabelName15.AutoSize = true;
-            this.field_LabelName15.Field = CLProtocol.CustomClass.eField.TriggerDelay;
+            this.field_LabelName15.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_LabelName15.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName15.Name = "field_LabelName15";
             this.field_LabelName15.Size = new System.Drawing.Size(102, 12);
@@ -390,7 +390,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar6
             //
             this.field_TrackBar6.AutoSize = false;
-            this.field_TrackBar6.Field = CLProtocol.CustomClass.eField.TriggerDelay;
+            this.field_TrackBar6.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_TrackBar6.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar6.Maximum = 1;
             this.field_TrackBar6.MoveNextCtrlByEnterKey = true;
@@ -414,7 +414,7 @@ namespace Beltevio.CLCtrl2.TabPage
             //
             this.field_ComboBox15.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox15.Field = CLProtocol.CustomClass.eField.SerialBaudRate;
+            this.field_ComboBox15.Field = Beltevio.CLCtrl2.eField.SerialBaudRate;
             this.field_ComboBox15.FormattingEnabled = true;
             this.field_ComboBox15.Location = new System.Drawing.Point(226, 38);
             this.field_ComboBox15.Maximum = 0;
@@ -426,7 +426,7 @@ namespace Beltevio.CLCtrl2.TabPage
             //
             // field_NumericUpDown7
             //
-            this.field_NumericUpDown7.Field = CLProtocol.CustomClass.eField.TriggerDelay;
+            this.field_NumericUpDown7.Field = Beltevio.CLCtrl2.eField.TriggerDelay;
             this.field_NumericUpDown7.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown7.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown7.Name = "field_NumericUpDown7";
@@ -437,7 +437,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName3
             //
             this.field_LabelName3.AutoSize = true;
-            this.field_LabelName3.Field = CLProtocol.CustomClass.eField.A0031_0_08_ForIUA;
+            this.field_LabelName3.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForIUA;
             this.field_LabelName3.Location = new System.Drawing.Point(6, 25);
             this.field_LabelName3.Name = "field_LabelName3";
             this.field_LabelName3.Size = new System.Drawing.Size(93, 12);
@@ -458,7 +458,7 @@ namespace Beltevio.CLCtrl2.TabPage
             //
             // field_NumericUpDown2
             //
-            this.field_NumericUpDown2.Field = CLProtocol.CustomClass.eField.A0031_0_08_ForIUA;
+            this.field_NumericUpDown2.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForIUA;
             this.field_NumericUpDown2.Location = new System.Drawing.Point(226, 23);
             this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown2.Name = "field_NumericUpDown2";
@@ -469,7 +469,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar4
             //
             this.field_TrackBar4.AutoSize = false;
-            this.field_TrackBar4.Field = CLProtocol.CustomClass.eField.A0031_0_08_ForIUA;
+            this.field_TrackBar4.Field = Beltevio.CLCtrl2.eField.A0031_0_08_ForIUA;
             this.field_TrackBar4.Location = new System.Drawing.Point(290, 23);
             this.field_TrackBar4.Maximum = 1;
             this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
@@ -482,7 +482,7 @@ namespace Beltevio.CLCtrl2.TabPage
             //
             this.field_ComboBox4.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox4.Field = CLProtocol.CustomClass.eField.A00EE_0_08_ForJNA;
+            this.field_ComboBox4.Field = Beltevio.CLCtrl2.eField.A00EE_0_08_ForJNA;
             this.field_ComboBox4.FormattingEnabled = true;
             this.field_ComboBox4.Location = new System.Drawing.Point(228, 18);
             this.field_ComboBox4.Maximum = 0;
@@ -495,7 +495,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName5
             //
             this.field_LabelName5.AutoSize = true;
-            this.field_LabelName5.Field = CLProtocol.CustomClass.eField.A00EE_0_08_ForJNA;
+            this.field_LabelName5.Field = Beltevio.CLCtrl2.eField.A00EE_0_08_ForJNA;
             this.field_LabelName5.Location = new System.Drawing.Point(8, 21);
             this.field_LabelName5.Name = "field_LabelName5";
             this.field_LabelName5.Size = new System.Drawing.Size(140, 12);
@@ -504,7 +504,7 @@ namespace Beltevio.CLCtrl2.TabPage
             //
             // field_DispInfo2
             //
-            this.field_DispInfo2.DispInfo = CLProtocol.CustomClass.eDispInfo.TriggerDelay;
+            this.field_DispInfo2.DispInfo = Beltevio.CLCtrl2.eDispInfo.TriggerDelay;
             this.field_DispInfo2.Location = new System.Drawing.Point(226, 44);
             this.field_DispInfo2.Name = "field_DispInfo2";
             this.field_DispInfo2.ReadOnly = true;
@@ -528,7 +528,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName19
             //
             this.field_LabelName19.AutoSize = true;
-            this.field_LabelName19.Field = CLProtocol.CustomClass.eField.A004D_7_01_ForCM;
+            this.field_LabelName19.Field = Beltevio.CLCtrl2.eField.A004D_7_01_ForCM;
             this.field_LabelName19.Location = new System.Drawing.Point(8, 47);
             this.field_LabelName19.Name = "field_LabelName19";
             this.field_LabelName19.Size = new System.Drawing.Size(100, 12);
@@ -539,7 +539,7 @@ namespace Beltevio.CLCtrl2.TabPage
             //
             this.field_ComboBox7.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox7.Field = CLProtocol.CustomClass.eField.A004D_7_01_ForCM;
+            this.field_ComboBox7.Field = Beltevio.CLCtrl2.eField.A004D_7_01_ForCM;
             this.field_ComboBox7.FormattingEnabled = true;
             this.field_ComboBox7.Location = new System.Drawing.Point(228, 44);
             this.field_ComboBox7.Maximum = 0;
@@ -565,7 +565,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName6
             //
             this.field_LabelName6.AutoSize = true;
-            this.field_LabelName6.Field = CLProtocol.CustomClass.eField.A0068_5_01;
+            this.field_LabelName6.Field = Beltevio.CLCtrl2.eField.A0068_5_01;
             this.field_LabelName6.Location = new System.Drawing.Point(6, 47);
             this.field_LabelName6.Name = "field_LabelName6";
             this.field_LabelName6.Size = new System.Drawing.Size(101, 12);
@@ -576,7 +576,7 @@ namespace Beltevio.CLCtrl2.TabPage
             //
             this.field_ComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox2.Field = CLProtocol.CustomClass.eField.A0068_5_01;
+            this.field_ComboBox2.Field = Beltevio.CLCtrl2.eField.A0068_5_01;
             this.field_ComboBox2.FormattingEnabled = true;
             this.field_ComboBox2.Location = new System.Drawing.Point(226, 44);
             this.field_ComboBox2.Maximum = 0;
@@ -589,7 +589,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName11
             //
             this.field_LabelName11.AutoSize = true;
-            this.field_LabelName11.Field = CLProtocol.CustomClass.eField.A0068_4_01;
+            this.field_LabelName11.Field = Beltevio.CLCtrl2.eField.A0068_4_01;
             this.field_LabelName11.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName11.Name = "field_LabelName11";
             this.field_LabelName11.Size = new System.Drawing.Size(112, 12);
@@ -600,7 +600,7 @@ namespace Beltevio.CLCtrl2.TabPage
             //
             this.field_ComboBox9.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox9.Field = CLProtocol.CustomClass.eField.A0068_4_01;
+            this.field_ComboBox9.Field = Beltevio.CLCtrl2.eField.A0068_4_01;
             this.field_ComboBox9.FormattingEnabled = true;
             this.field_ComboBox9.Location = new System.Drawing.Point(226, 18);
             this.field_ComboBox9.Maximum = 0;
@@ -640,7 +640,7 @@ namespace Beltevio.CLCtrl2.TabPage
             //
             // field_button2
             //
-            this.field_button2.Field = CLProtocol.CustomClass.eField.A004A_0_01_ForJNA;
+            this.field_button2.Field = Beltevio.CLCtrl2.eField.A004A_0_01_ForJNA;
             this.field_button2.Location = new System.Drawing.Point(226, 72);
             this.field_button2.Name = "field_button2";
             this.field_button2.Size = new System.Drawing.Size(92, 25);
@@ -651,7 +651,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName13
             //
             this.field_LabelName13.AutoSize = true;
-            this.field_LabelName13.Field = CLProtocol.CustomClass.eField.A004A_0_01_ForJNA;
+            this.field_LabelName13.Field = Beltevio.CLCtrl2.eField.A004A_0_01_ForJNA;
             this.field_LabelName13.Location = new System.Drawing.Point(8, 78);
             this.field_LabelName13.Name = "field_LabelName13";
             this.field_LabelName13.Size = new System.Drawing.Size(106, 12);
@@ -660,7 +660,7 @@ namespace Beltevio.CLCtrl2.TabPage
             //
             // field_button1
             //
-            this.field_button1.Field = CLProtocol.CustomClass.eField.A004A_1_01_ForJNA;
+            this.field_button1.Field = Beltevio.CLCtrl2.eField.A004A_1_01_ForJNA;
             this.field_button1.Location = new System.Drawing.Point(226, 41);
             this.field_button1.Name = "field_button1";
             this.field_button1.Size = new System.Drawing.Size(92, 25);
@@ -671,7 +671,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName9
             //
             this.field_LabelName9.AutoSize = true;
-            this.field_LabelName9.Field = CLProtocol.CustomClass.eField.A004A_1_01_ForJNA;
+            this.field_LabelName9.Field = Beltevio.CLCtrl2.eField.A004A_1_01_ForJNA;
             this.field_LabelName9.Location = new System.Drawing.Point(8, 47);
             this.field_LabelName9.Name = "field_LabelName9";
             this.field_LabelName9.Size = new System.Drawing.Size(105, 12);
@@ -681,7 +681,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName12
             //
             this.field_LabelName12.AutoSize = true;
-            this.field_LabelName12.Field = CLProtocol.CustomClass.eField.A004A_4_04_ForJNA;
+            this.field_LabelName12.Field = Beltevio.CLCtrl2.eField.A004A_4_04_ForJNA;
             this.field_LabelName12.Location = new System.Drawing.Point(8, 21);
             this.field_LabelName12.Name = "field_LabelName12";
             this.field_LabelName12.Size = new System.Drawing.Size(131, 12);
@@ -692,7 +692,7 @@ namespace Beltevio.CLCtrl2.TabPage
             //
             this.field_ComboBox12.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox12.Field = CLProtocol.CustomClass.eField.A004A_4_04_ForJNA;
+            this.field_ComboBox12.Field = Beltevio.CLCtrl2.eField.A004A_4_04_ForJNA;
             this.field_ComboBox12.FormattingEnabled = true;
             this.field_ComboBox12.Location = new System.Drawing.Point(228, 18);
             this.field_ComboBox12.Maximum = 0;
@@ -716,7 +716,7 @@ namespace Beltevio.CLCtrl2.TabPage
             //
             // field_NumericUpDown3
             //
-            this.field_NumericUpDown3.Field = CLProtocol.CustomClass.eField.A0038_0_08_ForCM;
+            this.field_NumericUpDown3.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
             this.field_NumericUpDown3.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown3.Name = "field_NumericUpDown3";
@@ -727,7 +727,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_LabelName16
             //
             this.field_LabelName16.AutoSize = true;
-            this.field_LabelName16.Field = CLProtocol.CustomClass.eField.A0038_0_08_ForCM;
+            this.field_LabelName16.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
             this.field_LabelName16.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName16.Name = "field_LabelName16";
             this.field_LabelName16.Size = new System.Drawing.Size(96, 12);
@@ -737,7 +737,7 @@ namespace Beltevio.CLCtrl2.TabPage
             // field_TrackBar2
             //
             this.field_TrackBar2.AutoSize = false;
-            this.field_TrackBar2.Field = CLProtocol.CustomClass.eField.A0038_0_08_ForCM;
+            this.field_TrackBar2.Field = Beltevio.CLCtrl2.eField.A0038_0_08_ForCM;
             this.field_TrackBar2.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar2.Maximum = 1;
             this.field_TrackBar2.MoveNextCtrlByEnterKey = true;

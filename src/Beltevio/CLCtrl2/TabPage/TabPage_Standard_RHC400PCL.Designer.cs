@@ -1,6 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
-using DevAccess;
+using DevAccess = Beltevio.CLCtrl2;
 
 namespace Beltevio.CLCtrl2.TabPage
 {

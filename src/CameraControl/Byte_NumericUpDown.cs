@@ -7,7 +7,7 @@ using Beltevio.CommLib;
 
 namespace Beltevio.CLCtrl2
 {
-    public partial class Byte_NumericUpDown : NumericUpDown, IByteCtrl
+    public partial class Byte_NumericUpDown : NumericUpDown, IByteCtrl, IUpdateSetting, IDisplay
     {
         protected eDeviceCode m_DeviceCode;
         protected int m_Address;

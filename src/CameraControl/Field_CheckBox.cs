@@ -10,7 +10,7 @@ using Beltevio.CommLib;
 
 namespace Beltevio.CLCtrl2
 {
-    class Field_CheckBox : CheckBox, IFieldCtrl
+    class Field_CheckBox : CheckBox, IFieldCtrl, IUpdateSetting, IDisplay
     {
         protected bool m_NowDrawing = true;
         /// <summary>

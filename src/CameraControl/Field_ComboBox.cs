@@ -17,7 +17,7 @@ namespace Beltevio.CLCtrl2
     /// A drop-down bound to one register field. It offers each value from 0 to 2^BitCount - 1 that
     /// has a non-empty label.
     /// </summary>
-    public class Field_ComboBox : ComboBox, IFieldCtrl
+    public class Field_ComboBox : ComboBox, IFieldCtrl, IUpdateSetting, IDisplay
     {
         /// <summary>
         /// Value is the register value and Index is the position in Items. The two differ once any

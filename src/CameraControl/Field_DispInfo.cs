@@ -12,7 +12,7 @@ namespace Beltevio.CLCtrl2
     /// <summary>
     /// A read-only, right-aligned text box. It shows the register display value chosen by DispInfo.
     /// </summary>
-    public class Field_DispInfo : TextBox, IDispInfo
+    public class Field_DispInfo : TextBox, IDispInfo, IDisplay
     {
         protected bool m_FirstTimeDisplay = true;
 

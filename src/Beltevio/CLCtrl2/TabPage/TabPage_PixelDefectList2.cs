@@ -303,6 +303,7 @@ namespace Beltevio.CLCtrl2.TabPage
             this.editListView.UseCompatibleStateImageBehavior = false;
             this.editListView.View = System.Windows.Forms.View.Details;
             this.editListView.SubItemClicked += new Beltevio.CommonCtrl.SubItemEventHandler(this.editListView_SubItemClicked);
+            this.editListView.SubItemEndEditing += new Beltevio.CommonCtrl.SubItemEndEditingEventHandler(this.editListView_SubItemEndEditing);
             // 
             // columnHeader_AddHex
             // 

@@ -1064,6 +1064,7 @@ namespace Beltevio.CLCtrl2.TabPage
             this.Controls.Add(this.groupBox1);
             this.Name = "TabPage_Advanced_JFAOCYAMAHA";
             this.Size = new System.Drawing.Size(639, 657);
+            this.TabName = "D)Advanced";
             ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown5)).EndInit();
             this.groupBox5.ResumeLayout(false);
             this.groupBox5.PerformLayout();

@@ -1056,6 +1056,7 @@ namespace Beltevio.CLCtrl2.TabPage
             this.Controls.Add(this.groupBox6);
             this.Name = "TabPage_Debug_JDA";
             this.Size = new System.Drawing.Size(659, 787);
+            this.TabName = "D)Debug";
             this.groupBox6.ResumeLayout(false);
             this.groupBox6.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown8)).EndInit();

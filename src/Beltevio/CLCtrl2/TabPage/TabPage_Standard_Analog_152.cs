@@ -1391,6 +1391,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			this.Controls.Add(this.groupBox2);
 			this.Name = "TabPage_Standard_Analog_152";
 			this.Size = new System.Drawing.Size(640, 1404);
+			this.TabName = "Standard";
 			((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.field_TrackBar4)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown3)).EndInit();

@@ -689,6 +689,7 @@ namespace Beltevio.CLCtrl2.TabPage
             this.Controls.Add(this.groupBox6);
             this.Name = "TabPage_Standard_CCIR_0000";
             this.Size = new System.Drawing.Size(637, 707);
+            this.TabName = "Standard";
             this.groupBox2.ResumeLayout(false);
             this.groupBox2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown1)).EndInit();

@@ -1028,6 +1028,7 @@ namespace Beltevio.CLCtrl2.TabPage
 			this.Controls.Add(this.groupBox8);
 			this.Name = "TabPage_Standard_LGAColor2";
 			this.Size = new System.Drawing.Size(640, 1050);
+			this.TabName = "Standard";
 			((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown4)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.field_TrackBar8)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown9)).EndInit();

@@ -1185,6 +1185,7 @@ namespace Beltevio.CLCtrl2.TabPage
             this.Controls.Add(this.groupBox1);
             this.Name = "TabPage_Standard_a";
             this.Size = new System.Drawing.Size(644, 807);
+            this.TabName = "Standard";
             ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown6)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown4)).EndInit();

@@ -21,6 +21,9 @@ namespace Beltevio.CLCtrl2
         public Byte_NumericUpDown()
         {
             InitializeComponent();
+            // The text box goes in front of the spin buttons: Mono docks it under them, where a
+            // right-aligned value is hidden (on .NET only the z-order changes).
+            this.Controls[1].BringToFront();
         }
 
         public event EventHandler<UpdateSettingEventArgs> UpdateSetting;

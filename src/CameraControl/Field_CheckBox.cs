@@ -80,10 +80,12 @@ namespace Beltevio.CLCtrl2
 
             int nValue = setting.Register.GetFieldValue(fieldInfo);
             // Any non-zero field value checks the box.
+            m_NowDrawing = true;
             if (nValue == 0)
                 this.Checked = false;
             else
                 this.Checked = true;
+            m_NowDrawing = false;
 
 
             this.Enabled = setting.HasRead;
@@ -106,12 +108,11 @@ namespace Beltevio.CLCtrl2
         }
 
         /// <summary>
-        /// m_NowDrawing is not consulted here. A Checked change made by UpdateDisplay also raises
-        /// UpdateSetting.
+        /// A Checked change made by UpdateDisplay (m_NowDrawing) raises no UpdateSetting.
         /// </summary>
         private void Field_CheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            if (m_UpdateSetting != null)
+            if (m_UpdateSetting != null && !m_NowDrawing)
             {
                 if (Checked)
                 {

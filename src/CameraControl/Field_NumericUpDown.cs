@@ -74,6 +74,9 @@ namespace Beltevio.CLCtrl2
 		public Field_NumericUpDown()
 		{
 			this.InitializeComponent();
+			// The text box goes in front of the spin buttons: Mono docks it under them, where a
+			// right-aligned value is hidden (on .NET only the z-order changes).
+			this.Controls[1].BringToFront();
 		}
 
 		/// <summary>

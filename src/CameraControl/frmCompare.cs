@@ -259,8 +259,10 @@ namespace Beltevio.CLCtrl2
 					continue;
 				}
 
-				int iCurrentValue = m_DestCamera.GetFieldValue(fieldinfo);
-				int iNewValue = m_SrcCamera.GetFieldValue(fieldinfo);
+				// The gamma fields live in bank 1, as the Gamma page shows them.
+				bool bank1 = IsBank1Field(field);
+				int iCurrentValue = bank1 ? m_DestCamera.GetFieldValueBank1(fieldinfo) : m_DestCamera.GetFieldValue(fieldinfo);
+				int iNewValue = bank1 ? m_SrcCamera.GetFieldValueBank1(fieldinfo) : m_SrcCamera.GetFieldValue(fieldinfo);
 				if (iCurrentValue == iNewValue)
 				{
 					continue;
@@ -337,13 +339,33 @@ namespace Beltevio.CLCtrl2
 		private void buttonOK_Click(object sender, System.EventArgs e)
 		{
 			// The checked fields are copied from the source; SetFieldValue marks every byte it
-			// touches for the next Flush of the destination.
+			// touches for the next Flush of the destination, SetFieldValueBank1 the bank-1 gamma
+			// bytes for the caller's FlushBank1Special.
 			List<eField> listField = new List<eField>();
+			List<eField> listBank1 = new List<eField>();
 			foreach (ListViewItem item in this.listView.CheckedItems)
 			{
-				listField.Add((item.Tag as CFieldInfo).Field);
+				eField field = (item.Tag as CFieldInfo).Field;
+				(IsBank1Field(field) ? listBank1 : listField).Add(field);
 			}
 			m_DestCamera.SetFieldValue(listField, m_SrcCamera);
+			m_DestCamera.SetFieldValueBank1(listBank1, m_SrcCamera);
+		}
+
+		/// <summary>
+		/// The 32 gamma fields that CCamera.SetFieldValueBank1 copies (bank 1, 50H..6FH).
+		/// </summary>
+		private static bool IsBank1Field(eField field)
+		{
+			return Array.IndexOf(new eField[] {
+				eField.A0050_0_08_ForMINEZO, eField.A0051_0_08_ForMINEZO, eField.A0052_0_08_ForMINEZO, eField.A0053_0_08_ForMINEZO,
+				eField.A0054_0_08_ForMINEZO, eField.A0055_0_08_ForMINEZO, eField.A0056_0_08_ForMINEZO, eField.A0057_0_08_ForMINEZO,
+				eField.A0058_0_08_ForMINEZO, eField.A0059_0_08_ForMINEZO, eField.A005A_0_08_ForMINEZO, eField.A005B_0_08_ForMINEZO,
+				eField.A005C_0_08_ForMINEZO, eField.A005D_0_08_ForMINEZO, eField.A005E_0_08_ForMINEZO, eField.A005F_0_08_ForMINEZO,
+				eField.A0060_0_08_ForMINEZO, eField.A0061_0_08_ForMINEZO, eField.A0062_0_08_ForMINEZO, eField.A0063_0_08_ForMINEZO,
+				eField.A0064_0_08_ForMINEZO, eField.A0065_0_08_ForMINEZO, eField.A0066_0_08_ForMINEZO, eField.A0067_0_08_ForMINEZO,
+				eField.A0068_0_08_ForMINEZO, eField.A0069_0_08_ForMINEZO, eField.A006A_0_08_ForMINEZO, eField.A006B_0_08_ForMINEZO,
+				eField.A006C_0_08_ForMINEZO, eField.A006D_0_08_ForMINEZO, eField.A006E_0_08_ForMINEZO, eField.A006F_0_08_ForMINEZO }, field) >= 0;
 		}
 	}
 }

@@ -568,6 +568,9 @@ namespace Beltevio.CLCtrl2 { //Rev 1.19 20170719
 			// new pages.
 			if(recreate) {
 				m_aPrevTabPages = list_page;
+				// The focus leaves the old pages first: Mono's TabControl throws when the page
+				// holding the focus is removed (its selected index is not yet adjusted).
+				tabControl.Focus();
 				tabControl.TabPages.Clear();
 				m_aEnabledField.Clear();
 				for(int i=0;i<list_page.Count;i++) {
@@ -1508,7 +1511,8 @@ namespace Beltevio.CLCtrl2 { //Rev 1.19 20170719
 		/// <param name="sender">送信者 sender</param>
 		/// <param name="e">イベントデータ Event data</param>
 		private void quitToolStripMenuItem_Click(object sender, EventArgs e) {
-			Application.Exit();
+			// Close, not Application.Exit: Mono's Exit raises no FormClosed, where the settings are saved.
+			Close();
 		}
 
 		/// <summary>
@@ -1684,8 +1688,8 @@ namespace Beltevio.CLCtrl2 { //Rev 1.19 20170719
                 // plus "CLCtrl.chm". For example, Japanese gives "ja\jaCLCtrl.chm" under the exe
                 // folder.
                 return Path.GetDirectoryName(Application.ExecutablePath)
-                     + @"\" + AppCulture.TwoLetterISOLanguageName
-                     + @"\" + AppCulture.TwoLetterISOLanguageName + "CLCtrl.chm";
+                     + Path.DirectorySeparatorChar + AppCulture.TwoLetterISOLanguageName
+                     + Path.DirectorySeparatorChar + AppCulture.TwoLetterISOLanguageName + "CLCtrl.chm";
             }
         }
 

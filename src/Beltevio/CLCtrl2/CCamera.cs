@@ -57,8 +57,9 @@ namespace Beltevio.CLCtrl2
             for (int i = 0; i < m_Data.GetLength(0); i++)
             {
                 // This reads every address of src, so src must be at least as large as this
-                // instance.
+                // instance. Bank 1 comes along, so keys a file lacks keep the current gamma too.
                 m_Data[i] = src.GetByteValue(i);
+                m_DataBank1[i] = src.GetByteValueBank1(i);
             }
         }
 

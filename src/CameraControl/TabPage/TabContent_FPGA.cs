@@ -199,9 +199,9 @@ namespace Beltevio.CLCtrl2.TabPage
             // The list is emptied first, so lines that fail to parse are lost rather than kept
             // alongside the old rows.
             listViewData.Items.Clear();
-            // Lines split on CRLF only. Mapping CRLF to '|' allows a one-character Split, so a '|'
-            // typed in the text also starts a new line.
-            string text = textBox.Text.Replace("\r\n", "|");
+            // Lines split on CRLF, or on LF alone as Mono's text box ends typed lines. Mapping them
+            // to '|' allows a one-character Split, so a '|' typed in the text also starts a new line.
+            string text = textBox.Text.Replace("\r\n", "|").Replace("\n", "|");
 
             // Spaces and tabs are dropped anywhere in the line, so "R, 0x01" and "R,0x01" parse
             // alike.

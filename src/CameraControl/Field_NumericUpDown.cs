@@ -114,6 +114,9 @@ namespace Beltevio.CLCtrl2
 			// applied.
 			setting.Register.CheckLimitByCameraType(this.Field, ref min, ref max, ref enabled);
 
+			// Set before the range and Value are assigned (a new range can move Value) so that
+			// ValueChanged does not raise UpdateSetting for a display refresh.
+			this.m_NowDrawing = true;
 			this.Minimum = min;
 			this.Maximum = max;
 
@@ -163,9 +166,6 @@ namespace Beltevio.CLCtrl2
 				eepValue = setting.EEPROM.GetFieldValueBank1(fieldInfo);
 			}
 
-			// Set before Value is assigned so that ValueChanged does not raise UpdateSetting for a
-			// display refresh.
-			this.m_NowDrawing = true;
 			this.m_EEPROMValue = eepValue;
 
 			// NumericUpDown.Value throws outside Minimum..Maximum, so the register value is

@@ -13,6 +13,7 @@ namespace LSCtrl2.Tests
         {
             // Writes go 16 bytes at a time and reads 64 at a time.
             byte[] data = Enumerable.Range(0, 75).Select(i => (byte)(i + 1)).ToArray();
+            TestSupport.WriteCamera(eDeviceCode.EEPROM, 0x00, new byte[256]);
             TestSupport.WriteCamera(eDeviceCode.EEPROM, 0x05, data);
             byte[] back = TestSupport.ReadCamera(eDeviceCode.EEPROM, 0x00, 256);
             Assert.Equal(data, back.Skip(5).Take(75).ToArray());

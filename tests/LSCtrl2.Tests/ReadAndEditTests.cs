@@ -25,19 +25,11 @@ namespace LSCtrl2.Tests
             return Enumerable.Range(0, 256).Select(i => (byte)(i * seed + 1)).ToArray();
         }
 
-        static IEnumerable<Control> All(Control top)
-        {
-            foreach (Control c in top.Controls)
-            {
-                yield return c;
-                foreach (Control d in All(c)) { yield return d; }
-            }
-        }
 
         /// <summary>The control of the given kind that a page shows for the field.</summary>
         static T On<T>(frmMain form, eField field) where T : Control
         {
-            return (T)All(form).OfType<T>().OfType<IFieldCtrl>().First(c => c.Field == field);
+            return (T)TestSupport.All(form).OfType<T>().OfType<IFieldCtrl>().First(c => c.Field == field);
         }
 
         static string[] PageTypes(frmMain form)
@@ -92,7 +84,7 @@ namespace LSCtrl2.Tests
                 Assert.Equal(Pattern(5)[0x20], form.PhaseAdjust.GetByteValue(0x20));
                 Assert.Equal(Pattern(7)[0x30], form.BackupEEPROM.GetByteValue(0x30));
                 Assert.True(((Button)TestSupport.GetField(form, "btnFromBackUpToRegister")).Enabled);
-                ListView defects = All(form).OfType<TabPage_PixelDefectList1>().Single().Controls.OfType<ListView>().Single();
+                ListView defects = TestSupport.All(form).OfType<TabPage_PixelDefectList1>().Single().Controls.OfType<ListView>().Single();
                 Assert.Equal("0x" + Pattern(3)[0x10].ToString("X2"), defects.Items[0x10].SubItems[4].Text);
             }
         }
@@ -126,7 +118,7 @@ namespace LSCtrl2.Tests
             using (frmMain form = TestSupport.OpenMain())
             {
                 TestSupport.Click(form, "btnReadAll");
-                Field_DispInfo shutter = All(form).OfType<Field_DispInfo>().First(d => d.DispInfo == eDispInfo.Shutter);
+                Field_DispInfo shutter = TestSupport.All(form).OfType<Field_DispInfo>().First(d => d.DispInfo == eDispInfo.Shutter);
                 string shutterBefore = shutter.Text;
 
                 On<Field_NumericUpDown>(form, eField.ElectronicShutterHigh).Value = 0x123;
@@ -208,7 +200,7 @@ namespace LSCtrl2.Tests
                 Assert.Contains(PageTypes(form), p => p == "TabPage_ByteList");
 
                 TestSupport.Answering(() => TestSupport.Click(form, "helpAdvancedOperationToolStripMenuItem"),
-                    f => { All(f).OfType<TextBox>().Single().Text = "wrong"; TestSupport.Ok(f); });
+                    f => { TestSupport.All(f).OfType<TextBox>().Single().Text = "wrong"; TestSupport.Ok(f); });
 
                 Assert.Equal(eUserRight.Standard, form.UserRight);
                 Assert.Equal(new[] { "StandardCameraLinkTabPage", "ProductInfoReadOnlyTabPage", "TabPage_FieldList" }, PageTypes(form));

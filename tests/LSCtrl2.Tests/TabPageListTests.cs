@@ -34,14 +34,6 @@ namespace LSCtrl2.Tests
             camera.SetByteValue(3, (byte)(n.Length > 4 ? n[4] - '0' : 0));
         }
 
-        static IEnumerable<Control> All(Control top)
-        {
-            foreach (Control c in top.Controls)
-            {
-                yield return c;
-                foreach (Control d in All(c)) { yield return d; }
-            }
-        }
 
         static string Name(Type page)
         {
@@ -189,7 +181,7 @@ namespace LSCtrl2.Tests
                         if (shown.Add(tab.Controls[0].GetType()))
                         {
                             TestSupport.Call(form, "UpdateDisplay", tab.Controls);
-                            Field_ComboBox empty = All(tab).OfType<Field_ComboBox>().FirstOrDefault(c => c.Items.Count == 0);
+                            Field_ComboBox empty = TestSupport.All(tab).OfType<Field_ComboBox>().FirstOrDefault(c => c.Items.Count == 0);
                             Assert.True(empty == null, image + ": " + tab.Controls[0].GetType().Name + " lists nothing for " + (empty == null ? "" : empty.Field.ToString()));
                         }
                     }

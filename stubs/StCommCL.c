@@ -8,8 +8,9 @@
  * both banks. ReadI2c copies the range [start..end] out, WriteI2c stores it; nothing else
  * changes by itself. The file named by STCOMM_CAMERA holds the whole memory (device-major,
  * bank 0 then bank 1, 2 x 65,536 bytes; a shorter file fills the start): it is read at the first
- * open and rewritten after each write. Without it the memory starts at zero and lives as long
- * as the process.
+ * open, read again before a read when its modification time is no longer the one seen at the last
+ * load or write (another process may change it, as the camera would), and rewritten after each
+ * write. Without it the memory starts at zero and lives as long as the process.
  *
  * The ports: the camera answers on the COM port named by STCOMM_PORT (default COM1) and on port
  * 0 of one simulated Camera Link serial DLL named by STCOMM_CLDLL (default clsersim.dll); the
@@ -24,6 +25,7 @@
 #include <stdlib.h>
 #include <string.h>
 #include <strings.h>
+#include <sys/stat.h>
 
 #define ERROR_INVALID_PORT_NUMBER      0xE0000100u
 #define ERROR_CLAPI_INVALID_INDEX      0xE0000205u
@@ -37,7 +39,7 @@ typedef struct {
 } Port;
 
 static unsigned char mem[2][256][256];
-static int loaded;
+static struct timespec stamp; /* the file's modification time at the last load or write */
 
 static const char *env(const char *name, const char *def)
 {
@@ -50,18 +52,25 @@ static int is_cl_dll(const char *name)
 	return !strcasecmp(name, env("STCOMM_CLDLL", "clsersim.dll"));
 }
 
-static uint32_t open_camera(Port **phComm)
+/* Loads the file when its modification time differs from the one seen last. */
+static void load_if_changed(void)
 {
 	const char *file = getenv("STCOMM_CAMERA");
-	if (!loaded && file) {
+	struct stat st;
+	if (file && !stat(file, &st) && (st.st_mtim.tv_sec != stamp.tv_sec || st.st_mtim.tv_nsec != stamp.tv_nsec)) {
 		FILE *f = fopen(file, "rb");
+		stamp = st.st_mtim;
 		if (f) {
 			/* the bank byte 0x0F is the same in both banks */
 			if (fread(mem, 1, sizeof mem, f)) mem[1][0][0x0F] = mem[0][0][0x0F];
 			fclose(f);
 		}
 	}
-	loaded = 1;
+}
+
+static uint32_t open_camera(Port **phComm)
+{
+	load_if_changed();
 	*phComm = calloc(1, sizeof(Port));
 	return 0;
 }
@@ -174,9 +183,11 @@ uint32_t StComm_SetTimeout(Port *hComm, uint32_t dwReadIntervalTimeout, uint32_t
 uint32_t StComm_ReadI2c(Port *hComm, unsigned char byteDeviceCode, unsigned char byteStartAdd, unsigned char byteEndAdd,
 	unsigned char *pbyteData)
 {
-	int bank = mem[0][0][0x0F] == 1;
+	int bank;
 	int add;
 	if (!hComm) return ERROR_INVALID_PORT_NUMBER;
+	load_if_changed();
+	bank = mem[0][0][0x0F] == 1;
 	for (add = byteStartAdd; add <= byteEndAdd; add++)
 		pbyteData[add - byteStartAdd] = mem[bank][byteDeviceCode][add];
 	return 0;
@@ -188,6 +199,7 @@ uint32_t StComm_WriteI2c(Port *hComm, unsigned char byteDeviceCode, unsigned cha
 	int bank = mem[0][0][0x0F] == 1;
 	int add;
 	const char *file = getenv("STCOMM_CAMERA");
+	struct stat st;
 	if (!hComm) return ERROR_INVALID_PORT_NUMBER;
 	for (add = byteStartAdd; add <= byteEndAdd; add++) {
 		if (byteDeviceCode == 0x00 && add == 0x0F)
@@ -201,6 +213,7 @@ uint32_t StComm_WriteI2c(Port *hComm, unsigned char byteDeviceCode, unsigned cha
 			fwrite(mem, 1, sizeof mem, f);
 			fclose(f);
 		}
+		if (!stat(file, &st)) stamp = st.st_mtim;
 	}
 	return 0;
 }

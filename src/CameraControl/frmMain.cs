@@ -601,21 +601,21 @@ namespace Beltevio.CLCtrl2 { //Rev 1.19 20170719
 
 				// 表示を更新後に、コントロールスイッチのみ親から介してイベントに登録 After updating the display, the event registration through from the parent only control switches
 				UpdateEvent(Controls);
-				// Add Rev1.02
-				{
-					bool commBackupEEPROMToolStripMenuItemVisible = false;
-					// The backup menu items need both a backup EEPROM and at least DevelopUser.
-					// This relies on the eUserRight values being ordered by rank.
-					if(CCameraInfo.HasBackupEEPROM(m_Register) && eUserRight.DevelopUser <= m_UserRight) { commBackupEEPROMToolStripMenuItemVisible = true; }
-					commBackupEEPROMToolStripMenuItem.Visible = commBackupEEPROMToolStripMenuItemVisible;
-					commEEPROMBackupToolStripMenuItem.Visible = commBackupEEPROMToolStripMenuItemVisible;
-				}
 			}
 			else {
 				// The unused new pages are disposed so that only the pages on screen stay alive.
 				foreach(TabPage.TabPage_Base page in list_page) {
 					page.Dispose();
 				}
+			}
+			// Add Rev1.02
+			{
+				bool commBackupEEPROMToolStripMenuItemVisible = false;
+				// The backup menu items need both a backup EEPROM and at least DevelopUser.
+				// This relies on the eUserRight values being ordered by rank.
+				if(CCameraInfo.HasBackupEEPROM(m_Register) && eUserRight.DevelopUser <= m_UserRight) { commBackupEEPROMToolStripMenuItemVisible = true; }
+				commBackupEEPROMToolStripMenuItem.Visible = commBackupEEPROMToolStripMenuItemVisible;
+				commEEPROMBackupToolStripMenuItem.Visible = commBackupEEPROMToolStripMenuItemVisible;
 			}
 		}
 
@@ -1924,8 +1924,12 @@ namespace Beltevio.CLCtrl2 { //Rev 1.19 20170719
 						if(uiret != 0) { return; }
 						if(CCameraInfo.HasBank1(m_Register)) { //レジスタにBank1があれば書き込む（KNAのみ）
 							m_Register.SetFieldValueBank1(EnabledField, targetCamera);
+							m_Register.SetByteValue((ushort)0xf, (byte)1);
+							m_Register.FlushOnlyBankSetting(m_StComm);
 							uiret = m_Register.FlushBank1(m_StComm);
 							if(uiret != 0) { return; }
+							m_Register.SetByteValue((ushort)0xf, (byte)0);
+							m_Register.FlushOnlyBankSetting(m_StComm);
 						}
 					}
 

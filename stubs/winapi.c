@@ -7,8 +7,10 @@
  * and key names match without regard to case and with the blanks around them trimmed, a
  * missing key gives the default, a value is rewritten in place, a new key goes to the end of
  * its section and a new section to the end of the file, a missing file reads as empty and is
- * created on the first write, and '\' in a path is read as '/'. GetLastError returns the error
- * of the last profile call. There are no message tables or modules here, so FormatMessage and
+ * created on the first write, and '\' in a path is read as '/'. Only what the program's
+ * callers use is here: there is no ANSI entry point, no deleting of keys or sections, and a
+ * value is returned without removing quotes around it. GetLastError returns the error of the
+ * last profile call. There are no message tables or modules here, so FormatMessage and
  * LoadLibraryEx return 0; SendMessage and SHGetFileInfo return 0 as well.
  *
  * Strings arrive from Mono as UTF-8 char*; a StringBuilder arrives as a writable buffer.
@@ -237,16 +239,11 @@ unsigned int GetPrivateProfileString(const char *lpAppName, const char *lpKeyNam
         }
         if (k >= 0)
         {
-            /* The text after the first '=', trimmed, without a pair of quotes around it. */
+            /* The text after the first '=', trimmed. */
             value = strchr(f.line[k], '=');
             value = value ? value + 1 : "";
             len = strlen(value);
             trim(&value, &len);
-            if (len > 1 && (value[0] == '"' || value[0] == '\'') && value[len - 1] == value[0])
-            {
-                ++value;
-                len -= 2;
-            }
         }
         else
         {
@@ -254,29 +251,14 @@ unsigned int GetPrivateProfileString(const char *lpAppName, const char *lpKeyNam
         }
     }
 
-    if (nSize == 0)
+    if (len > nSize - 1)
     {
-        len = 0;
+        len = nSize - 1;
     }
-    else
-    {
-        if (len > nSize - 1)
-        {
-            len = nSize - 1;
-        }
-        memcpy(lpReturnedString, value, len);
-        lpReturnedString[len] = '\0';
-    }
+    memcpy(lpReturnedString, value, len);
+    lpReturnedString[len] = '\0';
     ini_free(&f);
     return (unsigned int)len;
-}
-
-/* The ANSI entry point: here the same bytes as GetPrivateProfileString. */
-unsigned int GetPrivateProfileStringA(const char *lpAppName, const char *lpKeyName,
-    const char *lpDefault, char *lpReturnedString, unsigned int nSize, const char *lpFileName)
-{
-    return GetPrivateProfileString(lpAppName, lpKeyName, lpDefault, lpReturnedString, nSize,
-        lpFileName);
 }
 
 unsigned int GetPrivateProfileInt(const char *lpAppName, const char *lpKeyName, int nDefault,
@@ -293,10 +275,6 @@ unsigned int GetPrivateProfileInt(const char *lpAppName, const char *lpKeyName, 
     {
         return (unsigned int)nDefault;
     }
-    while (isspace((unsigned char)*p))
-    {
-        ++p;
-    }
     if (*p == '-' || *p == '+')
     {
         negative = (*p == '-');
@@ -311,8 +289,8 @@ unsigned int GetPrivateProfileInt(const char *lpAppName, const char *lpKeyName, 
 }
 
 /*
- * Sets lpKeyName=lpString in section lpAppName; a NULL lpString deletes the key, a NULL
- * lpKeyName the whole section. Returns nonzero on success, 0 on failure (see GetLastError).
+ * Sets lpKeyName=lpString in section lpAppName. Returns nonzero on success, 0 on failure (see
+ * GetLastError).
  */
 unsigned int WritePrivateProfileString(const char *lpAppName, const char *lpKeyName,
     const char *lpString, const char *lpFileName)
@@ -331,7 +309,7 @@ unsigned int WritePrivateProfileString(const char *lpAppName, const char *lpKeyN
     const char *app = lpAppName;
     size_t app_len = strlen(app);
     const char *key = lpKeyName;
-    size_t key_len = key ? strlen(key) : 0;
+    size_t key_len = strlen(key);
 
     err = ini_load(lpFileName, &f);
     if (err != 0 && err != ERROR_FILE_NOT_FOUND)
@@ -342,25 +320,13 @@ unsigned int WritePrivateProfileString(const char *lpAppName, const char *lpKeyN
     trim(&app, &app_len);
     trim(&key, &key_len);
 
-    /* The lines [from, to) are replaced by the new line (if any). */
+    /* The lines [from, to) are replaced by the new line. */
     sec = find_section(&f, lpAppName);
-    if (sec >= 0 && lpKeyName)
+    if (sec >= 0)
     {
         k = find_key(&f, sec, lpKeyName);
     }
-    if (!lpKeyName || !lpString)
-    {
-        if (sec < 0 || (lpKeyName && k < 0))
-        {
-            /* Nothing to delete. */
-            ini_free(&f);
-            last_error = 0;
-            return 1;
-        }
-        from = lpKeyName ? k : sec;
-        to = lpKeyName ? k + 1 : section_end(&f, sec);
-    }
-    else if (k >= 0)
+    if (k >= 0)
     {
         from = k;
         to = k + 1;
@@ -400,19 +366,16 @@ unsigned int WritePrivateProfileString(const char *lpAppName, const char *lpKeyN
     {
         fprintf(fp, "%s\r\n", f.line[i]);
     }
-    if (lpKeyName && lpString)
+    if (sec < 0)
     {
-        if (sec < 0)
-        {
-            fprintf(fp, "[%.*s]\r\n", (int)app_len, app);
-        }
-        if (k >= 0)
-        {
-            /* The key keeps its spelling in the file. */
-            key_name(f.line[k], &key, &key_len);
-        }
-        fprintf(fp, "%.*s=%s\r\n", (int)key_len, key, lpString);
+        fprintf(fp, "[%.*s]\r\n", (int)app_len, app);
     }
+    if (k >= 0)
+    {
+        /* The key keeps its spelling in the file. */
+        key_name(f.line[k], &key, &key_len);
+    }
+    fprintf(fp, "%.*s=%s\r\n", (int)key_len, key, lpString);
     for (i = to; i < f.count; ++i)
     {
         fprintf(fp, "%s\r\n", f.line[i]);

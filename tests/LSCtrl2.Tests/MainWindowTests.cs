@@ -21,6 +21,9 @@ namespace LSCtrl2.Tests
                 Assert.NotEqual(0, tabs.TabPages.Count);
                 Assert.Equal("Standard", tabs.TabPages[0].Text);
                 Assert.False(form.HasRead);
+                // Read all decides the two buttons that act on what it read.
+                Assert.False(((Button)TestSupport.GetField(form, "btnReadPixelDefect")).Enabled);
+                Assert.False(((Button)TestSupport.GetField(form, "btnFromBackUpToRegister")).Enabled);
             }
         }
     }

@@ -127,11 +127,11 @@ namespace LSCtrl2.Tests
         [Fact]
         public void BackupMenusShowForTheDevelopRightAndBackupRestoresTheEeprom()
         {
-            // A camera with a backup EEPROM (dimsense 09H = 1): Gain (30H) is 6 in the EEPROM, 9
-            // in the backup.
-            TestSupport.PrepareCamera(eCameraType.STC_CL33, eCustomerCode.BELTEVIO, B(0x09, 1), B(0x30, 6));
+            // A camera with a backup EEPROM (dimsense 09H = 1) and the tabs of the empty register
+            // (type 0): Gain (30H) is 6 in the EEPROM, 9 in the backup.
+            TestSupport.PrepareCamera(eCameraType.STC_CLC33, eCustomerCode.BELTEVIO, B(0x09, 1), B(0x30, 6));
             byte[] backup = new byte[256];
-            backup[0] = (byte)eCameraType.STC_CL33;
+            backup[0] = (byte)eCameraType.STC_CLC33;
             backup[0x09] = 1;
             backup[0x30] = 9;
             TestSupport.WriteCamera(eDeviceCode.BackUpEEPROM, 0, backup);
@@ -140,13 +140,16 @@ namespace LSCtrl2.Tests
                 ToolStripItem toEeprom = (ToolStripItem)TestSupport.GetField(form, "commBackupEEPROMToolStripMenuItem");
                 ToolStripItem toBackup = (ToolStripItem)TestSupport.GetField(form, "commEEPROMBackupToolStripMenuItem");
                 TestSupport.Answering(() => TestSupport.Click(form, "btnReadAll"));
+                Assert.True(((Button)TestSupport.GetField(form, "btnFromBackUpToRegister")).Enabled);
                 Assert.False(toEeprom.Available);
+                // The develop right, then a read that rebuilds no tab: the menu follows the camera.
                 TestSupport.SetField(form, "m_UserRight", eUserRight.DevelopUser);
+                TestSupport.WriteCamera(eDeviceCode.Register, 0x09, new byte[] { 0 });
+                TestSupport.Answering(() => TestSupport.Click(form, "btnReadAll"));
+                Assert.False(toEeprom.Available);
+                TestSupport.WriteCamera(eDeviceCode.Register, 0x09, new byte[] { 1 });
                 TestSupport.Answering(() => TestSupport.Click(form, "btnReadAll"));
                 Assert.True(toEeprom.Available && toBackup.Available);
-                // The handlers below do not look at the right; Standard spares each of their full
-                // reads the develop byte list's refresh (seconds under Mono).
-                TestSupport.SetField(form, "m_UserRight", eUserRight.Standard);
 
                 // EEPROM -> Backup EEPROM, cancelled: the backup keeps its gain.
                 var rows = new List<string>();
@@ -195,12 +198,15 @@ namespace LSCtrl2.Tests
                 Assert.Equal(0x77, TestSupport.ReadCamera(eDeviceCode.EEPROM, 0x50, 1)[0]);
 
                 // A file's gamma goes to the EEPROM's bank 1; gamma keys it lacks keep the
-                // camera's values.
+                // camera's values. Resetting the register (Yes) copies both banks to the register's.
                 rows.Clear();
                 TestSupport.Answering(() => TestSupport.Click(form, "fileOpenToEEPROMToolStripMenuItem"),
-                    FileName(path), Compare(rows, true), TestSupport.Ok, No);
+                    FileName(path), Compare(rows, true), TestSupport.Ok, f => f.DialogResult = DialogResult.Yes);
                 Assert.Equal(new[] { "50H 33>9" }, rows);
+                Assert.Equal(0, TestSupport.ReadCamera(eDeviceCode.Register, 0x0F, 1)[0]);
                 Assert.Equal(new byte[] { 9, 0x44 }, ReadBank1(eDeviceCode.EEPROM, 0x50, 2));
+                Assert.Equal(new byte[] { 9, 0x44 }, ReadBank1(eDeviceCode.Register, 0x50, 2));
+                Assert.Equal(new byte[] { 0x77, 0 }, TestSupport.ReadCamera(eDeviceCode.Register, 0x50, 2));
             });
         }
 
@@ -259,7 +265,8 @@ namespace LSCtrl2.Tests
                 rows.Clear();
                 texts = TestSupport.Answering(() => TestSupport.Click(form, "fileOpenToRegisterToolStripMenuItem"), FileName(path), Compare(rows, false));
                 Assert.Equal(new[] { "30H 2>7" }, rows);
-                TestSupport.Answering(() => TestSupport.Click(form, "fileOpenToRegisterToolStripMenuItem"), TestSupport.Cancel);
+                Assert.DoesNotContain(Finish, texts);
+                texts = TestSupport.Answering(() => TestSupport.Click(form, "fileOpenToRegisterToolStripMenuItem"), TestSupport.Cancel);
                 Assert.DoesNotContain(Finish, texts);
                 Assert.Equal(2, TestSupport.ReadCamera(eDeviceCode.Register, 0x30, 1)[0]);
             });

@@ -239,6 +239,42 @@ namespace LSCtrl2.Tests
         }
 
         [Fact]
+        public void AboutShowsTheProgramsNameVersionAndCopyright()
+        {
+            // frmAbout reads the entry assembly, which the runner's domain has not: the program
+            // starts from its exe in a domain of its own, and About is clicked from its loop.
+            string exe = typeof(frmMain).Assembly.Location;
+            AppDomain domain = AppDomain.CreateDomain("LSCtrl2", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                domain.DoCallBack(ClickAboutOnceStarted);
+                Restoring(() => domain.ExecuteAssembly(exe));
+                string[] texts = (string[])domain.GetData("About");
+                Assert.Equal("LSCtrl2", texts[0]);
+                // The version's minor part takes two digits; the beta mark is a blank.
+                Assert.Equal("Version 2.02   [" + File.GetLastWriteTime(exe) + "]", texts[1]);
+                Assert.Equal("Copyright(C)2006-2011 Example Imaging co., ltd.", texts[2]);
+            }
+            finally { AppDomain.Unload(domain); }
+        }
+
+        static void ClickAboutOnceStarted()
+        {
+            EventHandler idle = null;
+            idle = delegate
+            {
+                Application.Idle -= idle;
+                frmMain form = Application.OpenForms.OfType<frmMain>().Single();
+                TestSupport.Answering(() => TestSupport.Click(form, "helpAboutToolStripMenuItem"), Then(f =>
+                {
+                    AppDomain.CurrentDomain.SetData("About", new[] { Get<Label>(f, "lblAppName").Text, Get<Label>(f, "lblVersion").Text, Get<Label>(f, "lblCopyRight").Text });
+                }, TestSupport.Ok));
+                form.Close();
+            };
+            Application.Idle += idle;
+        }
+
+        [Fact]
         public void SupportedFieldListHasARowPerFieldAndAColumnPerCameraGroup()
         {
             using (frmMain form = TestSupport.OpenMain())

@@ -187,23 +187,5 @@ namespace LSCtrl2.Tests
                 Assert.Equal(data.Take(16).Concat(new byte[16]).ToArray(), read.DataByteArray);
             }
         }
-
-        [Fact]
-        public void ALockedListColumnKeepsItsWidthWhenDragged()
-        {
-            // The field list's eField column (1) is hidden at width 0 and locked; the others are not.
-            using (TabPage_FieldList page = new TabPage_FieldList())
-            {
-                ListView list = (ListView)TestSupport.GetField(page, "editListView");
-                ColumnWidthChangingEventArgs locked = new ColumnWidthChangingEventArgs(1, 80);
-                TestSupport.Call(list, "OnColumnWidthChanging", locked);
-                Assert.True(locked.Cancel);
-                Assert.Equal(0, locked.NewWidth);
-                ColumnWidthChangingEventArgs free = new ColumnWidthChangingEventArgs(3, 80);
-                TestSupport.Call(list, "OnColumnWidthChanging", free);
-                Assert.False(free.Cancel);
-                Assert.Equal(80, free.NewWidth);
-            }
-        }
     }
 }

@@ -254,7 +254,7 @@ namespace Beltevio.CLCtrl2.TabPage
             int iCount = this.editListView.Items.Count;
             int iItemNo = 1;
             // The backup column is shown only if the camera has a backup EEPROM and the user right
-            // is at least Dealer. Otherwise its width is set to 0.
+            // is at least DevelopUser. Otherwise its width is set to 0.
             bool bBE = CCameraInfo.HasBackupEEPROM(setting.Register) && (eUserRight.DevelopUser <= setting.UserRight);
 
             if (false == bBE)

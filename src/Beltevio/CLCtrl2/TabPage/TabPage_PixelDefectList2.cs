@@ -60,7 +60,7 @@ namespace Beltevio.CLCtrl2.TabPage
                 Beltevio.CLCtrl2.CCameraInfo.HasBackupEEPROM(setting.Register) &&
                 (setting.UserRight >= eUserRight.DevelopUser));
             // The backup columns are collapsed to zero width unless the camera has a backup EEPROM
-            // and the user right is at least ADVANCED. Nothing here widens them again.
+            // and the user right is at least DevelopUser. Nothing here widens them again.
             if (bBackupVisible == false)
             {
                 editListView.Columns[COL_BACKUP_HEX].Width = 0;

@@ -257,7 +257,10 @@ namespace Beltevio.CLCtrl2
             if (0 == lRet)
             {
                 // フラグクリアする
-                ClearFlag();
+                for (int i = 0; i < m_aUpdateBank1Fg.GetLength(0); i++)
+                {
+                    m_aUpdateBank1Fg[i] = 0;
+                }
             }
             return lRet;
         }
@@ -283,7 +286,10 @@ namespace Beltevio.CLCtrl2
             if (0 == lRet)
             {
                 // フラグクリアする
-                ClearFlag();
+                for (int i = 0; i < m_aUpdateFg.GetLength(0); i++)
+                {
+                    m_aUpdateFg[i] = 0;
+                }
             }
             return lRet;
         }
@@ -392,13 +398,17 @@ namespace Beltevio.CLCtrl2
             uint lRet = 0;
             int StatusValue;
             // This polls address 172 and evaluates the field until it reads 0. There is no retry
-            // limit here, so the call blocks for as long as the field stays nonzero. Only the
-            // result of the last read is returned.
+            // limit here, so the call blocks for as long as the field stays nonzero. A failed
+            // read ends the loop and its result is returned.
             do
             {
                 // The status byte is written into m_Data, so the cached copy of address 172 is
                 // replaced by each poll.
                 lRet = stComm.ReadFromDevice(m_DeviceCode, 172, 172, m_Data, 172, useBlockFlg);
+                if (0 != lRet)
+                {
+                    break;
+                }
                 StatusValue = GetFieldValue(CFieldInfoList.GetFieldInfoByField(eField.A00AC_0_08_ForLS));
             } while (StatusValue != 0);
 
@@ -818,7 +828,18 @@ namespace Beltevio.CLCtrl2
                     }
 
                     // フラグを落とした後にレジスタの値を送る
-                    lRet = WriteGammaToCameraSpecial(stComm, i, endAdd);
+                    uint lWrite = WriteGammaToCameraSpecial(stComm, i, endAdd);
+                    if (0 != lWrite)
+                    {
+                        for (int k = i; k <= endAdd; k++)
+                        {
+                            SetBank1Flag(k, 1);
+                        }
+                        if (0 == lRet)
+                        {
+                            lRet = lWrite;
+                        }
+                    }
 
                     i = endAdd;
                 }
@@ -876,7 +897,18 @@ namespace Beltevio.CLCtrl2
                     }
 
                     // フラグを落とした後にレジスタの値を送る
-                    lRet = WriteGammaToCamera(stComm, i, endAdd);
+                    uint lWrite = WriteGammaToCamera(stComm, i, endAdd);
+                    if (0 != lWrite)
+                    {
+                        for (int k = i; k <= endAdd; k++)
+                        {
+                            SetBank1Flag(k, 1);
+                        }
+                        if (0 == lRet)
+                        {
+                            lRet = lWrite;
+                        }
+                    }
 
                     i = endAdd;
                 }
@@ -918,8 +950,8 @@ namespace Beltevio.CLCtrl2
                 //
                 if (m_Data.GetLength(0) > i)
                 {
-                    // Flags are cleared before the write is made. A failed write therefore leaves
-                    // these bytes marked clean, and only the result of the last range is returned.
+                    // Flags are cleared before the write is made and set again if the write
+                    // fails. The result of the first failed range is returned.
                     SetFlag(i, 0);
                     int endAdd = i;
                     int j = 1;
@@ -940,7 +972,18 @@ namespace Beltevio.CLCtrl2
                     }
 
                     // フラグを落とした後にレジスタの値を送る
-                    lRet = WriteToCamera(stComm, i, endAdd);
+                    uint lWrite = WriteToCamera(stComm, i, endAdd);
+                    if (0 != lWrite)
+                    {
+                        for (int k = i; k <= endAdd; k++)
+                        {
+                            SetFlag(k, 1);
+                        }
+                        if (0 == lRet)
+                        {
+                            lRet = lWrite;
+                        }
+                    }
 
                     // The scan continues just past the range that was sent; the i++ below moves it
                     // to endAdd + 1.

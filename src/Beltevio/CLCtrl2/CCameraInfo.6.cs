@@ -972,8 +972,8 @@ namespace Beltevio.CLCtrl2
                 if (awaiba == 97) { m_addtime = 41.56; m_sensorclkperiod = 0.0117; m_aoi_on = false; }/*  mode97 AOI 4096x1 */
                 if (awaiba == 98) { m_addtime = 51.95; m_sensorclkperiod = 0.0117; m_aoi_on = false; }/*  mode98 AOI 4096x1 */
                 if (awaiba == 99) { m_addtime = 24.45; m_sensorclkperiod = 0.0117; m_aoi_on = false; }/*  mode99 AOI 4096x2 */
-                if (awaiba == 100) { m_addtime = 41.56; m_sensorclkperiod = 0.0117; m_aoi_on = false; }/*  mode100 AOI 4096x2 */
-                if (awaiba == 101) { m_addtime = 25.98; m_sensorclkperiod = 0.0117; m_aoi_on = false; }/*  mode101 AOI 4096x2 */
+                if (awaiba == 100) { m_addtime = 25.98; m_sensorclkperiod = 0.0117; m_aoi_on = false; }/*  mode100 AOI 4096x2 */
+                if (awaiba == 101) { m_addtime = 41.56; m_sensorclkperiod = 0.0117; m_aoi_on = false; }/*  mode101 AOI 4096x2 */
                 if (awaiba == 102) { m_addtime = 51.95; m_sensorclkperiod = 0.0117; m_aoi_on = false; }/*  mode102 AOI 4096x2 */
                 if (awaiba == 103) { m_addtime = 48.54; m_sensorclkperiod = 0.0117; m_aoi_on = false; }/*  mode103 AOI 4096x2 sp. WDR */
                 if (awaiba == 104) { m_addtime = 51.58; m_sensorclkperiod = 0.0117; m_aoi_on = false; }/*  mode104 AOI 4096x2 sp. WDR */

@@ -295,7 +295,7 @@ namespace Beltevio.CLCtrl2
 			{
                 // Reverts to the EEPROM value kept by the last UpdateDisplay. Because m_NowDrawing
                 // is false, this is reported through UpdateSetting.
-                this.Value = this.m_EEPROMValue;
+                this.Value = Math.Max(this.Minimum, Math.Min(this.Maximum, this.m_EEPROMValue));
 			}
 			else if(e.Shift)
 			{

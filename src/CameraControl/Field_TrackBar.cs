@@ -234,7 +234,7 @@ namespace Beltevio.CLCtrl2
 			{
 				// Reverts to the EEPROM value kept by the last UpdateDisplay. m_NowDrawing is
 				// false here, so this also raises UpdateSetting.
-				this.Value = this.m_EEPROMValue;
+				this.Value = Math.Max(this.Minimum, Math.Min(this.Maximum, this.m_EEPROMValue));
 			}
 		}
 

@@ -90,9 +90,9 @@ namespace Beltevio.CLCtrl2.TabPage
             ListViewItem item = new ListViewItem("");
             item.SubItems.Add(read ? "R" : "W");
             item.SubItems.Add("0x" + deviceCode.ToString("X02"));
-            item.SubItems.Add(page.ToString());
+            item.SubItems.Add(page.ToString("X"));
             item.SubItems.Add("0x" + address.ToString("X02"));
-            item.SubItems.Add(length.ToString());
+            item.SubItems.Add(length.ToString("X"));
             // X04 pads to at least four hex digits and widens for larger values: 0x1A gives
             // "0x001A", 0x12345 gives "0x12345".
             item.SubItems.Add("0x" + data.ToString("X04"));
@@ -277,6 +277,7 @@ namespace Beltevio.CLCtrl2.TabPage
                         AddItem(rw.Equals("R"), deviceCode, page, address, length, data);
                     }
                     catch (FormatException) { }
+                    catch (OverflowException) { }
                 }
             }
         }

@@ -1665,7 +1665,7 @@ namespace Beltevio.CLCtrl2 { //Rev 1.19 20170719
 			else if(str_check.Length == 12) {
 				// This match leaves the right at Standard. Its only effect is to run
 				// LS_V145toV147_setup.
-				if((ui_sumcode == 804) && (ui_xorcode == 6)) {
+				if((ui_sumcode == 804) && (ui_xorcode == 6) && (m_Register != null)) {
 					LS_V145toV147_setup();
 				}
 			}
@@ -2222,6 +2222,7 @@ namespace Beltevio.CLCtrl2 { //Rev 1.19 20170719
 				}
 				else {
 					uiret = m_StComm.WriteToDevice((eDeviceCode)e.DeviceCode, e.StartAddress, bt_end, e.DataByteArray, us_ms);
+					if(uiret != 0) { return uiret; }
 				}
 
 				uiret = m_StComm.ProcAfterTransfer();

@@ -10,8 +10,8 @@
  * created on the first write, and '\' in a path is read as '/'. Only what the program's
  * callers use is here: there is no ANSI entry point, no deleting of keys or sections, and a
  * value is returned without removing quotes around it. GetLastError returns the error of the
- * last profile call. There are no message tables or modules here, so FormatMessage and
- * LoadLibraryEx return 0; SendMessage and SHGetFileInfo return 0 as well.
+ * last profile call. There are no message tables or modules here, so FormatMessage returns 0
+ * and LoadLibraryEx NULL; SendMessage and SHGetFileInfo return 0 as well.
  *
  * Strings arrive from Mono as UTF-8 char*; a StringBuilder arrives as a writable buffer.
  */
@@ -391,18 +391,18 @@ unsigned int GetLastError(void)
     return last_error;
 }
 
-int FormatMessage(int dwFlags, int lpSource, int dwMessageId, int dwLanguageId, char *lpBuffer,
+int FormatMessage(int dwFlags, void *lpSource, int dwMessageId, int dwLanguageId, char *lpBuffer,
     int nSize, void *Arguments)
 {
     return 0;
 }
 
-int LoadLibraryEx(const char *lpszLibFile, int hFile, int dwFlags)
+void *LoadLibraryEx(const char *lpszLibFile, void *hFile, int dwFlags)
 {
-    return 0;
+    return NULL;
 }
 
-int FreeLibrary(int hModule)
+int FreeLibrary(void *hModule)
 {
     return 0;
 }

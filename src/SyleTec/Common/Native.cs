@@ -91,7 +91,7 @@ namespace SyleTec.Common
         [DllImport("kernel32.dll", CharSet = CharSet.Auto)]
         private static extern int FormatMessage(
             int dwFlags,
-            int lpSource,
+            IntPtr lpSource,
             int dwMessageId,
             int dwLanguageId,
             StringBuilder lpBuffer,
@@ -99,14 +99,14 @@ namespace SyleTec.Common
             IntPtr Arguments);
 
         [DllImport("kernel32.dll", CharSet = CharSet.Auto)]
-        private static extern int LoadLibraryEx(
+        private static extern IntPtr LoadLibraryEx(
             string lpszLibFile,
-            int hFile,
+            IntPtr hFile,
             int dwFlags);
 
         [DllImport("kernel32.dll")]
         private static extern int FreeLibrary(
-             int hModule);
+             IntPtr hModule);
 
         [DllImport("User32.dll")]
         public static extern int SendMessage(
@@ -133,9 +133,10 @@ namespace SyleTec.Common
         public static string GetErrorMsg(uint dwErrorCode, string dllFileName)
 		{			
 			StringBuilder err_message = new StringBuilder(1024); 
-			// 0x1000 asks FormatMessage for the system message table.
-			int dw_flag = 0x1000;		//message resource is based on system error code message
-			int h_module = 0;
+			// 0x1000 asks FormatMessage for the system message table; 0x200 leaves inserts such as
+			// %1 as they are, since no arguments are passed.
+			int dw_flag = 0x1000 | 0x00000200;		//message resource is based on system error code message
+			IntPtr h_module = IntPtr.Zero;
 
 			int lOption = FormatMessage(dw_flag, h_module, (int)dwErrorCode, 0, err_message,err_message.Capacity, IntPtr.Zero);
 			// A null dllFileName throws here; an empty one skips the module lookup.
@@ -143,9 +144,9 @@ namespace SyleTec.Common
 			{						  
 				// Flag 1 loads the DLL without running its DllMain, since only its message
 				// resources are needed.
-				h_module = LoadLibraryEx(dllFileName,0,0x00000001);
+				h_module = LoadLibraryEx(dllFileName,IntPtr.Zero,0x00000001);
 				dw_flag |= 0x00000800;	//message resource is based on module handle error code message
-				if(h_module != 0)
+				if(h_module != IntPtr.Zero)
 				{				
 					lOption = FormatMessage(dw_flag, h_module, (int)dwErrorCode, 0, err_message,err_message.Capacity, IntPtr.Zero);
 					// The handle is released straight after the second lookup and is not kept.

@@ -159,7 +159,12 @@ namespace LSCtrl2.Tests
 
                 Assert.Equal(0x20, TestSupport.ReadCamera(eDeviceCode.Register, 0x10, 1)[0]);
                 Assert.Equal(new byte[] { 35, 0, 0 }, TestSupport.ReadCamera(eDeviceCode.Register, 0x20, 3));
-                Assert.Equal(42m, On<Field_NumericUpDown>(form, eField.A0020_0_24_ForCM).Value);
+                Field_NumericUpDown exposure = On<Field_NumericUpDown>(form, eField.A0020_0_24_ForCM);
+                Assert.Equal(42m, exposure.Value);
+
+                // Escape goes back to the EEPROM value, 35, held to the range as well.
+                TestSupport.Call(exposure, "FieldNumericUpDown_KeyDown", exposure, new KeyEventArgs(Keys.Escape));
+                Assert.Equal(42m, exposure.Value);
             }
         }
 
@@ -293,6 +298,18 @@ namespace LSCtrl2.Tests
                 TestSupport.WriteCamera(eDeviceCode.EEPROM, 0x40, new byte[] { 0x01 });
                 Assert.Equal(0u, camera.Flush(comm));
                 Assert.Equal(0x01, TestSupport.ReadCamera(eDeviceCode.EEPROM, 0x40, 1)[0]);
+
+                // An edit that could not be sent (no camera on the port), and one left pending
+                // by a send of bank 1, go with the next Flush.
+                camera.SetByteValue(0x70, 0xDD);
+                comm.PortName = "COM9";
+                TestSupport.Answering(() => Assert.NotEqual(0u, camera.Flush(comm)));
+                comm.PortName = "COM1";
+                camera.SetByteValue(0x80, 0xEE);
+                Assert.Equal(0u, camera.SendGamma(comm));
+                Assert.Equal(0u, camera.Flush(comm));
+                Assert.Equal(0xDD, TestSupport.ReadCamera(eDeviceCode.EEPROM, 0x70, 1)[0]);
+                Assert.Equal(0xEE, TestSupport.ReadCamera(eDeviceCode.EEPROM, 0x80, 1)[0]);
             }
         }
     }

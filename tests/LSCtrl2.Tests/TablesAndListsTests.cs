@@ -142,9 +142,10 @@ namespace LSCtrl2.Tests
             {
                 GiveDevelopRight(form);
                 // FPGA page: lines as Mono's text box ends typed lines (LF); a read of two
-                // register bytes and a write of two EEPROM bytes (device 0, page 1).
+                // register bytes, a write of two EEPROM bytes (device 0, page 1), and a line
+                // whose device code does not fit a byte, which is left out.
                 TabContent_FPGA fpga = ShowPage<TabContent_FPGA>(form);
-                ((TextBox)TestSupport.GetField(fpga, "textBox")).Text = "R, 0x00, 0, 0x10, 2, 0\nW, 0x00, 1, 0x20, 2, 0x1234\n";
+                ((TextBox)TestSupport.GetField(fpga, "textBox")).Text = "R, 0x00, 0, 0x10, 2, 0\nW, 0x00, 1, 0x20, 2, 0x1234\nW, 300, 0, 0x10, 1, 0\n";
                 TestSupport.Click(fpga, "btnTextBoxToListView");
                 TestSupport.Click(fpga, "btnSendToDevice");
                 ListView rows = (ListView)TestSupport.GetField(fpga, "listViewData");

@@ -11,7 +11,7 @@ using Xunit;
 namespace LSCtrl2.Tests
 {
     /// <summary>
-    /// Jobs 5 to 8: copies between Register, EEPROM and backup EEPROM through the compare dialog,
+    /// Copies between Register, EEPROM and backup EEPROM through the compare dialog,
     /// and the .i2c files of File > Save As and File > Open.
     /// </summary>
     public class MemoryAndFileTests

@@ -10,7 +10,7 @@ using Xunit;
 namespace LSCtrl2.Tests
 {
     /// <summary>
-    /// Read All (job 3), editing a field on a tab (job 4) and the password dialog (job 10), with
+    /// Read All, editing a field on a tab and the password dialog, with
     /// the field packing and tab list rules they rest on.
     /// </summary>
     public class ReadAndEditTests

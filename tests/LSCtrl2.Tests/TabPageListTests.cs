@@ -10,7 +10,7 @@ using Xunit;
 namespace LSCtrl2.Tests
 {
     /// <summary>
-    /// The tab pages of each camera family and right (CCameraInfo.GetTabPageList, issue 8): the
+    /// The tab pages of each camera family and right (CCameraInfo.GetTabPageList): the
     /// pages per family, every page class reachable and shown by the main window, and the
     /// supported field list that is built from the same pages.
     /// </summary>

@@ -11,7 +11,7 @@ using Xunit;
 namespace LSCtrl2.Tests
 {
     /// <summary>
-    /// Jobs 12 and 13: the Read Pixel Defect button and the list pages (develop right).
+    /// The Read Pixel Defect button and the list pages (develop right).
     /// </summary>
     public class TablesAndListsTests
     {

@@ -460,10 +460,10 @@ namespace Beltevio.CLCtrl2
                         iGainPot /= 256;
                     }
 
-                    int iGainSWDisabled = camera.GetFieldValue(CFieldInfoList.GetFieldInfoByField(eField.A0032_0_08));
-                    // The offset from the gain register with the switch disabled is added. The sum
-                    // is capped at 0xF0 so GetGainDescription gets no value past 240.
-                    iGainPot += iGainSWDisabled;
+                    int iGainOffset = camera.GetFieldValue(CFieldInfoList.GetFieldInfoByField(eField.A0032_0_08));
+                    // The gain offset is added. The sum is capped at 0xF0 so GetGainDescription gets
+                    // no value past 240.
+                    iGainPot += iGainOffset;
                     if (0xF0 < iGainPot)
                     {
                         iGainPot = 0xF0;

@@ -854,11 +854,11 @@ namespace Beltevio.CLCtrl2 { //Rev 1.19 20170719
 				if(CCameraInfo.HasBank1(m_Register)) {
 					// The bank selector is always written through m_Register, even when the gamma
 					// data comes from m_EEPROM.
-					m_Register.SetByteValue((ushort)0xf, (byte)1);// Change over to Null byte
+					m_Register.SetByteValue(0xf, 1);// Change over to Null byte
 					m_Register.FlushOnlyBankSetting(m_StComm);
 					uiret = m_Register.ReadGamma(m_StComm);
 					if(uiret != 0) { return uiret; }
-					m_Register.SetByteValue((ushort)0xf, (byte)0);// Back to 0 byte
+					m_Register.SetByteValue(0xf, 0);// Back to 0 byte
 					m_Register.FlushOnlyBankSetting(m_StComm);
 
 				}
@@ -877,11 +877,11 @@ namespace Beltevio.CLCtrl2 { //Rev 1.19 20170719
 					}
 					progressBar.Value = 70;
 					if(CCameraInfo.HasBank1(m_Register)) {
-						m_Register.SetByteValue((ushort)0xf, (byte)1);// Change over to Null byte
+						m_Register.SetByteValue(0xf, 1);// Change over to Null byte
 						m_Register.FlushOnlyBankSetting(m_StComm);
 						uiret = m_EEPROM.ReadGamma(m_StComm);
 						if(uiret != 0) { return uiret; }
-						m_Register.SetByteValue((ushort)0xf, (byte)0);// Back to 0 byte
+						m_Register.SetByteValue(0xf, 0);// Back to 0 byte
 						m_Register.FlushOnlyBankSetting(m_StComm);
 					}
 					if(CCameraInfo.HasBackupEEPROM(m_Register)) { //CCameraInfo.cs制御 Rev 0.4
@@ -906,38 +906,38 @@ namespace Beltevio.CLCtrl2 { //Rev 1.19 20170719
 							if(CCameraInfo.HasBank1(m_Register)) {
 								// Instead of being read, the 32 bank-1 bytes 80..111 of the backup
 								// image are filled from this fixed table.
-								m_BackupEEPROM.SetByteValueBank1((ushort)80, (byte)54);
-								m_BackupEEPROM.SetByteValueBank1((ushort)81, (byte)74);
-								m_BackupEEPROM.SetByteValueBank1((ushort)82, (byte)88);
-								m_BackupEEPROM.SetByteValueBank1((ushort)83, (byte)100);
-								m_BackupEEPROM.SetByteValueBank1((ushort)84, (byte)111);
-								m_BackupEEPROM.SetByteValueBank1((ushort)85, (byte)121);
-								m_BackupEEPROM.SetByteValueBank1((ushort)86, (byte)129);
-								m_BackupEEPROM.SetByteValueBank1((ushort)87, (byte)137);
-								m_BackupEEPROM.SetByteValueBank1((ushort)88, (byte)145);
-								m_BackupEEPROM.SetByteValueBank1((ushort)89, (byte)152);
-								m_BackupEEPROM.SetByteValueBank1((ushort)90, (byte)158);
-								m_BackupEEPROM.SetByteValueBank1((ushort)91, (byte)165);
-								m_BackupEEPROM.SetByteValueBank1((ushort)92, (byte)171);
-								m_BackupEEPROM.SetByteValueBank1((ushort)93, (byte)176);
-								m_BackupEEPROM.SetByteValueBank1((ushort)94, (byte)182);
-								m_BackupEEPROM.SetByteValueBank1((ushort)95, (byte)187);
-								m_BackupEEPROM.SetByteValueBank1((ushort)96, (byte)193);
-								m_BackupEEPROM.SetByteValueBank1((ushort)97, (byte)198);
-								m_BackupEEPROM.SetByteValueBank1((ushort)98, (byte)202);
-								m_BackupEEPROM.SetByteValueBank1((ushort)99, (byte)207);
-								m_BackupEEPROM.SetByteValueBank1((ushort)100, (byte)212);
-								m_BackupEEPROM.SetByteValueBank1((ushort)101, (byte)216);
-								m_BackupEEPROM.SetByteValueBank1((ushort)102, (byte)221);
-								m_BackupEEPROM.SetByteValueBank1((ushort)103, (byte)225);
-								m_BackupEEPROM.SetByteValueBank1((ushort)104, (byte)229);
-								m_BackupEEPROM.SetByteValueBank1((ushort)105, (byte)233);
-								m_BackupEEPROM.SetByteValueBank1((ushort)106, (byte)237);
-								m_BackupEEPROM.SetByteValueBank1((ushort)107, (byte)241);
-								m_BackupEEPROM.SetByteValueBank1((ushort)108, (byte)245);
-								m_BackupEEPROM.SetByteValueBank1((ushort)109, (byte)249);
-								m_BackupEEPROM.SetByteValueBank1((ushort)110, (byte)252);
-								m_BackupEEPROM.SetByteValueBank1((ushort)111, (byte)255);
+								m_BackupEEPROM.SetByteValueBank1(80, 54);
+								m_BackupEEPROM.SetByteValueBank1(81, 74);
+								m_BackupEEPROM.SetByteValueBank1(82, 88);
+								m_BackupEEPROM.SetByteValueBank1(83, 100);
+								m_BackupEEPROM.SetByteValueBank1(84, 111);
+								m_BackupEEPROM.SetByteValueBank1(85, 121);
+								m_BackupEEPROM.SetByteValueBank1(86, 129);
+								m_BackupEEPROM.SetByteValueBank1(87, 137);
+								m_BackupEEPROM.SetByteValueBank1(88, 145);
+								m_BackupEEPROM.SetByteValueBank1(89, 152);
+								m_BackupEEPROM.SetByteValueBank1(90, 158);
+								m_BackupEEPROM.SetByteValueBank1(91, 165);
+								m_BackupEEPROM.SetByteValueBank1(92, 171);
+								m_BackupEEPROM.SetByteValueBank1(93, 176);
+								m_BackupEEPROM.SetByteValueBank1(94, 182);
+								m_BackupEEPROM.SetByteValueBank1(95, 187);
+								m_BackupEEPROM.SetByteValueBank1(96, 193);
+								m_BackupEEPROM.SetByteValueBank1(97, 198);
+								m_BackupEEPROM.SetByteValueBank1(98, 202);
+								m_BackupEEPROM.SetByteValueBank1(99, 207);
+								m_BackupEEPROM.SetByteValueBank1(100, 212);
+								m_BackupEEPROM.SetByteValueBank1(101, 216);
+								m_BackupEEPROM.SetByteValueBank1(102, 221);
+								m_BackupEEPROM.SetByteValueBank1(103, 225);
+								m_BackupEEPROM.SetByteValueBank1(104, 229);
+								m_BackupEEPROM.SetByteValueBank1(105, 233);
+								m_BackupEEPROM.SetByteValueBank1(106, 237);
+								m_BackupEEPROM.SetByteValueBank1(107, 241);
+								m_BackupEEPROM.SetByteValueBank1(108, 245);
+								m_BackupEEPROM.SetByteValueBank1(109, 249);
+								m_BackupEEPROM.SetByteValueBank1(110, 252);
+								m_BackupEEPROM.SetByteValueBank1(111, 255);
 							}
 						}
 					}
@@ -970,11 +970,11 @@ namespace Beltevio.CLCtrl2 { //Rev 1.19 20170719
 
 						progressBar.Value = 87;
 						if(CCameraInfo.HasBank1(m_Register)) {
-							m_Register.SetByteValue((ushort)0xf, (byte)1);// Change over to Null byte
+							m_Register.SetByteValue(0xf, 1);// Change over to Null byte
 							m_Register.FlushOnlyBankSetting(m_StComm);
 							uiret = m_Register.SendGamma(m_StComm);
 							if(uiret != 0) { return uiret; }
-							m_Register.SetByteValue((ushort)0xf, (byte)0);// Back to 0 byte
+							m_Register.SetByteValue(0xf, 0);// Back to 0 byte
 							m_Register.FlushOnlyBankSetting(m_StComm);
 						}
 
@@ -1102,7 +1102,7 @@ namespace Beltevio.CLCtrl2 { //Rev 1.19 20170719
 				else if(fieldCtrl.Field == eField.A00D0_6_01_ForMINEZO) {
 					// After A00D0_6 is written, only the pixel-defect part is flushed, and then
 					// the whole register is read back.
-					m_Register.SetFieldValue((IAddressInfo)fieldCtrl.FieldInfo, e.Value);
+					m_Register.SetFieldValue(fieldCtrl.FieldInfo, e.Value);
                     uiret = m_Register.FlushOnlyPixelDefect(m_StComm);
 					progressBar.Value = 50;
 					uiret = m_Register.ReadAll(m_StComm);
@@ -1146,11 +1146,11 @@ namespace Beltevio.CLCtrl2 { //Rev 1.19 20170719
 						// Byte 0xF selects the bank in the register image. Setting it to 1 before
 						// the bank-1 value is stored means the following Flush also switches the
 						// camera to bank 1.
-						m_Register.SetByteValue((ushort)0xf, (byte)1);
-						m_Register.SetFieldValueBank1((IAddressInfo)fieldCtrl.FieldInfo, e.Value);
+						m_Register.SetByteValue(0xf, 1);
+						m_Register.SetFieldValueBank1(fieldCtrl.FieldInfo, e.Value);
 					}
 					else {
-						m_Register.SetFieldValue((IAddressInfo)fieldCtrl.FieldInfo, e.Value);
+						m_Register.SetFieldValue(fieldCtrl.FieldInfo, e.Value);
 					}
 
 					//ラインセンサ用DOUKI処理 DOUKI processing for the line sensor
@@ -1217,7 +1217,7 @@ namespace Beltevio.CLCtrl2 { //Rev 1.19 20170719
 						// 1. Then byte 0xF goes back to 0 and only the bank setting is flushed,
 						// leaving the camera on bank 0.
 						m_Register.FlushBank1(m_StComm); //常にBank1は設定示性の為１バイト書ば
-						m_Register.SetByteValue((ushort)0xf, (byte)0);
+						m_Register.SetByteValue(0xf, 0);
 						m_Register.FlushOnlyBankSetting(m_StComm);
 					}
 
@@ -1260,7 +1260,7 @@ namespace Beltevio.CLCtrl2 { //Rev 1.19 20170719
 					{ //それぞれのSET信号の演算結果で、
 						// These fields are reset through NotFlagSetFieldValue with 0 only after
 						// the camera has received the value the user set.
-						m_Register.NotFlagSetFieldValue((IAddressInfo)fieldCtrl.FieldInfo, 0);
+						m_Register.NotFlagSetFieldValue(fieldCtrl.FieldInfo, 0);
 					}
 
 
@@ -1905,7 +1905,7 @@ namespace Beltevio.CLCtrl2 { //Rev 1.19 20170719
 						// selects bank 0 again.
 						uiret = targetCamera.FlushBank1Special(m_StComm);
 						if (uiret != 0) { return; }
-						m_Register.SetByteValue((ushort)0xf, (byte)0); //フラッシュで戻す Restore the flash
+						m_Register.SetByteValue(0xf, 0); //フラッシュで戻す Restore the flash
 						m_Register.Flush(m_StComm);
 					}
 					MessageBox.Show(Properties.Resources.FinishWritting, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -1924,11 +1924,11 @@ namespace Beltevio.CLCtrl2 { //Rev 1.19 20170719
 						if(uiret != 0) { return; }
 						if(CCameraInfo.HasBank1(m_Register)) { //レジスタにBank1があれば書き込む（KNAのみ）
 							m_Register.SetFieldValueBank1(EnabledField, targetCamera);
-							m_Register.SetByteValue((ushort)0xf, (byte)1);
+							m_Register.SetByteValue(0xf, 1);
 							m_Register.FlushOnlyBankSetting(m_StComm);
 							uiret = m_Register.FlushBank1(m_StComm);
 							if(uiret != 0) { return; }
-							m_Register.SetByteValue((ushort)0xf, (byte)0);
+							m_Register.SetByteValue(0xf, 0);
 							m_Register.FlushOnlyBankSetting(m_StComm);
 						}
 					}
@@ -2014,7 +2014,7 @@ namespace Beltevio.CLCtrl2 { //Rev 1.19 20170719
 
 				//ソースから行う（ソースから行わないと Register→EEPROMの24秒待ちができない Register can not be performed from the source → 24 seconds waiting for the EEPROM
 				//これらも マクロの複製による冗長性である It is a redundancy duplicate these also macro
-				SourceCamera.SetByteValue((ushort)0xf, (byte)0);
+				SourceCamera.SetByteValue(0xf, 0);
 				SourceCamera.Flush(m_StComm);
 			}
 
@@ -2129,7 +2129,7 @@ namespace Beltevio.CLCtrl2 { //Rev 1.19 20170719
 				if(CCameraInfo.HasBank1(m_Register)) {
 					uiret = sourceCamera.FlushBank1Special(m_StComm);
 					if(uiret != 0) { return; }
-					m_Register.SetByteValue((ushort)0xf, (byte)0); //フラッシュで戻す Restore the flash
+					m_Register.SetByteValue(0xf, 0); //フラッシュで戻す Restore the flash
 					m_Register.Flush(m_StComm);
 				}
 			}

@@ -48,7 +48,7 @@ namespace Beltevio.CLCtrl2
                     camera.SetFieldValue(addr, (int)m_CameraType);  // キャラ設
                     addr = CFieldInfoList.GetFieldInfoByField(eField.A0008_0_08);
                     // The customer code is truncated to its low byte before being written.
-                    camera.SetFieldValue(addr, (int)(byte)m_CustommerCode);  // キャラ設のため
+                    camera.SetFieldValue(addr, (byte)m_CustommerCode);  // キャラ設のため
 
                     //入出力設定
 

@@ -205,7 +205,7 @@ namespace Beltevio.CLCtrl2
         {
             uint lRet = 0;
 
-            byte startAdd = (byte)0;
+            byte startAdd = 0;
             // The end address is cast to byte, so the main bank is addressed only up to index 255.
             byte endAdd = (byte)(m_Data.GetLength(0) - 1);
 
@@ -226,7 +226,7 @@ namespace Beltevio.CLCtrl2
         {
             uint lRet = 0;
 
-            byte startAdd = (byte)0;
+            byte startAdd = 0;
             // The whole of bank 1 is read, with the same 0–255 byte address limit as the main
             // bank.
             byte endAdd = (byte)(m_DataBank1.GetLength(0) - 1);
@@ -248,7 +248,7 @@ namespace Beltevio.CLCtrl2
         {
             uint lRet = 0;
 
-            byte startAdd = (byte)0;
+            byte startAdd = 0;
             byte endAdd = (byte)(m_DataBank1.GetLength(0) - 1);
 
             lRet = WriteGammaToCamera(stComm, startAdd, endAdd);
@@ -277,7 +277,7 @@ namespace Beltevio.CLCtrl2
         {
             uint lRet = 0;
 
-            byte startAdd = (byte)0;
+            byte startAdd = 0;
             byte endAdd = (byte)(m_Data.GetLength(0) - 1);
 
             lRet = WriteToCamera(stComm, startAdd, endAdd);

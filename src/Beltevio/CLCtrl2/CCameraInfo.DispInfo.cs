@@ -186,7 +186,7 @@ namespace Beltevio.CLCtrl2
                         // Clocks times one million divided by the clock rate. Example: 148,000
                         // clocks at 40,000,000 Hz gives 148,000 * 1,000,000 / 40,000,000 =
                         // 3,700.0.
-                        dblPeriodNsec = ((double)(iTriggerDelay) * 1000000.0) / ((double)(cXPPacketsXferClock));
+                        dblPeriodNsec = (iTriggerDelay * 1000000.0) / cXPPacketsXferClock;
 
                     }
 
@@ -342,7 +342,7 @@ namespace Beltevio.CLCtrl2
                         // Total shutter clocks are whole XCLK cycles times the count, plus the
                         // remainder count. Example: cycle 1,000, count 3, remainder 20 gives 3,020
                         // clocks. The math is done in long so the product cannot overflow int.
-                        long lShutterClock = ((long)iXCLKCycle * (long)iShutterCount) + iShutterRCount;
+                        long lShutterClock = (iXCLKCycle * (long)iShutterCount) + iShutterRCount;
 
                         if (eCameraType.STC_IUA.Equals(cameraType))
                         {
@@ -371,7 +371,7 @@ namespace Beltevio.CLCtrl2
 
                         // Example: 3,020 clocks at 40,000,000 Hz is 0.0000755 s. That is shown as
                         // 1/13,245.033 s and 75,500 ns.
-                        double dblShutterSec = (double)lShutterClock / (double)iReceiveClock;
+                        double dblShutterSec = lShutterClock / (double)iReceiveClock;
                         double dblPeriodSec = 1.0 / dblShutterSec;
                         double dblPeriodNsec = dblShutterSec * 1000000000.0;
 
@@ -594,11 +594,11 @@ namespace Beltevio.CLCtrl2
                     if ((eCameraType.FS_B4KU7DCL.Equals(modelCode) && vertBin == 0x72) ||
                     (eCameraType.FS_B4KU7DCL.Equals(modelCode) && vertBin == 0x73))
                     {
-                        dblLinePeriod = ((double)(iExCount) * m_expunit + m_addtime) / 2.0;
+                        dblLinePeriod = (iExCount * m_expunit + m_addtime) / 2.0;
                     }
                     else
                     {
-                        dblLinePeriod = (double)(iExCount) * m_expunit + m_addtime;
+                        dblLinePeriod = iExCount * m_expunit + m_addtime;
                     }
                     // The period is in us, so 1000 / period gives kHz. Example: a period of 20.0
                     // us gives 50.0 kHz. A period of zero would give infinity.
@@ -609,7 +609,7 @@ namespace Beltevio.CLCtrl2
                 {
                     // In mode 3 the line period is timed from the CC1 rise-time register instead
                     // of the exposure count.
-                    dblLinePeriod = (double)(iCC1RiseTime) * m_expunit + m_addtime;
+                    dblLinePeriod = iCC1RiseTime * m_expunit + m_addtime;
 
                     dblLineRate = 1.0 / (((double)dblLinePeriod) / 1000.0);
                     strInfo = dblLineRate.ToString("N1") + "[kHz] " + dblLinePeriod.ToString("N1") + "[us]";

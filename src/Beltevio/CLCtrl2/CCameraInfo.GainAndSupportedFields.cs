@@ -46,7 +46,7 @@ namespace Beltevio.CLCtrl2
                 // The offset term scales by 1/64 and multiplies the digital term. The addOffset
                 // flag has no effect in this branch.
                 Double valueAsUnit =
-                    (1 + gainOffset / 64.0) * (1 + ((Double)value) / (Double)digitalGainLength);
+                    (1 + gainOffset / 64.0) * (1 + value / (Double)digitalGainLength);
                 Double valueAsDb = 20 * Math.Log10(valueAsUnit);
                 description = "x" + valueAsUnit.ToString("N3") + "(" + valueAsDb.ToString("N3") + "dB)";
             }
@@ -265,7 +265,7 @@ namespace Beltevio.CLCtrl2
                     camera.GetFieldValue(
                         CFieldInfoList.GetFieldInfoByField(eField.A0031_0_08));
                 // value and drs are added as tenths of a dB. For example, 120 + 5 gives 12.500dB.
-                valueAsUnit = ((Double)(value + drs)) / 10.0;
+                valueAsUnit = (value + drs) / 10.0;
                 description = valueAsUnit.ToString("N3") + "dB";
             }
             // _44 無いのは11/0.132
@@ -284,7 +284,7 @@ namespace Beltevio.CLCtrl2
                         CFieldInfoList.GetFieldInfoByField(eField.A0030_0_16_For202));
                 // The gain comes only from field A0030, and value is ignored. For example, 155
                 // gives 15.500dB.
-                valueAsUnit = ((Double)(drs)) / 10.0;
+                valueAsUnit = drs / 10.0;
                 description = valueAsUnit.ToString("N3") + "dB";
             }
             else

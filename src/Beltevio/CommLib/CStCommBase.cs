@@ -18,33 +18,33 @@ namespace Beltevio.CommLib
 
 		/// <summary>機能呼出し時の戻り値</summary>
 		// CA異常
-		public const uint ERROR_CA_RCV_SOF = (uint)0xe0000001;
-		public const uint ERROR_CA_RCV_EOF = (uint)0xe0000002;
-		public const uint ERROR_CA_RCV_CHECKSUM = (uint)0xe0000003;	
-		public const uint ERROR_CA_RCV_CMD = (uint)0xe0000004;
-		public const uint ERROR_CA_RCV_BUFFULL = (uint)0xe0000005;
-		public const uint ERROR_CA_RCV_TIMEOUT = (uint)0xe0000006;
-		public const uint ERROR_CA_RCV_OVERRUN = (uint)0xe0000008;
-		public const uint ERROR_CA_RCV_FLAMING = (uint)0xe0000009;
-		public const uint ERROR_CA_RCV_PARITY = (uint)0xe000000a;
-		public const uint ERROR_CA_RCV_DATALEN = (uint)0xe000000b;
-		public const uint ERROR_CA_I2C = (uint)0xe0000010;
+		public const uint ERROR_CA_RCV_SOF = 0xe0000001;
+		public const uint ERROR_CA_RCV_EOF = 0xe0000002;
+		public const uint ERROR_CA_RCV_CHECKSUM = 0xe0000003;	
+		public const uint ERROR_CA_RCV_CMD = 0xe0000004;
+		public const uint ERROR_CA_RCV_BUFFULL = 0xe0000005;
+		public const uint ERROR_CA_RCV_TIMEOUT = 0xe0000006;
+		public const uint ERROR_CA_RCV_OVERRUN = 0xe0000008;
+		public const uint ERROR_CA_RCV_FLAMING = 0xe0000009;
+		public const uint ERROR_CA_RCV_PARITY = 0xe000000a;
+		public const uint ERROR_CA_RCV_DATALEN = 0xe000000b;
+		public const uint ERROR_CA_I2C = 0xe0000010;
 
 		// PC異常
-		public const uint ERROR_PC_RCV_SOF  = (uint)0xe0000081;
-		public const uint ERROR_PC_RCV_EOF = (uint)0xe0000082;
-		public const uint ERROR_PC_RCV_CHECKSUM = (uint)0xe0000083;	
-		public const uint ERROR_PC_RCV_CMD = (uint)0xe0000084;
-		public const uint ERROR_PC_RCV_TIMEOUT = (uint)0xe0000086;
-		public const uint ERROR_PC_RCV_DATALEN = (uint)0xe000008b;
+		public const uint ERROR_PC_RCV_SOF  = 0xe0000081;
+		public const uint ERROR_PC_RCV_EOF = 0xe0000082;
+		public const uint ERROR_PC_RCV_CHECKSUM = 0xe0000083;	
+		public const uint ERROR_PC_RCV_CMD = 0xe0000084;
+		public const uint ERROR_PC_RCV_TIMEOUT = 0xe0000086;
+		public const uint ERROR_PC_RCV_DATALEN = 0xe000008b;
 
 		// PCのPortが開けない
-		public const uint ERROR_INVALID_PORT_NUMBER = (uint)0xe0000100;
+		public const uint ERROR_INVALID_PORT_NUMBER = 0xe0000100;
 
 		// KILOMate4Fが受信できない
-		public const uint ERROR_RCV_CAM_RCV = (uint)0xe000010b;
-		public const uint ERROR_RCV_PERIPHERAL	= (uint)0xe000010c;
-		public const uint ERROR_RCV_CAM_BUSY = (uint)0xe000010d;
+		public const uint ERROR_RCV_CAM_RCV = 0xe000010b;
+		public const uint ERROR_RCV_PERIPHERAL	= 0xe000010c;
+		public const uint ERROR_RCV_CAM_BUSY = 0xe000010d;
 
 		// CLAPIの戻り値
         public const uint ERROR_CLAPI_NOT_SUPPORTED				=(0xe0000200);
@@ -522,13 +522,13 @@ namespace Beltevio.CommLib
         protected virtual void mReadIni()
         {
             CInitFile ini = new CInitFile();
-            m_BaudRate = (uint)ini.GetInt( "Comm", "BPS", (int)m_BaudRate );
+            m_BaudRate = ini.GetInt( "Comm", "BPS", (int)m_BaudRate );
             m_PortName = ini.GetString( "Comm", "Port", m_PortName );
             // Booleans are stored as -1 for true and 0 for false; any nonzero value read back
             // counts as true.
             m_DebugMode = ( 0 != ini.GetInt("Comm", "DebugMode", (m_DebugMode)?(-1):(0) ) );
             string CLAPIName = ini.GetString( "Comm", "CLAPIDllName", m_CLAPIName );
-            uint CLAPIPortIndex = (uint)ini.GetInt( "Comm", "CLAPIPortIndex", (int)m_CLAPIPortNo );
+            uint CLAPIPortIndex = ini.GetInt( "Comm", "CLAPIPortIndex", (int)m_CLAPIPortNo );
             
             // The CLAPI selection is applied through SetCLAPI so the manufacturer name, port
             // identifier and DLL version are looked up now; an empty or missing key leaves

@@ -25,7 +25,7 @@ namespace Beltevio.CommLib
 		{
 			CInitFile ini=new CInitFile();
 
-			m_OffsetDeviceCode=(byte)ini.GetInt("Comm","DeviceCode",(int)m_OffsetDeviceCode);
+			m_OffsetDeviceCode=(byte)ini.GetInt("Comm","DeviceCode",m_OffsetDeviceCode);
 			// The flag is stored as -1 or 0; any nonzero ini value enables it.
 			m_EnabledAutoAdjustBaudRate=(ini.GetInt("Comm","AutoAdjustBaudRate",(this.m_EnabledAutoAdjustBaudRate)?-1:0)!=0);
 			m_iWaitCount=(int)ini.GetInt("Comm","WaitCount",m_iWaitCount);
@@ -274,11 +274,11 @@ namespace Beltevio.CommLib
 			StartAdd=EndAdd=0x80;
 			byte[] pValue={ 0x01 };
 			ret=base.WriteToDevice(
-				(byte)  m_OffsetDeviceCode
+				m_OffsetDeviceCode
 				,StartAdd
 				,EndAdd
 				,pValue,
-				(ushort)0);
+				0);
 			return ret;
 		}
 	}

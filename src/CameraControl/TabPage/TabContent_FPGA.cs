@@ -294,7 +294,7 @@ namespace Beltevio.CLCtrl2.TabPage
                 // A FormatException skips only this row; later rows are still sent.
                 try
                 {
-                    string rw       = (string)listViewData.Items[i].SubItems[LIST_VIEW_COL_RW].Text;
+                    string rw       = listViewData.Items[i].SubItems[LIST_VIEW_COL_RW].Text;
                     byte deviceCode = Convert.ToByte(listViewData.Items[i].SubItems[LIST_VIEW_COL_DEV].Text, 16);
                     byte page       = Convert.ToByte(listViewData.Items[i].SubItems[LIST_VIEW_COL_PAGE].Text, 16);
                     byte address    = Convert.ToByte(listViewData.Items[i].SubItems[LIST_VIEW_COL_ADD].Text, 16);

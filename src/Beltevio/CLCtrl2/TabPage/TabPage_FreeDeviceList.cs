@@ -506,7 +506,7 @@ namespace Beltevio.CLCtrl2.TabPage
 				// Writes one byte at the edited address. The value is cut to its low byte, so an
 				// entry of 300 (0x12C) is sent as 44 (0x2C), while the cell keeps showing 300. The
 				// address is cut the same way.
-				SendToFPGAEventArgs se = new SendToFPGAEventArgs( this.m_DeviceCode , 0x01 ,(byte)address , 1 , (uint)((byte)value) );
+				SendToFPGAEventArgs se = new SendToFPGAEventArgs( this.m_DeviceCode , 0x01 ,(byte)address , 1 , (byte)value);
 				this.SendToFPGA( this , se );
 			}
 			else
@@ -515,7 +515,7 @@ namespace Beltevio.CLCtrl2.TabPage
 				{
 					// A register edit takes the same path as an EEPROM edit, with 0x00 as the
 					// second argument in place of 0x01.
-					SendToFPGAEventArgs se = new SendToFPGAEventArgs( this.m_DeviceCode , 0x00 ,(byte)address , 1 , (uint)((byte)value) );
+					SendToFPGAEventArgs se = new SendToFPGAEventArgs( this.m_DeviceCode , 0x00 ,(byte)address , 1 , (byte)value);
 					this.SendToFPGA( this , se );
 				}
 			}

@@ -1271,11 +1271,11 @@ namespace Beltevio.CLCtrl2 { //Rev 1.19 20170719
 						// Manual marking holds the UI thread for 30 seconds, then polls the camera
 						// until A0050_0 no longer reads 1.
 						System.Threading.Thread.Sleep(30000);
-						int aaaa;
+						int iStartCorrection;
 						do
 						{
-							 aaaa = Register.GetFieldValueFromFPGA(m_StComm, CFieldInfoList.GetFieldInfoByField(eField.A0050_0_01_ForLGA));
-						} while (aaaa == 1);
+							 iStartCorrection = Register.GetFieldValueFromFPGA(m_StComm, CFieldInfoList.GetFieldInfoByField(eField.A0050_0_01_ForLGA));
+						} while (iStartCorrection == 1);
 				}
 
 				progressBar.Value = 100;

@@ -208,27 +208,27 @@ namespace Beltevio.CLCtrl2
                 // 値設定
                 foreach (CSupportInfo info in infoList)
                 {
-                    int no2 = info.GetInfo((int)addr.Field);
+                    int supportLevel = info.GetInfo((int)addr.Field);
 
                     string value = "-";
                     if (System.Threading.Thread.CurrentThread.CurrentCulture.TwoLetterISOLanguageName.Equals("ja"))
                     {
-                        if (no2 >= 2)
+                        if (supportLevel >= 2)
                         {
                             value = "○";
                         }
-                        else if (no2 > 0)
+                        else if (supportLevel > 0)
                         {
                             value = "△";
                         }
                     }
                     else
                     {
-                        if (no2 >= 2)
+                        if (supportLevel >= 2)
                         {
                             value = "o";
                         }
-                        else if (no2 > 0)
+                        else if (supportLevel > 0)
                         {
                             value = "*";
                         }

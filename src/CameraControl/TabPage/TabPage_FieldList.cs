@@ -445,7 +445,7 @@ namespace Beltevio.CLCtrl2.TabPage
             {
                 // Mouse wheel messages received by the page are passed to the list so that it
                 // scrolls. A result of zero marks the message as handled.
-                case 0x020A: // WM_MOUSEWHEEL
+                case Native.WM_MOUSEWHEEL:
                     Native.SendMessage(this.editListView.Handle, m.Msg, m.WParam, m.LParam);
                     m.Result = IntPtr.Zero;
                     break;

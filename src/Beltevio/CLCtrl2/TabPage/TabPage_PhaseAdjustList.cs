@@ -146,7 +146,7 @@ namespace Beltevio.CLCtrl2.TabPage
         {
             // Mouse-wheel messages go to the list so it scrolls even when the page itself has
             // focus.
-            if (m.Msg == 0x020A/*WM_MOUSEWHEEL*/)
+            if (m.Msg == SyleTec.Common.Native.WM_MOUSEWHEEL)
             {
                 SyleTec.Common.Native.SendMessage(this.editListView.Handle, m.Msg, m.WParam, m.LParam);
                 m.Result = System.IntPtr.Zero;
